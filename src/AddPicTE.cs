@@ -1,0 +1,87 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Zalvorix
+{
+	public partial class AddPicTE : Form
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InvokeObjectAction(object e)
+		{
+			((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InvokeStartupRoutine()
+		{
+			leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InvokeRuntimeRoutineFirst()
+		{
+			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.dZDWouOmIP2();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void CloseForm(object e)
+		{
+			((Form)e).Close();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InvokeRuntimeRoutineSecond()
+		{
+			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static object GetMdiParent(object e)
+		{
+			return ((Form)e).MdiParent;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void SetMdiParent(object e, object o)
+		{
+			((Form)e).MdiParent = (Form)o;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static object GetControlText(object e)
+		{
+			return ((Control)e).Text;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static object ResolveValue(object e)
+		{
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool StringsEqual(object e, object o)
+		{
+			return (string)e == (string)o;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static long ToInt64(object e)
+		{
+			return Convert.ToInt64((string)e);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InvokeRuntimeRoutineThird()
+		{
+			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void SubmitValue(object e)
+		{
+			B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.MZYWocsdfa9(e);
+		}
+	}
+}

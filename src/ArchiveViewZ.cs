@@ -1,0 +1,358 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Data;
+using System.Drawing;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Microsoft.VisualBasic;
+using System.ComponentModel;
+using System.Windows.Forms.VisualStyles;
+using System.Security;
+using System.Security.Cryptography;
+using System.Drawing.Imaging;
+using VBStrings = Microsoft.VisualBasic.Strings;
+
+namespace Zalvorix;
+
+public partial class ArchiveViewZ : Form
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetColumnHeadersDefaultCellStyle(object e, object o) => ((DataGridView)e).ColumnHeadersDefaultCellStyle = (DataGridViewCellStyle)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetColumnHeadersHeight(object e, int o) => ((DataGridView)e).ColumnHeadersHeight = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetColumnHeadersHeightSizeMode(object e, DataGridViewColumnHeadersHeightSizeMode o) => ((DataGridView)e).ColumnHeadersHeightSizeMode = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetColumns(object e) => ((DataGridView)e).Columns;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddColumnRange(object e, object o) => ((DataGridViewColumnCollection)e).AddRange((DataGridViewColumn[])o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetDataMember(object e, object o) => ((DataGridView)e).DataMember = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetDataSource(object e, object o) => ((DataGridView)e).DataSource = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetGridReadOnly(object e, bool o) => ((DataGridView)e).ReadOnly = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetRowHeadersVisible(object e, bool o) => ((DataGridView)e).RowHeadersVisible = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetRowHeadersWidth(object e, int o) => ((DataGridView)e).RowHeadersWidth = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetRowHeadersWidthSizeMode(object e, DataGridViewRowHeadersWidthSizeMode o) => ((DataGridView)e).RowHeadersWidthSizeMode = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetRowsDefaultCellStyle(object e, object o) => ((DataGridView)e).RowsDefaultCellStyle = (DataGridViewCellStyle)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetRowTemplate(object e) => ((DataGridView)e).RowTemplate;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetRowHeight(object e, int o) => ((DataGridViewRow)e).Height = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetBandReadOnly(object e, bool o) => ((DataGridViewBand)e).ReadOnly = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetSelectionMode(object e, DataGridViewSelectionMode o) => ((DataGridView)e).SelectionMode = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetShowCellErrors(object e, bool o) => ((DataGridView)e).ShowCellErrors = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetShowEditingIcon(object e, bool o) => ((DataGridView)e).ShowEditingIcon = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetShowRowErrors(object e, bool o) => ((DataGridView)e).ShowRowErrors = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetTabStop(object e, bool o) => ((Control)e).TabStop = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddDoubleClickHandler(object e, object o) => ((Control)e).DoubleClick += (EventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddRowsAddedHandler(object e, object o) => ((DataGridView)e).RowsAdded += (DataGridViewRowsAddedEventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddRowsRemovedHandler(object e, object o) => ((DataGridView)e).RowsRemoved += (DataGridViewRowsRemovedEventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetResourceString(object e, object o) => ((System.Resources.ResourceManager)e).GetString((string)o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetCommandText(object e, object o) => ((System.Data.Common.DbCommand)e).CommandText = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetCommandConnection(object e, object o) => ((OleDbCommand)e).Connection = (OleDbConnection)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetConnectionString(object e, object o) => ((System.Data.Common.DbConnection)e).ConnectionString = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetCommandParameters(object e) => ((OleDbCommand)e).Parameters;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddParameterRange(object e, object o) => ((OleDbParameterCollection)e).AddRange((OleDbParameter[])o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetDeleteCommand(object e, object o) => ((OleDbDataAdapter)e).DeleteCommand = (OleDbCommand)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetInsertCommand(object e, object o) => ((OleDbDataAdapter)e).InsertCommand = (OleDbCommand)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetSelectCommand(object e, object o) => ((OleDbDataAdapter)e).SelectCommand = (OleDbCommand)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetTableMappings(object e) => ((System.Data.Common.DataAdapter)e).TableMappings;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddTableMappingRange(object e, object o) => ((System.Data.Common.DataTableMappingCollection)e).AddRange((System.Data.Common.DataTableMapping[])o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetUpdateCommand(object e, object o) => ((OleDbDataAdapter)e).UpdateCommand = (OleDbCommand)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetTimerInterval(object e, int o) => ((Timer)e).Interval = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddTimerTickHandler(object e, object o) => ((Timer)e).Tick += (EventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetDataPropertyName(object e, object o) => ((DataGridViewColumn)e).DataPropertyName = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetHeaderText(object e, object o) => ((DataGridViewColumn)e).HeaderText = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetColumnName(object e, object o) => ((DataGridViewColumn)e).Name = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetCellStyleFormat(object e, object o) => ((DataGridViewCellStyle)e).Format = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetCellStyleNullValue(object e, object o) => ((DataGridViewCellStyle)e).NullValue = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetBandDefaultCellStyle(object e, object o) => ((DataGridViewBand)e).DefaultCellStyle = (DataGridViewCellStyle)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetAcceptButton(object e, object o) => ((Form)e).AcceptButton = (IButtonControl)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetAutoScaleDimensions(object e, SizeF o) => ((ContainerControl)e).AutoScaleDimensions = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetAutoScaleMode(object e, AutoScaleMode o) => ((ContainerControl)e).AutoScaleMode = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static Color GetBlanchedAlmond() => Color.BlanchedAlmond;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetClientSize(object e, Size o) => ((Form)e).ClientSize = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetControls(object e) => ((Control)e).Controls;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetIcon(object e, object o) => ((Form)e).Icon = (Icon)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetControlName(object e, object o) => ((Control)e).Name = (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetStartPosition(object e, FormStartPosition o) => ((Form)e).StartPosition = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetTag(object e, object o) => ((Control)e).Tag = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddLoadHandler(object e, object o) => ((Form)e).Load += (EventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void AddFormClosedHandler(object e, object o) => ((Form)e).FormClosed += (FormClosedEventHandler)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ResumeControlLayout(object e, bool o) => ((Control)e).ResumeLayout(o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void PerformControlLayout(object e) => ((Control)e).PerformLayout();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void EndInitialize(object e) => ((System.ComponentModel.ISupportInitialize)e).EndInit();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ResumeFormLayout(object e, bool o) => ((Control)e).ResumeLayout(o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void InvokeRuntimeHelper1()
+    {
+        sFi25keVp9hJxb2BuV.GwgCjEGtBf9jyZds5l.kxZAbnjz3OEq2();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static FormWindowState GetWindowState(object e) => ((Form)e).WindowState;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetVisible(object e, bool o) => ((Control)e).Visible = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetTop(object e) => ((Control)e).Top;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetTop(object e, int o) => ((Control)e).Top = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetLeft(object e) => ((Control)e).Left;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetLeft(object e, int o) => ((Control)e).Left = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetHeight(object e) => ((Control)e).Height;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetHeight(object e, int o) => ((Control)e).Height = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetWidth(object e) => ((Control)e).Width;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetWidth(object e, int o) => ((Control)e).Width = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetControlAt(object e, int o) => ((Control.ControlCollection)e)[o];
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetEnabled(object e, bool o) => ((Control)e).Enabled = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetElementCount(object e) => ((System.Windows.Forms.Layout.ArrangedElementCollection)e).Count;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ShowControl(object e) => ((Control)e).Show();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void ClearDataSet(object e) => ((DataSet)e).Clear();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int FillDataSet(object e, object o) => ((System.Data.Common.DataAdapter)e).Fill((DataSet)o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void InvokeRuntimeHelper2()
+    {
+        kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetExceptionMessage(object e) => ((Exception)e).Message;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static DialogResult ShowMessage(object e) => MessageBox.Show((string)e);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void CloseForm(object e) => ((Form)e).Close();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void DisposeComponent(object e) => ((System.ComponentModel.Component)e).Dispose();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetRows(object e) => ((DataGridView)e).Rows;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static int GetRowCount(object e) => ((DataGridViewRowCollection)e).Count;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetDataSetTables(object e) => ((dsArchiveViewZ)e).Tables;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetTableByName(object e, object o) => ((DataTableCollection)e)[(string)o];
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object InvokeHelperWithArguments(object e, long o, object w, long x, long y, long z, long aa, long ab, long ac, long ad, long ae, long af, long ag, long ah, long ai, bool aj, object ak, object al) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(e, o, w, x, y, z, aa, ab, ac, ad, ae, af, ag, ah, ai, aj, ak, al);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object SelectRows(object e, object o) => ((DataTable)e).Select((string)o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object InvokeHelperWithTwoArguments(object e, object o) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.qroWonX1Vhn(e, o);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void InvokeRuntimeHelper3()
+    {
+        kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void SetWindowState(object e, FormWindowState o) => ((Form)e).WindowState = o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void StartTimer(object e) => ((Timer)e).Start();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void StopTimer(object e) => ((Timer)e).Stop();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetSelectCommand(object e) => ((OleDbDataAdapter)e).SelectCommand;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetCommandConnection(object e) => ((OleDbCommand)e).Connection;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetConnectionString(object e) => ((System.Data.Common.DbConnection)e).ConnectionString;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object CopyTable(object e) => ((DataTable)e).Copy();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetText(object e) => ((Control)e).Text;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object InvokeHelperWithOneArgument(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool StringsEqual(object e, object o) => (string)e == (string)o;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static long ParseInt64(object e) => Convert.ToInt64((string)e);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static void InvokeRuntimeHelper4()
+    {
+        kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object InvokeHelperWithNumber(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetSelectedRowAt(object e, int o) => ((DataGridViewSelectedRowCollection)e)[o];
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetCells(object e) => ((DataGridViewRow)e).Cells;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetCellByName(object e, object o) => ((DataGridViewCellCollection)e)[(string)o];
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static object GetCellValue(object e) => ((DataGridViewCell)e).Value;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static long ToInt64(object e) => Convert.ToInt64(e);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool ToBoolean(object e) => Convert.ToBoolean(e);
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Windows.Forms;
+
+namespace Zalvorix
+{
+    public partial class ViewDoneME : Form
+    {
+        public String Type ;
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zalvorix
+{
+    public partial class ViewMF : System.Windows.Forms.Form
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (XIDu5sQpSp != null))
+            {
+                XIDu5sQpSp.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

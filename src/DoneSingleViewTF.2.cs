@@ -1,0 +1,6 @@
+namespace Zalvorix;
+using System.Windows.Forms;
+
+public partial class DoneSingleViewTF : Form
+{
+}

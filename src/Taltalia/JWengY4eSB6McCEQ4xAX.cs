@@ -1,0 +1,159 @@
+namespace Zalvorix
+{
+    using System;
+    using System.Data.OleDb;
+    using System.Drawing;
+    using System.IO;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic.FileIO;
+
+    internal class RecordImages
+    {
+        public RecordImages()
+        {
+            this.RecordCode = "";
+            this.RecordType = "";
+            this.ImageCount = 0L;
+            this.RecordPart = "";
+        }
+
+        public RecordImages(string recordCode, string recordPart, string recordType, long imageCount)
+        {
+            this.RecordCode = recordCode;
+            this.RecordPart = recordPart;
+            this.RecordType = recordType;
+            this.ImageCount = imageCount;
+        }
+
+        public void AddImages()
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "";
+            dialog.Multiselect = true;
+            dialog.Filter = "";
+            dialog.FilterIndex = 1;
+            dialog.ShowDialog();
+            bool flag = true;
+            string[] fileNames = dialog.FileNames;
+            Directory.SetCurrentDirectory((string) NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p);
+            int index = 0;
+            while (flag && index < fileNames.Length)
+            {
+                try
+                {
+                    Bitmap bitmap = new Bitmap(fileNames[index]);
+                    bitmap.Dispose();
+                }
+                catch (Exception exception)
+                {
+                    kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.uv1WopKyo8i();
+                    MessageBox.Show(exception.Message);
+                    flag = false;
+                }
+                index++;
+            }
+            if (!flag)
+            {
+                return;
+            }
+            OleDbConnection conn = new OleDbConnection();
+            conn.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            try
+            {
+                conn.Open();
+                OleDbCommand command = new OleDbCommand("", conn);
+                command.CommandTimeout = 0;
+                OleDbParameter parameter = new OleDbParameter("", OleDbType.Binary);
+                command.Parameters.Add(parameter);
+                for (int i = 0; i < fileNames.Length; i++)
+                {
+                    FileStream input = File.OpenRead(fileNames[i]);
+                    byte[] buffer = new byte[input.Length];
+                    input.Read(buffer, 0, buffer.Length);
+                    command.CommandText = "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart + "" + i + "";
+                    parameter.Value = buffer;
+                    command.ExecuteNonQuery();
+                    input.Close();
+                    input.Dispose();
+                }
+                this.ImageCount = fileNames.Length;
+            }
+            catch (Exception exception2)
+            {
+                this.ImageCount = 0L;
+                kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.HnQWoFpVYsf();
+                MessageBox.Show(exception2.Message);
+            }
+            finally
+            {
+                conn.Close();
+            }
+        }
+
+        public void DeleteImages()
+        {
+            try
+            {
+                for (int num = 0; num < this.ImageCount; num++)
+                {
+                    string path = (string) NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + "" + this.RecordType + "" + this.RecordPart + "" + this.RecordCode + "" + num + ".jpg";
+                    if (File.Exists(path))
+                    {
+                        File.SetAttributes(path, FileAttributes.Normal);
+                        FileSystem.DeleteFile(path);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            OleDbConnection conn = new OleDbConnection();
+            conn.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            try
+            {
+                conn.Open();
+                OleDbCommand command = new OleDbCommand("", conn);
+                command.CommandTimeout = 0;
+                command.CommandText = "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart;
+                command.ExecuteNonQuery();
+                this.ImageCount = 0L;
+            }
+            catch (Exception exception)
+            {
+                kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.TLTWo86EXfZ();
+                MessageBox.Show(exception.Message);
+            }
+            finally
+            {
+                conn.Close();
+            }
+        }
+
+        public void SetFields(string ValueField, string DescField)
+        {
+            OleDbConnection conn = new OleDbConnection();
+            conn.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            try
+            {
+                conn.Open();
+                OleDbCommand command = new OleDbCommand("", conn);
+                command.CommandText = "" + ValueField + "" + DescField + "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart;
+                command.ExecuteNonQuery();
+            }
+            catch (Exception exception)
+            {
+                kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.kwMWo17bJee();
+                MessageBox.Show(exception.Message);
+            }
+            finally
+            {
+                conn.Close();
+            }
+        }
+
+        public object RecordCode;
+        public object RecordPart;
+        public object RecordType;
+        public long ImageCount;
+    }
+}

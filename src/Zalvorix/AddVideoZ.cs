@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using xOyi78pCDv3Y6es7uH;
+using WZRFK5Fkejgke7SELH;
+using leGZQT3ou8K3qjPRAW;
+using kOtORkdJKnPTTmxmEs;
+using Microsoft.VisualBasic;
+using B0M2bIjc5HrDXsD1py;
+
+namespace Zalvorix
+{
+    public partial class AddVideoZ : Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallHelperFirst(object e) => ((xUCr6Maeh22GqclXr0)e).N9mWiME1dhH();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object NewTableRow(object e) => ((DataTable)e).NewRow();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetTableRows(object e) => ((DataTable)e).Rows;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object FindRow(object e, object o) => ((DataRowCollection)e).Find((object[])o);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void SetRowValue(object e, object o, object w) => ((DataRow)e)[(string)o] = w;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static int UpdateDataSet(object e, object o) => ((DataAdapter)e).Update((DataSet)o);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallStaticHelperA()
+        {
+            YADQ42Yh8uomUyrk9S.snXiQsjTdtX();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallRuntimeHelperA()
+        {
+            FkFemgI7P0diWyrB14.ajuWoeKOoV7();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static DialogResult ShowMessage(object e, object o, MessageBoxButtons w, MessageBoxIcon x)
+        {
+            return MessageBox.Show((string)e, (string)o, w, x);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallHelperSecond(object e) => ((xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallStaticHelperB()
+        {
+            YADQ42Yh8uomUyrk9S.EtHiQBddOZK();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallRuntimeHelperB()
+        {
+            FkFemgI7P0diWyrB14.N3GWoQDLCN6();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallRuntimeHelperC()
+        {
+            FkFemgI7P0diWyrB14.B81WoqB9JBk();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallInterfaceHelper(object e) => ((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CloseForm(object e) => ((Form)e).Close();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetControlText(object e) => ((Control)e).Text;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object LookupValue(object e)
+        {
+            return O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool StringsEqual(object e, object o)
+        {
+            return (string)e == (string)o;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static long ToInt64(object e)
+        {
+            return System.Convert.ToInt64((string)e);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallRuntimeHelperD()
+        {
+            FkFemgI7P0diWyrB14.MyHWo62ZoUW();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void CallLookupHelper(object e)
+        {
+            O6wfy71enZgNt3p5lD.MZYWocsdfa9(e);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Zalvorix
+{
+    public partial class DoneSingleViewMF : System.Windows.Forms.Form
+    {
+        public DoneSingleViewMF()
+        {
+            BeGicdtdDtp = null;
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace Zalvorix {
+	public partial class InsertZ : Form {
+		private void CalculateVam(Object e, EventArgs o) {
+			string w;
+			w = (string)(hD0KsohTKViHhZ4LT1Pb(tuIejuXmU8.Text));
+			if (w == "سقفی") {
+				Vam = 0;
+			} else if (w == "دیواری") {
+				Vam = long.Parse(tuIejuXmU8.Text);
+			} else if (w == "دیوار سقف") {
+				TSaUU8hTWI04Hi6V3Cqt();
+				Vam = 0;
+				tuIejuXmU8.Text = "";
+			}
+			QHLeJatICC.Text = (string)(Vam.ToString());
+		}
+		private void SaveButton_Click(Object e, EventArgs o) {
+			DialogResult w;
+			OleDbConnection x;
+			OleDbCommand y;
+			DialogResult aa;
+			object[] ab;
+			Naghdi = GheymatNahaei - Vam;
+			w = MessageBox.Show("آیا مطمئن هستید؟", "تایید", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			aa = w;
+			switch (aa) {
+			case DialogResult.Yes:
+				x = new OleDbConnection();
+				x.ConnectionString = (string)(Properties.Settings.Default["DBConnectionString"]);
+				ab = new object[57];
+				ab[0] = "INSERT INTO KoliHazine (Tarikh,Saat,AutoId,Kind,MetrajZamin,Gheymat,GheymatNahaei,Vam,NaghdiVarizi,Metraj,Arz,ToolipVol,ToolipPac,UserID,ArzMosaghaf,ZaribArz,Meghdar,GheymatForush,TolPackage,JoustPackage,PurePack,LastID,AutoIDPackage,Bargozari,TArikh,Description,PackID) VALUES(";
+				ab[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString();
+				ab[2] = ",";
+				ab[3] = "?";
+				ab[4] = ",";
+				ab[5] = Metraj.ToString();
+				ab[6] = ",";
+				ab[7] = Arz.ToString();
+				ab[8] = ",";
+				ab[9] = Tool.ToString();
+				ab[10] = ",";
+				ab[11] = GheymatMetri.ToString();
+				ab[12] = ",";
+				ab[13] = GheymatKol.ToString();
+				ab[14] = ",";
+				ab[15] = GheymatNahaei.ToString();
+				ab[16] = ",";
+				ab[17] = Vam.ToString();
+				ab[18] = ",";
+				ab[19] = Naghdi.ToString();
+				ab[20] = ",";
+				ab[21] = "?";
+				ab[22] = ",";
+				ab[23] = "?";
+				ab[24] = ",";
+				ab[25] = "?";
+				ab[26] = ",";
+				ab[27] = "?";
+				ab[28] = ",";
+				ab[29] = "?";
+				ab[30] = ",";
+				ab[31] = "?";
+				ab[32] = ",";
+				ab[33] = "?";
+				ab[34] = ",";
+				ab[35] = "?";
+				ab[36] = ",";
+				ab[37] = "?";
+				ab[38] = ",";
+				ab[39] = "?";
+				ab[40] = ",";
+				ab[41] = "?";
+				ab[42] = ",";
+				ab[43] = "?";
+				ab[44] = ",";
+				ab[45] = "?";
+				ab[46] = ",'";
+				ab[47] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+				ab[48] = "','";
+				ab[49] = EDWuYMh7fLVenyh2CmTv();
+				ab[50] = "','";
+				ab[51] = E4kZb6h7hEygNhTBcfU6();
+				ab[52] = "','";
+				ab[53] = jwBSoDh7rZZbppZxEvFj();
+				ab[54] = "',";
+				ab[55] = Ughx5ph7YgQWZBIGh7TH();
+				ab[56] = ")";
+				y = new OleDbCommand(string.Concat(ab), x);
+				foreach (Control c in new Control[] { e3Lefd5ntw, yo8eUqayhZ, gIUQ4jRnvt, tk2eGvi7Y8, tBqeOV1Olg, zute0kMIrY, epVe1shuAP, xy2eq5j77O, nhFerHk9Cq, tFdelLJBuQ, Fcaezq0WjI, zeseSL1DaT, g9PeR1Fs2n, NXCQtDVutZ }) {
+					y.Parameters.AddWithValue("?", c.Text);
+				}
+				try {
+					x.Open();
+					y.ExecuteNonQuery();
+					MessageBox.Show("عملیات با موفقیت انجام شد.", "موفقیت", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				} catch (Exception z) {
+					Console.WriteLine();
+					MessageBox.Show(z.Message);
+				} finally {
+					x.Close();
+				}
+				break;
+			}
+		}
+		private void NewButton_Click(Object e, EventArgs o) {
+			InsertZ w;
+			w = new InsertZ();
+			w.MdiParent = MdiParent;
+			w.Show();
+			Hide();
+		}
+		private void CloseButton_Click(Object e, EventArgs o) {
+			Hide();
+		}
+		protected override void Dispose(bool disposing) {
+			if (disposing && umheIpjdNP != null) {
+				umheIpjdNP.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

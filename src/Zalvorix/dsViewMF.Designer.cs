@@ -1,0 +1,118 @@
+namespace Zalvorix {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsViewMF")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class dsViewMF : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class T_MFDataTable : global::System.Data.TypedTableBase<T_MFRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                dsViewMF.T_MFDataTable cln = ((dsViewMF.T_MFDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_MFDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public T_MFRow AddT_MFRow(decimal JobYear, string Type, decimal MetrajBana, string Tabaghe, decimal TedadKhab, decimal GheymatMetri, decimal GheymatKol, decimal GheymatNahaei, decimal Vam, decimal Rahni, decimal Naghdi, string Mahdode, string Address, decimal SalSakht, string Parking, string Anbari, string Asansour, string Naghashi, string GachBori, string Shoumine, string IfonTasviri, string AntenMarkazi, string Remote, string KomodDivari, string Tras, string Tel, string Cabinet, string Houd, string NoorMakhfi, string HalojenBandi, string ServiceFarangi, string Estakhr, string Sona, string Jakozi, string Nama, string Kaf, string Garmayesh, string Sarmayesh, string Jahat, string TedadTabaghe, string TedadVahed, string ZirZamin, string MetrajZamin, string Vaziat, string MalekName, string MalekTel, string MalekMobile, string MalekAddress, string HamahangName, string HamahangTel, string HamahangMobile, string Comment, string SaveUser, string SaveDay, string SaveDate, string SaveTime, decimal SaveDateCode, decimal PicCount, bool Video, string VideoEXT) {
+                T_MFRow rowT_MFRow = ((T_MFRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        JobYear,
+                        Type,
+                        MetrajBana,
+                        Tabaghe,
+                        TedadKhab,
+                        GheymatMetri,
+                        GheymatKol,
+                        GheymatNahaei,
+                        Vam,
+                        Rahni,
+                        Naghdi,
+                        Mahdode,
+                        Address,
+                        SalSakht,
+                        Parking,
+                        Anbari,
+                        Asansour,
+                        Naghashi,
+                        GachBori,
+                        Shoumine,
+                        IfonTasviri,
+                        AntenMarkazi,
+                        Remote,
+                        KomodDivari,
+                        Tras,
+                        Tel,
+                        Cabinet,
+                        Houd,
+                        NoorMakhfi,
+                        HalojenBandi,
+                        ServiceFarangi,
+                        Estakhr,
+                        Sona,
+                        Jakozi,
+                        Nama,
+                        Kaf,
+                        Garmayesh,
+                        Sarmayesh,
+                        Jahat,
+                        TedadTabaghe,
+                        TedadVahed,
+                        ZirZamin,
+                        MetrajZamin,
+                        Vaziat,
+                        MalekName,
+                        MalekTel,
+                        MalekMobile,
+                        MalekAddress,
+                        HamahangName,
+                        HamahangTel,
+                        HamahangMobile,
+                        Comment,
+                        SaveUser,
+                        SaveDay,
+                        SaveDate,
+                        SaveTime,
+                        SaveDateCode,
+                        PicCount,
+                        Video,
+                        VideoEXT};
+                rowT_MFRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_MFRow);
+                return rowT_MFRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public T_MFRow FindByMFIDJobYear(int MFID, decimal JobYear) {
+                return ((T_MFRow)(this.Rows.Find(new object[] {
+                            MFID,
+                            JobYear})));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace Zalvorix
+{
+    public partial class PrintZCuPic : Form
+    {
+        public PrintZCuPic()
+        {
+            InitializeComponent();
+        }
+        
+    }
+}

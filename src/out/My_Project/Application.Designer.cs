@@ -1,0 +1,9 @@
+namespace Zalvorix.My
+{
+
+
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    internal sealed class MyApplication
+    {
+    }
+}

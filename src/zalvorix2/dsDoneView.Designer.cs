@@ -1,0 +1,210 @@
+#pragma warning disable 1591
+
+namespace Zalvorix {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsDoneView")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class dsDoneView : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.Serializable()]
+        public partial class T_TFDataTable : global::System.Data.TypedTableBase<T_TFRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn کاربر_ثبتColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._کاربر_ثبتColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn روز_ثبتColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._روز_ثبتColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn تاریخ_ثبتColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._تاریخ_ثبتColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn زمان_ثبتColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._زمان_ثبتColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn کد_تاریخ_ثبتColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._کد_تاریخ_ثبتColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn عکسColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._عکسColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn فیلمColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._فیلمColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn نوع_فیلمColumn {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this._نوع_فیلمColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_TFRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((T_TFRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_TFRowChangeEventHandler T_TFRowChanging;
+            
+            public event T_TFRowChangeEventHandler T_TFRowChanged;
+            
+            public event T_TFRowChangeEventHandler T_TFRowDeleting;
+            
+            public event T_TFRowChangeEventHandler T_TFRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void AddT_TFRow(T_TFRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public T_TFRow AddT_TFRow(decimal سال_کاری, string نوع, decimal متراژ_بنا, decimal عرض, decimal ارتفاع_سقف, decimal قیمت_متر_مربع, decimal قیمت_کلی, decimal قیمت_تمام_شده, decimal مبلغ_وام, decimal مبلغ_رهن, decimal مبلغ_نقدی, string محدوده_آدرس, string آدرس_کامل, decimal سال_ساخت, string سابقه_شغلی, string تعداد_تلفن, string بالکن, string زیرزمین, string نمای_داخل, string کف, string کرکره_برقی, string نقاشی, string گچ_بری, string نور_مخفی, string هالوژن_بندی, string دزدگیر, string ویترین, string گاوصندوق, string گرمایش, string سرمایش, string آبدارخانه, string سرویس_بهداشتی, string طبقه, decimal تعداد_اتاق, string پارکینگ, string انباری, string آسانسور, string تعداد_طبقات, string تعداد_واحد, string وسایل_و_امکانات, string وضعیت, string مالک, string تلفن_مالک, string موبایل_مالک, string آدرس_مالک, string هماهنگ_کننده, string تلفن_هماهنگی, string موبایل_هماهنگی, string توضیحات, string کاربر_ثبت, string روز_ثبت, string تاریخ_ثبت, string زمان_ثبت, decimal کد_تاریخ_ثبت, decimal عکس, bool فیلم, string نوع_فیلم) {
+                T_TFRow rowT_TFRow = ((T_TFRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        سال_کاری,
+                        نوع,
+                        متراژ_بنا,
+                        عرض,
+                        ارتفاع_سقف,
+                        قیمت_متر_مربع,
+                        قیمت_کلی,
+                        قیمت_تمام_شده,
+                        مبلغ_وام,
+                        مبلغ_رهن,
+                        مبلغ_نقدی,
+                        محدوده_آدرس,
+                        آدرس_کامل,
+                        سال_ساخت,
+                        سابقه_شغلی,
+                        تعداد_تلفن,
+                        بالکن,
+                        زیرزمین,
+                        نمای_داخل,
+                        کف,
+                        کرکره_برقی,
+                        نقاشی,
+                        گچ_بری,
+                        نور_مخفی,
+                        هالوژن_بندی,
+                        دزدگیر,
+                        ویترین,
+                        گاوصندوق,
+                        گرمایش,
+                        سرمایش,
+                        آبدارخانه,
+                        سرویس_بهداشتی,
+                        طبقه,
+                        تعداد_اتاق,
+                        پارکینگ,
+                        انباری,
+                        آسانسور,
+                        تعداد_طبقات,
+                        تعداد_واحد,
+                        وسایل_و_امکانات,
+                        وضعیت,
+                        مالک,
+                        تلفن_مالک,
+                        موبایل_مالک,
+                        آدرس_مالک,
+                        هماهنگ_کننده,
+                        تلفن_هماهنگی,
+                        موبایل_هماهنگی,
+                        توضیحات,
+                        کاربر_ثبت,
+                        روز_ثبت,
+                        تاریخ_ثبت,
+                        زمان_ثبت,
+                        کد_تاریخ_ثبت,
+                        عکس,
+                        فیلم,
+                        نوع_فیلم};
+                rowT_TFRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_TFRow);
+                return rowT_TFRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public T_TFRow FindByTFIDسال_کاری(int TFID, decimal سال_کاری) {
+                return ((T_TFRow)(this.Rows.Find(new object[] {
+                            TFID,
+                            سال_کاری})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                T_TFDataTable cln = ((T_TFDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_TFDataTable();
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
