@@ -141,22 +141,21 @@ namespace Zalvorix
 
         internal static int GetElementCount(object e) => ((System.Windows.Forms.Layout.ArrangedElementCollection)e).Count;
 
-        internal static void ShowControl(object e) => ((Control)e).Show();
+        internal static void MKHMygYGxgoFfrdhOQHN(object e) => ((Control)e).Show();
 
         internal static void ClearDataSet(object e) => ((System.Data.DataSet)e).Clear();
 
         internal static int FillDataSet(object e, object o) => ((System.Data.Common.DataAdapter)e).Fill((System.Data.DataSet)o);
 
-        internal static void RunSupportRoutine2()
+        internal static void CIPKdXYGdpB8A5BKhbjQ()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
         }
 
-        internal static object GetExceptionMessage(object e) => ((Exception)e).Message;
+        internal static object aMkmFlYGINWbIj59QPgv(object e) => ((Exception)e).Message;
 
-        internal static System.Windows.Forms.DialogResult ShowMessage(object e) => System.Windows.Forms.MessageBox.Show((string)e);
+        internal static System.Windows.Forms.DialogResult A8E8GmYGjoCtcBLsufET(object e) => System.Windows.Forms.MessageBox.Show((string)e);
 
-        internal static void CloseForm(object e) => ((System.Windows.Forms.Form)e).Close();
 
         internal static void DisposeComponent(object e) => ((System.ComponentModel.Component)e).Dispose();
 
@@ -176,7 +175,6 @@ namespace Zalvorix
 
         internal static object GetCellValue(object e) => ((System.Windows.Forms.DataGridViewCell)e).Value;
 
-        internal static long ToInt64(object e) => System.Convert.ToInt64(e);
 
         internal static void SetBandSelected(object e, bool o) => ((System.Windows.Forms.DataGridViewBand)e).Selected = (bool)o;
 
@@ -228,7 +226,7 @@ namespace Zalvorix
 
         internal static int UpdateDataSet(object e, object o) => ((System.Data.Common.DataAdapter)e).Update((System.Data.DataSet)o);
 
-        internal static void RunSupportRoutine4()
+        internal static void XYChWMYGkdkJNuvbeYFD()
         {
             leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.CAoiQfEVdfk();
         }

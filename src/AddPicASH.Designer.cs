@@ -403,7 +403,7 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowControl(object e)
+        internal static void er9FIHgKS5re1Ombl2q(object e)
         {
             ((Control) e).Show();
         }
@@ -421,13 +421,13 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetExceptionMessage(object e)
+        internal static object WSbAWEgM9FAFgrXxt70(object e)
         {
             return ((Exception) e).Message;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult ShowMessage(object e)
+        internal static DialogResult zqMJ0Qg4o7O8oeUfvSk(object e)
         {
             return MessageBox.Show((string) e);
         }
@@ -601,7 +601,7 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int UpdateDataSet(object e, object o)
+        internal static int mIuS3588qQtuksLfFXp(object e, object o)
         {
             return ((System.Data.Common.DataAdapter) e).Update((System.Data.DataSet) o);
         }

@@ -87,7 +87,7 @@ namespace Zalvorix
                 i = 0;
                 for (k = 0; k < MyViewME.dgvME.Rows.Count; k++)
                 {
-                    if (Conversions.ToLong(MyViewME.dgvME.Rows[k].Cells["CodeID"].Value) == FilterCodeID)
+                    if (Conversions.ToLong(MyViewME.dgvME.Rows[k].Cells["MEIDDataGridViewTextBoxColumn"].Value) == FilterCodeID)
                     {
                         i = k;
                     }
@@ -107,7 +107,7 @@ namespace Zalvorix
         {
             try
             {
-                SearchResult = xEjh8sh01v.Tables[0].Select("[CodeID]=" + FilterCodeID);
+                SearchResult = xEjh8sh01v.Tables[0].Select("[MEID]=" + FilterCodeID);
                 SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : SourceTBL;
                 r35hsdAtur.DataSource = SourceTBL;
             }
@@ -126,7 +126,7 @@ namespace Zalvorix
             this.WindowState = FormWindowState.Maximized;
             Waitflash = new WaitFlash();
             Waitflash.Show();
-            vIkhjP035J.SelectCommand.Connection.ConnectionString = MainModule.Connection.ConnectionString;
+            vIkhjP035J.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
             try
             {
                 vIkhjP035J.Fill(xEjh8sh01v);
@@ -141,61 +141,6 @@ namespace Zalvorix
             }
             Waitflash.Close();
             Waitflash.Dispose();
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddPic_Click(object sender, EventArgs e)
-        {
-            long group, ID, Code;
-            object[] xx;
-            DataRow row, row1;
-            bool B;
-            group = 0L;
-            ID = 0L;
-            Code = 0L;
-            try
-            {
-                group = Conversions.ToLong(r35hsdAtur.SelectedRows[0].Cells["Group"].Value);
-                ID = Conversions.ToLong(r35hsdAtur.SelectedRows[0].Cells["CodeID"].Value);
-                Code = Conversions.ToLong(r35hsdAtur.SelectedRows[0].Cells["Code"].Value);
-            }
-            catch (Exception)
-            {
-                ID = 0L;
-            }
-
-            B = ID == 0L;
-            if (B)
-                return;
-            B = group != 0L;
-            if (B)
-            {
-                Interaction.Beep();
-                return;
-            }
-            try
-            {
-                var value = new ReportForm(ID.ToString(), Code.ToString(), "موجودی لحظه ای انبار", group);
-                value.ShowDialog();
-                B = value.SelectedID == 0L;
-                if (B)
-                    return;
-                xx = new object[2];
-                xx[0] = ID;
-                xx[1] = Code;
-                row = xEjh8sh01v.Tables[0].Rows.Find(xx);
-                row1 = SourceTBL.Rows.Find(xx);
-                row["PicID"] = value.SelectedID;
-                row1["PicID"] = value.SelectedID;
-                vIkhjP035J.Update(xEjh8sh01v);
-                UpdateParent();
-                Interaction.Beep();
-            }
-            catch (Exception ex)
-            {
-                Interaction.Beep();
-                MessageBox.Show(ex.Message);
-            }
         }
     }
 }

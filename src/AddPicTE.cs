@@ -13,7 +13,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeStartupRoutine()
+		internal static void anmRD6YG06UsgFNGktAp()
 		{
 			leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();
 		}
@@ -25,13 +25,13 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CloseForm(object e)
+		internal static void B7ZJnoYG5ofCc7o76KZY(object e)
 		{
 			((Form)e).Close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeRuntimeRoutineSecond()
+		internal static void vyTF3pYGJMORfDYKocbx()
 		{
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
 		}
@@ -55,7 +55,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object ResolveValue(object e)
+		internal static object K5dbgvYGOpZF7iT2K72c(object e)
 		{
 			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
 		}
@@ -73,7 +73,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeRuntimeRoutineThird()
+		internal static void DnA6NaYGC4xowGZhOuuy()
 		{
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		}

@@ -2,16 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Runtime.CompilerServices;
-using static TalmeLin.Toolbox;
-using static TalmeLin.MySQLDBHandling;
-using static TalmeLin.General;
-using static Zalvorix.GlobalSection;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
 using Microsoft.Office.Interop;
-using PelriToPkg;
 namespace Zalvorix
 {
     public partial class AddPicMF : Form

@@ -10,9 +10,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
-using Microsoft.VisualBasic.Reflection;
-using Microsoft.VisualBasic.Devices;
-using Microsoft.VisualBasic.MyServices;
 
 namespace Zalvorix
 {

@@ -105,7 +105,6 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetRowCells(object e) => ((DataGridViewRow)e).Cells;
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetCellByName(object e, object o) => ((DataGridViewCellCollection)e)[(string)o];
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetCellValue(object e) => ((DataGridViewCell)e).Value;
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static long ToInt64(object e) { return Convert.ToInt64(e); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetBandSelected(object e, bool o) => ((DataGridViewBand)e).Selected = o;
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetCellAt(object e, int o) => ((DataGridViewCellCollection)e)[o];
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetCurrentCell(object e, object o) => ((DataGridView)e).CurrentCell = (DataGridViewCell)o;

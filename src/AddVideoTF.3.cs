@@ -54,9 +54,6 @@ namespace Zalvorix
         internal static void RunOtherHelper(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object e) => ((System.Windows.Forms.Form)e).Close();
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetControlText(object e) => ((System.Windows.Forms.Control)e).Text;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

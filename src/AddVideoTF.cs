@@ -121,7 +121,7 @@ namespace Zalvorix
 			string nomre = "";
 			try
 			{
-				DataGridViewRow firstRow = this.qPPi6AQ2fqR.Rows[0];
+				DataGridViewRow firstRow = this.qPPi6AQ2fqR.SelectedRows[0];
 				flag = Conversions.ToBoolean(firstRow.Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
 				num = Conversions.ToLong(firstRow.Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77314)].Value);
 				num2 = Conversions.ToLong(firstRow.Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);

@@ -409,7 +409,7 @@ namespace Zalvorix
             return MessageBox.Show((String)text);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object target)
+        internal static void M4VWfsBOfkuTIgZIiQxx(object target)
         {
             ((Form)target).Close();
         }

@@ -178,11 +178,6 @@ namespace Zalvorix
 			base.Dispose(disposing);
 		}
 
-		public AddPicME()
-		{
-			base.Load += this.AddPicME_Load;
-		}
-
 		public long FilterCodeID;
 
 		public DataRow[] SearchResult;

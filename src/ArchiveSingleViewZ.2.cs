@@ -19,31 +19,31 @@ namespace Zalvorix
 
         internal static bool ReturnFalse() => false;
 
-        internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;
+        internal static object tXsaOEziLLu2k1oT5Qx(object e) => ((DataGridView)e).SelectedRows;
 
-        internal static object GetSelectedRow(object e, int o) => ((DataGridViewSelectedRowCollection)e)[o];
+        internal static object JsMBFxzscEmbimPUjvp(object e, int o) => ((DataGridViewSelectedRowCollection)e)[o];
 
-        internal static object GetCells(object e) => ((DataGridViewRow)e).Cells;
+        internal static object YiAdbrz2mMuVrX0nyuo(object e) => ((DataGridViewRow)e).Cells;
 
-        internal static object GetCell(object e, object o) => ((DataGridViewCellCollection)e)[(string)o];
+        internal static object TGrNiwz6n9WECWgrw4u(object e, object o) => ((DataGridViewCellCollection)e)[(string)o];
 
-        internal static object GetCellValue(object e) => ((DataGridViewCell)e).Value;
+        internal static object ymO1atza0CvMLdQbeOp(object e) => ((DataGridViewCell)e).Value;
 
-        internal static void SetText(object e, object o) => ((Control)e).Text = (string)o;
+        internal static void uLCkuSz374ClLnK7US8(object e, object o) => ((Control)e).Text = (string)o;
 
-        internal static int GetBandIndex(object e) => ((DataGridViewBand)e).Index;
+        internal static int nr7o8vzyBe837baG3Yw(object e) => ((DataGridViewBand)e).Index;
 
-        internal static object GetRows(object e) => ((DataGridView)e).Rows;
+        internal static object Uu7H0xzQGXXjlaRiWTf(object e) => ((DataGridView)e).Rows;
 
-        internal static int GetRowCount(object e) => ((DataGridViewRowCollection)e).Count;
+        internal static int kiAIrVzFZK593glQ2Hm(object e) => ((DataGridViewRowCollection)e).Count;
 
         internal static void SetEnabled(object e, bool o) => ((Control)e).Enabled = o;
 
         internal static void ClearSelection(object e) => ((DataGridView)e).ClearSelection();
 
-        internal static object GetRow(object e, int o) => ((DataGridViewRowCollection)e)[o];
+        internal static object j2Ftp3zg9fPMman5B3O(object e, int o) => ((DataGridViewRowCollection)e)[o];
 
-        internal static void SetSelected(object e, bool o) => ((DataGridViewBand)e).Selected = o;
+        internal static void HAWOY5z8eKKTKtdgYI8(object e, bool o) => ((DataGridViewBand)e).Selected = o;
 
         internal static object GetText(object e) => ((Control)e).Text;
 
@@ -51,79 +51,79 @@ namespace Zalvorix
 
         internal static bool StringEquals(object e, object o) => (string)e == (string)o;
 
-        internal static long ParseInt64(object e) => Convert.ToInt64((string)e);
+        internal static long LNvW67zohC6KatlcORP(object e) => Convert.ToInt64((string)e);
 
         internal static object Int64ToObject(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
 
-        internal static int GetCollectionCount(object e) => ((BaseCollection)e).Count;
+        internal static int CmwM29zmvURusqqx6bl(object e) => ((BaseCollection)e).Count;
 
-        internal static DialogResult ShowMessage(object e, object o, MessageBoxButtons w, MessageBoxIcon x) => MessageBox.Show((string)e, (string)o, w, x);
+        internal static DialogResult mL2JEnzEWtiyYupn78k(object e, object o, MessageBoxButtons w, MessageBoxIcon x) => MessageBox.Show((string)e, (string)o, w, x);
 
-        internal static object GetConnectionString(object e) => ((DbConnection)e).ConnectionString;
+        internal static object hgeBkXzRiXqjKXvOp4h(object e) => ((DbConnection)e).ConnectionString;
 
-        internal static void SetConnectionString(object e, object o) => ((DbConnection)e).ConnectionString = (string)o;
+        internal static void uHjSWZzuCbKlO6dCa94(object e, object o) => ((DbConnection)e).ConnectionString = (string)o;
 
-        internal static object GetTables(object e) => ((dsArchiveViewZ)e).Tables;
+        internal static object eLsZD1zU7fZpBLAwkXp(object e) => ((dsArchiveViewZ)e).Tables;
 
-        internal static object GetTable(object e, object o) => ((DataTableCollection)e)[(string)o];
+        internal static object yBqW2ZzT7PBBBVryKFL(object e, object o) => ((DataTableCollection)e)[(string)o];
 
-        internal static object NewRow(object e) => ((DataTable)e).NewRow();
+        internal static object wq8sA7z7TrhmLJeA7Zt(object e) => ((DataTable)e).NewRow();
 
-        internal static object GetCommandConnection(object e) => ((OleDbCommand)e).Connection;
+        internal static object cZRZClzwRt4GIL8XS4L(object e) => ((OleDbCommand)e).Connection;
 
-        internal static void OpenConnection(object e) => ((DbConnection)e).Open();
+        internal static void jQOppVz97HXXSeaxtcF(object e) => ((DbConnection)e).Open();
 
-        internal static long ToInt64(object e) => Convert.ToInt64(e);
+        internal static long empFTtzbkMVWNJxYoOR(object e) => Convert.ToInt64(e);
 
-        internal static bool ToBoolean(object e) => Convert.ToBoolean(e);
+        internal static bool XUobOGz0OoyHG8IbJfE(object e) => Convert.ToBoolean(e);
 
-        internal static object GetTableRows(object e) => ((DataTable)e).Rows;
+        internal static object siNMi3zkbpeHPClhQJp(object e) => ((DataTable)e).Rows;
 
-        internal static object FindRow(object e, object o) => ((DataRowCollection)e).Find((object[])o);
+        internal static DataRow DoW9QWz58F5Vi5sThNc(object e, object o) => ((DataRowCollection)e).Find((object[])o);
 
-        internal static object GetStoredValue1() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();
+        internal static object y249E0zJGX7kSTGRmqq() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();
 
-        internal static object GetStoredValue2() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6();
+        internal static object cSqPkjzcNenyTh9Ckmd() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6();
 
-        internal static object GetStoredValue3() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51();
+        internal static object kKd4GqzLRAWUkTmTS17() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51();
 
-        internal static long GetStoredNumber() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa();
+        internal static long DZyfTWzqVkAbjgy9QqG() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa();
 
-        internal static object ConcatValues(object e) => string.Concat((object[])e);
+        internal static object iMfBtOzOouC9xdUCrEr(object e) => string.Concat((object[])e);
 
-        internal static void SetCommandText(object e, object o) => ((DbCommand)e).CommandText = (string)o;
+        internal static void a4cWV4zK69iRvsXeBL0(object e, object o) => ((DbCommand)e).CommandText = (string)o;
 
-        internal static int ExecuteNonQuery(object e) => ((DbCommand)e).ExecuteNonQuery();
+        internal static int LjlO0gzN0TqVlSDTBmy(object e) => ((DbCommand)e).ExecuteNonQuery();
 
-        internal static object ExecuteScalar(object e) => ((DbCommand)e).ExecuteScalar();
+        internal static object MYv4OyzC0hrbvMcmZBs(object e) => ((DbCommand)e).ExecuteScalar();
 
-        internal static void CallFirstHelper(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM((string)o, (string)w);
+        internal static void e2185bzWBe2PRbZdC23(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM((string)o, (string)w);
 
-        internal static void CallSecondHelper(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ((string)o, (string)w);
+        internal static void TuUSGrzMP6t1E9AFUac(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ((string)o, (string)w);
 
-        internal static void DeleteRow(object e) => ((DataRow)e).Delete();
+        internal static void jJWgIaz49DoYmU70tMg(object e) => ((DataRow)e).Delete();
 
-        internal static void RemoveRow(object e, object o) => ((DataRowCollection)e).Remove((DataRow)o);
+        internal static void GAfbnSzzjPhUQg6xkQJ(object e, object o) => ((DataRowCollection)e).Remove((DataRow)o);
 
-        internal static int UpdateDataSet(object e, object o) => ((DataAdapter)e).Update((DataSet)o);
+        internal static int jWi4O1hffM7hl0J9ib7B(object e, object o) => ((DataAdapter)e).Update((DataSet)o);
 
-        internal static void InitializeSecondRuntime()
+        internal static void mU7lXrhfhFy68yT1p40Q()
         {
             leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
         }
 
-        internal static void InitializeThirdRuntime()
+        internal static void JbycAUhfrc1m0HjGTyoR()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
         }
 
-        internal static object GetExceptionMessage(object e) => ((Exception)e).Message;
+        internal static object zD7qlthfYFUDaGmvq2EM(object e) => ((Exception)e).Message;
 
-        internal static DialogResult ShowSimpleMessage(object e) => MessageBox.Show((string)e);
+        internal static DialogResult IYOJechfxvU10pvDlpT0(object e) => MessageBox.Show((string)e);
 
-        internal static void CloseConnection(object e) => ((DbConnection)e).Close();
+        internal static void vXyYOFhfBUnlQra4YxTj(object e) => ((DbConnection)e).Close();
 
-        internal static void CloseForm(object e) => ((Form)e).Close();
+        internal static void OJm0h2hf1CtMDMomfFyD(object e) => ((Form)e).Close();
 
         internal static void DisposeObject(object e) => ((IDisposable)e).Dispose();
 

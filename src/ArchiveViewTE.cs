@@ -24,7 +24,7 @@ namespace Zalvorix
             bool Val01;
             try
             {
-                object firstRow = GetDataRow(GetBoundItem(GetRowAt(GetGridRows(dgvTE), 0)));
+                object firstRow = GetRowAt(GetSelectedGridRows(dgvTE), 0);
                 NumberRecordDgv = ToLong(GetFieldValue(firstRow, StringStore.Get(22004)));
                 Query = ToLong(GetFieldValue(firstRow, StringStore.Get(8794)));
                 RecordValue = ToLong(GetFieldValue(firstRow, StringStore.Get(8496)));
@@ -40,13 +40,13 @@ namespace Zalvorix
             {
                 return;
             }
-            DialogResult myResult = MessageBox.Show("آيا تمایل به ثبت اسناد در دفتر کل میباشد؟ ", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult myResult = MessageBox.Show(StringStore.Get(25498), StringStore.Get(15362), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (myResult != DialogResult.Yes)
             {
                 return;
             }
             connection = new OleDbConnection();
-            SetConnectionString(connection, ReadFile(Properties.Resources.App_Connection));
+            SetConnectionString(connection, Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString);
             AccountSQL = new OleDbCommand("", connection);
             try
             {
@@ -55,15 +55,15 @@ namespace Zalvorix
                     object[] keys = new object[2];
                     DataRow targetRow = (DataRow)NewTableRow(GetTable(GetTables(dsArchiveViewTE1), StringStore.Get(147328)));
                     DataRow sourceRow = (DataRow)NewTableRow(SourceTBL);
-                    LedgerPosting entry = new LedgerPosting();
-                    DetailPosting detail = new DetailPosting();
-                    int rowCount = GetRowCount(GetGridRows(dgvTE));
+                    YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ entry = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
+                    xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 detail = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+                    int rowCount = dgvTE.SelectedRows.Count;
                     OpenConnection(GetConnection(AccountSQL));
                     WaitFlash wait = new WaitFlash();
                     ShowWait(wait);
                     for (int index = 0; index < rowCount; index++)
                     {
-                        object currentRow = GetDataRow(GetBoundItem(GetRowAt(GetGridRows(dgvTE), 0)));
+                        object currentRow = GetRowAt(GetSelectedGridRows(dgvTE), 0);
                         NumberRecordDgv = ToLong(GetFieldValue(currentRow, StringStore.Get(22004)));
                         Query = ToLong(GetFieldValue(currentRow, StringStore.Get(8794)));
                         RecordValue = ToLong(GetFieldValue(currentRow, StringStore.Get(8496)));
@@ -76,9 +76,9 @@ namespace Zalvorix
                         SetCommandText(AccountSQL, ConcatAll(new object[]
                         {
                             StringStore.Get(195704),
-                            AppSession.UserId.ToString(),
+                            PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString(),
                             StringStore.Get(196800),
-                            AppSettings.CompanyId,
+                            aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4,
                             StringStore.Get(34736),
                             GetCurrentDate(),
                             StringStore.Get(34736),
@@ -95,17 +95,17 @@ namespace Zalvorix
                         ExecuteNonQuery(AccountSQL);
                         SetCommandText(AccountSQL, StringStore.Get(66512));
                         NumberRecordTBL = ToLong(ExecuteScalar(AccountSQL));
-                        entry.HeaderId = NumberRecordDgv.ToString();
-                        entry.DetailId = Query.ToString();
-                        entry.Kind = StringStore.Get(96164);
-                        entry.Value = RecordValue;
-                        PostToLedger(entry, NumberRecordTBL.ToString(), AppSession.UserId.ToString());
-                        detail.HeaderId = NumberRecordDgv.ToString();
-                        detail.DetailId = Query.ToString();
-                        detail.Kind = StringStore.Get(55538);
-                        detail.Description = RecordDescription;
-                        detail.Flag = RecordFlag;
-                        PostDetail(detail, NumberRecordTBL.ToString(), AppSession.UserId.ToString());
+                        entry.RecordCode = NumberRecordDgv.ToString();
+                        entry.RecordPart = Query.ToString();
+                        entry.RecordType = StringStore.Get(96164);
+                        entry.ImageCount = RecordValue;
+                        PostToLedger(entry, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+                        detail.RecordId = NumberRecordDgv.ToString();
+                        detail.FieldName = Query.ToString();
+                        detail.Section = StringStore.Get(55538);
+                        detail.Extension = RecordDescription;
+                        detail.HasFile = RecordFlag;
+                        PostDetail(detail, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
                         DeleteRow(targetRow);
                         RemoveRow(GetTableRows(SourceTBL), sourceRow);
                     }
@@ -137,7 +137,7 @@ namespace Zalvorix
             object e,
             EventArgs o)
         {
-            CopyToClipboard(this);
+            CloseForm(this);
         }
         internal static void DisposeObject(object e) => ((IDisposable) e).Dispose();
         internal static void DisposeForm(object e, bool o) => ((ArchiveViewTE) e).Dispose(o);
@@ -173,7 +173,6 @@ namespace Zalvorix
         internal static object GetComboItems(object e) => ((ComboBox) e).Items;
         internal static void AddComboItems(object e, object o) => ((ComboBox.ObjectCollection) e).AddRange((Object[]) o);
         internal static void SetComboMaxLength(object e, int o) => ((ComboBox) e).MaxLength = o;
-        internal static object GetControls(object e) => ((Control) e).Controls;
         internal static void AddControl(object e, object o) => ((Control.ControlCollection) e).Add((Control) o);
         internal static void SetGroupTabStop(object e, Boolean o) => ((GroupBox) e).TabStop = o;
         internal static void SetAutoSize(object e, Boolean o) => ((Control) e).AutoSize = o;

@@ -33,7 +33,7 @@ namespace Zalvorix
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public class RefVaziatDataTable : TypedTableBase<RefVaziatRow> {
+    public partial class RefVaziatDataTable : TypedTableBase<RefVaziatRow> {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetStreamPosition(object e, long o)
         {

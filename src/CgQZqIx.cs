@@ -27,7 +27,7 @@ namespace Zalvorix
             bool HaveTF;
             try
             {
-                PicCount = Conversions.ToLong(dgvTF.SelectedRows[0].Cells[0].Value);
+                PicCount = Conversions.ToLong(dgvTF.SelectedRows[0].Cells[1].Value);
                 CodeID = Conversions.ToLong(dgvTF.SelectedRows[0].Cells[0].Value);
                 JobYear = Conversions.ToLong(dgvTF.SelectedRows[0].Cells[2].Value);
             }
@@ -46,7 +46,7 @@ namespace Zalvorix
             {
                 ViewPicForm = new ViewPic();
                 ViewPicForm.MdiParent = this.MdiParent;
-                ViewPicForm.MyType = "Main";
+                ViewPicForm.MyType = "TF";
                 ViewPicForm.CodeID = CodeID.ToString();
                 ViewPicForm.JobYear = JobYear.ToString();
                 ViewPicForm.PicCount = PicCount;
@@ -104,7 +104,7 @@ namespace Zalvorix
                     try
                     {
                         object[] RowKeys = new object[2];
-                        EditedRow = dsViewTF1.Tables["tblTF"].NewRow();
+                        EditedRow = dsViewTF1.Tables["T_TF"].NewRow();
                         NewTFrow = SourceTBL.NewRow();
                         TFlog = new TFLogs.TFLogEntry();
                         TFEditlog = new TFEditLogs.TFEditLogEntry();
@@ -138,7 +138,7 @@ namespace Zalvorix
 
                             RowKeys[0] = CodeID;
                             RowKeys[1] = JobYear;
-                            EditedRow = dsViewTF1.Tables["tblTF"].Rows.Find(RowKeys);
+                            EditedRow = dsViewTF1.Tables["T_TF"].Rows.Find(RowKeys);
                             NewTFrow = SourceTBL.Rows.Find(RowKeys);
                             EditedRow.Delete();
                             SourceTBL.Rows.Remove(NewTFrow);

@@ -35,35 +35,6 @@ namespace Zalvorix
                 }
             }
         }
-        public void MyRefresh()
-        {
-            WaitFlash waitForm = new WaitFlash();
-            waitForm.Show();
-            try
-            {
-                I38i39BY3TA.Clear();
-                if (Type == "همه مشتریان")
-                    n6Pi3i9Rpg9.Fill(I38i39BY3TA);
-                if (Type == "مخاطب خاص")
-                    T7hi3bcN0qO.Fill(I38i39BY3TA);
-                if (Type == "تمام مخاطبان")
-                    K0pi3LMMABO.Fill(I38i39BY3TA);
-                if (Type == "تنظیم دستی")
-                    m8di3m7sBYW.Fill(I38i39BY3TA);
-                if (Type == "سوژه خاص")
-                    pEui3cJSEbc.Fill(I38i39BY3TA);
-                ClearMethod();
-                ClearSearchField();
-                Filtering();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-                DisableMethod();
-            }
-            waitForm.Close();
-            waitForm.Dispose();
-        }
         public void RowsCounter()
         {
             dxpifl0JsHq.Text = zCvif3J2eLB.Rows.Count.ToString();
@@ -100,37 +71,6 @@ namespace Zalvorix
             JobYear = 0;
             VideoState = false;
             InitializeComponent();
-        }
-        public void Filtering()
-        {
-            try
-            {
-                switch (Type)
-                {
-                    case "همه مشتریان":
-                        SearchResult = I38i39BY3TA.doneview.Select("RequestCode = " + FilterCodeID);
-                        break;
-                    case "سوژه خاص":
-                        SearchResult = I38i39BY3TA.doneview.Select("SubjectID = " + FilterCodeID);
-                        break;
-                    case "صندوق اختصاصی":
-                        SearchResult = I38i39BY3TA.doneview.Select("ClientID = " + FilterCodeID);
-                        break;
-                    case "مخاطب خاص":
-                        SearchResult = I38i39BY3TA.doneview.Select("ContactID = " + FilterCodeID + "");
-                        break;
-                    default:
-                        SearchResult = I38i39BY3TA.doneview.Select();
-                        break;
-                }
-                SourceTBL = SearchResult.Any() ? SearchResult.CopyToDataTable() : I38i39BY3TA.doneview.Clone();
-                zCvif3J2eLB.DataSource = SourceTBL;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-                DisableMethod();
-            }
         }
     }
 }

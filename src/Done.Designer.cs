@@ -119,19 +119,9 @@ namespace Zalvorix
 			((Form)e).ClientSize = o;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControls(object e)
-		{
-			return ((Control)e).Controls;
-		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetIcon(object e, object o)
 		{
 			((Form)e).Icon = (Icon)o;
-		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetName(object e, object o)
-		{
-			((Control)e).Name = (string)o;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetStartPosition(object e, FormStartPosition o)

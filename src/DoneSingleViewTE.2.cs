@@ -124,15 +124,15 @@ namespace Zalvorix
         internal static object ConvertToText(object e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool StringEquals(object e, object o) { return (string)e == (string)o; }
+        internal static bool MUQGWQhPCUw8p8y9n7xd(object e, object o) { return (string)e == (string)o; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int GetStringLength(object e) => ((string)e).Length;
+        internal static int lCGZQJhPWdKkFXyl3e1r(object e) => ((string)e).Length;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static long ToInt64(object e) { return System.Convert.ToInt64((string)e); }
+        internal static long e2FJvyhPM6Qx9YxreX2p(object e) { return System.Convert.ToInt64((string)e); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ConvertFromInt64(long e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e); }
+        internal static object MsjrFThP4a2Uqe5RlZiM(long e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e); }
 	}
 }

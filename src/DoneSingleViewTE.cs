@@ -211,11 +211,6 @@ namespace Zalvorix
             ((Control)target).Anchor = anchor;
         }
 
-        internal static object GetControls(object target)
-        {
-            return ((Control)target).Controls;
-        }
-
         internal static void AddControl(object collection, object control)
         {
             ((Control.ControlCollection)collection).Add((Control)control);
@@ -224,11 +219,6 @@ namespace Zalvorix
         internal static void SetLocation(object target, Point location)
         {
             ((Control)target).Location = location;
-        }
-
-        internal static void SetName(object target, object name)
-        {
-            ((Control)target).Name = (string)name;
         }
 
         internal static void SetSize(object target, Size size)

@@ -7,7 +7,6 @@ using TINYLib;
 using Microsoft.VisualBasic;
 using System.IO.Compression;
 using System.Runtime.Serialization.Json;
-using Microsoft.VisualBasic.Devices;
 using DownData = System.Data.DataSet;
 
 namespace Zalvorix

@@ -27,7 +27,7 @@ internal static System.Type GetTypeFromHandle(System.RuntimeTypeHandle e)
 	return System.Type.GetTypeFromHandle(e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static void SetText(object e, object o)=>((System.Windows.Forms.Control)e).Text = (string)o;
+internal static void r3ZZ4shbdlcaRwMHAheJ(object e, object o)=>((System.Windows.Forms.Control)e).Text = (string)o;
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static object GetSelectCommand(object e)=>((System.Data.OleDb.OleDbDataAdapter)e).SelectCommand;
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ internal static long ToInt64(object e)
 	return System.Convert.ToInt64(e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static object ConvertFromLong(long e)
+internal static object W8QW9Shbapn85hK7CcRd(long e)
 {
 	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
 }
@@ -82,29 +82,29 @@ internal static bool ToBoolean(int e)
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static void SetChecked(object e, bool o)=>((System.Windows.Forms.CheckBox)e).Checked = o;
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static object GetText(object e)=>((System.Windows.Forms.Control)e).Text;
+internal static object SpmZdHhbF7qg3ViHglx2(object e)=>((System.Windows.Forms.Control)e).Text;
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static object ConvertValue(object e)
+internal static object Ylr31ShbPdH0v5H849Ov(object e)
 {
 	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static bool StringEquals(object e, object o)
+internal static bool SLwMYjhbHDjrJRXNlCVS(object e, object o)
 {
 	return (string)e == (string)o;
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static long ParseInt64(object e)
+internal static long lfGQuUhbgIIyLuQpVcJA(object e)
 {
 	return System.Convert.ToInt64((string)e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static void LeaveErrorScope()
+internal static void Y3u1rNhb89cMmSuXxdTv()
 {
 	kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal static long ComputeValue(long e, long o, long w)
+internal static long Thnc2rhbpP04xIen9air(long e, long o, long w)
 {
 	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.drUWoMZhQY0(e, o, w);
 }

@@ -111,7 +111,7 @@ namespace Zalvorix
 			this.lblGheymatNahaei.Name = "lblGheymatNahaei";
 			this.lblGheymatNahaei.Size = new System.Drawing.Size(95, 35);
 			this.lblGheymatNahaei.TabIndex = 12;
-			this.lblGheymatNahaei.Text = "قیمت نهایی";
+			this.lblGheymatNahaei.Text = "قیمت تمام شده";
 			this.lblGheymatNahaei.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGheymatMetri
@@ -122,7 +122,7 @@ namespace Zalvorix
 			this.lblGheymatMetri.Name = "lblGheymatMetri";
 			this.lblGheymatMetri.Size = new System.Drawing.Size(95, 35);
 			this.lblGheymatMetri.TabIndex = 13;
-			this.lblGheymatMetri.Text = "قیمت متری";
+			this.lblGheymatMetri.Text = "قیمت متر مربع";
 			this.lblGheymatMetri.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblMetrajBana
@@ -133,7 +133,7 @@ namespace Zalvorix
 			this.lblMetrajBana.Name = "lblMetrajBana";
 			this.lblMetrajBana.Size = new System.Drawing.Size(95, 35);
 			this.lblMetrajBana.TabIndex = 14;
-			this.lblMetrajBana.Text = "متراژ بنایی";
+			this.lblMetrajBana.Text = "متراژ بنا";
 			this.lblMetrajBana.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblAddress
@@ -144,7 +144,7 @@ namespace Zalvorix
 			this.lblAddress.Name = "lblAddress";
 			this.lblAddress.Size = new System.Drawing.Size(95, 35);
 			this.lblAddress.TabIndex = 15;
-			this.lblAddress.Text = "آدرس ملک";
+			this.lblAddress.Text = "آدرس کامل";
 			this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblSalSakht
@@ -254,7 +254,7 @@ namespace Zalvorix
 			this.lblTedadOtagh.Name = "lblTedadOtagh";
 			this.lblTedadOtagh.Size = new System.Drawing.Size(95, 30);
 			this.lblTedadOtagh.TabIndex = 26;
-			this.lblTedadOtagh.Text = "تعداد اتاق خواب";
+			this.lblTedadOtagh.Text = "تعداد اتاق";
 			this.lblTedadOtagh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTedadTabaghat

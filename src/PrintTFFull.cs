@@ -128,7 +128,7 @@ namespace Zalvorix
 			this.lblSalSakht.Name = "lblSalSakht";
 			this.lblSalSakht.Size = new System.Drawing.Size(95, 30);
 			this.lblSalSakht.TabIndex = 7;
-			this.lblSalSakht.Text = "متراژ ريزحياط";
+			this.lblSalSakht.Text = "سال ساخت";
 			this.lblSalSakht.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblComment
@@ -139,7 +139,7 @@ namespace Zalvorix
 			this.lblComment.Name = "lblComment";
 			this.lblComment.Size = new System.Drawing.Size(95, 30);
 			this.lblComment.TabIndex = 8;
-			this.lblComment.Text = "";
+			this.lblComment.Text = "توضیحات";
 			this.lblComment.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblLavazem
@@ -150,7 +150,7 @@ namespace Zalvorix
 			this.lblLavazem.Name = "lblLavazem";
 			this.lblLavazem.Size = new System.Drawing.Size(95, 30);
 			this.lblLavazem.TabIndex = 9;
-			this.lblLavazem.Text = "";
+			this.lblLavazem.Text = "وسایل و امکانات";
 			this.lblLavazem.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblAddress
@@ -161,7 +161,7 @@ namespace Zalvorix
 			this.lblAddress.Name = "lblAddress";
 			this.lblAddress.Size = new System.Drawing.Size(95, 30);
 			this.lblAddress.TabIndex = 10;
-			this.lblAddress.Text = "";
+			this.lblAddress.Text = "آدرس کامل";
 			this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblVaziat
@@ -172,7 +172,7 @@ namespace Zalvorix
 			this.lblVaziat.Name = "lblVaziat";
 			this.lblVaziat.Size = new System.Drawing.Size(95, 30);
 			this.lblVaziat.TabIndex = 11;
-			this.lblVaziat.Text = "";
+			this.lblVaziat.Text = "وضعیت";
 			this.lblVaziat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblSabegheShoghli
@@ -183,7 +183,7 @@ namespace Zalvorix
 			this.lblSabegheShoghli.Name = "lblSabegheShoghli";
 			this.lblSabegheShoghli.Size = new System.Drawing.Size(95, 30);
 			this.lblSabegheShoghli.TabIndex = 12;
-			this.lblSabegheShoghli.Text = "";
+			this.lblSabegheShoghli.Text = "سابقه شغلی";
 			this.lblSabegheShoghli.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblNaghdi
@@ -194,7 +194,7 @@ namespace Zalvorix
 			this.lblNaghdi.Name = "lblNaghdi";
 			this.lblNaghdi.Size = new System.Drawing.Size(95, 30);
 			this.lblNaghdi.TabIndex = 13;
-			this.lblNaghdi.Text = "اشتراك";
+			this.lblNaghdi.Text = "مبلغ نقدی";
 			this.lblNaghdi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGheymatNahaei
@@ -205,7 +205,7 @@ namespace Zalvorix
 			this.lblGheymatNahaei.Name = "lblGheymatNahaei";
 			this.lblGheymatNahaei.Size = new System.Drawing.Size(95, 30);
 			this.lblGheymatNahaei.TabIndex = 14;
-			this.lblGheymatNahaei.Text = "";
+			this.lblGheymatNahaei.Text = "قیمت تمام شده";
 			this.lblGheymatNahaei.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGheymatMetri
@@ -216,7 +216,7 @@ namespace Zalvorix
 			this.lblGheymatMetri.Name = "lblGheymatMetri";
 			this.lblGheymatMetri.Size = new System.Drawing.Size(95, 30);
 			this.lblGheymatMetri.TabIndex = 15;
-			this.lblGheymatMetri.Text = "";
+			this.lblGheymatMetri.Text = "قیمت متر مربع";
 			this.lblGheymatMetri.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblVam
@@ -227,7 +227,7 @@ namespace Zalvorix
 			this.lblVam.Name = "lblVam";
 			this.lblVam.Size = new System.Drawing.Size(95, 30);
 			this.lblVam.TabIndex = 16;
-			this.lblVam.Text = "";
+			this.lblVam.Text = "مبلغ وام";
 			this.lblVam.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGheymatKol
@@ -238,7 +238,7 @@ namespace Zalvorix
 			this.lblGheymatKol.Name = "lblGheymatKol";
 			this.lblGheymatKol.Size = new System.Drawing.Size(95, 30);
 			this.lblGheymatKol.TabIndex = 17;
-			this.lblGheymatKol.Text = "";
+			this.lblGheymatKol.Text = "قیمت کلی";
 			this.lblGheymatKol.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblKerkere
@@ -249,7 +249,7 @@ namespace Zalvorix
 			this.lblKerkere.Name = "lblKerkere";
 			this.lblKerkere.Size = new System.Drawing.Size(95, 20);
 			this.lblKerkere.TabIndex = 18;
-			this.lblKerkere.Text = "";
+			this.lblKerkere.Text = "کرکره برقی";
 			this.lblKerkere.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblVitrin
@@ -260,7 +260,7 @@ namespace Zalvorix
 			this.lblVitrin.Name = "lblVitrin";
 			this.lblVitrin.Size = new System.Drawing.Size(95, 20);
 			this.lblVitrin.TabIndex = 19;
-			this.lblVitrin.Text = "";
+			this.lblVitrin.Text = "ویترین";
 			this.lblVitrin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGavSandogh
@@ -271,7 +271,7 @@ namespace Zalvorix
 			this.lblGavSandogh.Name = "lblGavSandogh";
 			this.lblGavSandogh.Size = new System.Drawing.Size(95, 20);
 			this.lblGavSandogh.TabIndex = 20;
-			this.lblGavSandogh.Text = "";
+			this.lblGavSandogh.Text = "گاوصندوق";
 			this.lblGavSandogh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblDozdGir
@@ -282,7 +282,7 @@ namespace Zalvorix
 			this.lblDozdGir.Name = "lblDozdGir";
 			this.lblDozdGir.Size = new System.Drawing.Size(95, 20);
 			this.lblDozdGir.TabIndex = 21;
-			this.lblDozdGir.Text = "";
+			this.lblDozdGir.Text = "دزدگیر";
 			this.lblDozdGir.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGachBori
@@ -293,7 +293,7 @@ namespace Zalvorix
 			this.lblGachBori.Name = "lblGachBori";
 			this.lblGachBori.Size = new System.Drawing.Size(95, 20);
 			this.lblGachBori.TabIndex = 22;
-			this.lblGachBori.Text = "کدضايعات";
+			this.lblGachBori.Text = "گچ بری";
 			this.lblGachBori.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblNaghashi
@@ -304,7 +304,7 @@ namespace Zalvorix
 			this.lblNaghashi.Name = "lblNaghashi";
 			this.lblNaghashi.Size = new System.Drawing.Size(95, 20);
 			this.lblNaghashi.TabIndex = 23;
-			this.lblNaghashi.Text = "";
+			this.lblNaghashi.Text = "نقاشی";
 			this.lblNaghashi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblHalojen
@@ -315,7 +315,7 @@ namespace Zalvorix
 			this.lblHalojen.Name = "lblHalojen";
 			this.lblHalojen.Size = new System.Drawing.Size(95, 20);
 			this.lblHalojen.TabIndex = 24;
-			this.lblHalojen.Text = "";
+			this.lblHalojen.Text = "هالوژن بندی";
 			this.lblHalojen.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblNoorMakhfi
@@ -326,7 +326,7 @@ namespace Zalvorix
 			this.lblNoorMakhfi.Name = "lblNoorMakhfi";
 			this.lblNoorMakhfi.Size = new System.Drawing.Size(95, 20);
 			this.lblNoorMakhfi.TabIndex = 25;
-			this.lblNoorMakhfi.Text = "";
+			this.lblNoorMakhfi.Text = "نور مخفی";
 			this.lblNoorMakhfi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblAnbari
@@ -337,7 +337,7 @@ namespace Zalvorix
 			this.lblAnbari.Name = "lblAnbari";
 			this.lblAnbari.Size = new System.Drawing.Size(95, 20);
 			this.lblAnbari.TabIndex = 26;
-			this.lblAnbari.Text = "";
+			this.lblAnbari.Text = "انباری";
 			this.lblAnbari.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblAsansor
@@ -348,7 +348,7 @@ namespace Zalvorix
 			this.lblAsansor.Name = "lblAsansor";
 			this.lblAsansor.Size = new System.Drawing.Size(95, 20);
 			this.lblAsansor.TabIndex = 27;
-			this.lblAsansor.Text = "";
+			this.lblAsansor.Text = "آسانسور";
 			this.lblAsansor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblDastshoei
@@ -359,7 +359,7 @@ namespace Zalvorix
 			this.lblDastshoei.Name = "lblDastshoei";
 			this.lblDastshoei.Size = new System.Drawing.Size(95, 20);
 			this.lblDastshoei.TabIndex = 28;
-			this.lblDastshoei.Text = "";
+			this.lblDastshoei.Text = "سرویس بهداشتی";
 			this.lblDastshoei.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblAbdarKhane
@@ -370,7 +370,7 @@ namespace Zalvorix
 			this.lblAbdarKhane.Name = "lblAbdarKhane";
 			this.lblAbdarKhane.Size = new System.Drawing.Size(95, 20);
 			this.lblAbdarKhane.TabIndex = 29;
-			this.lblAbdarKhane.Text = "";
+			this.lblAbdarKhane.Text = "آبدارخانه";
 			this.lblAbdarKhane.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblArz
@@ -381,7 +381,7 @@ namespace Zalvorix
 			this.lblArz.Name = "lblArz";
 			this.lblArz.Size = new System.Drawing.Size(80, 30);
 			this.lblArz.TabIndex = 30;
-			this.lblArz.Text = "";
+			this.lblArz.Text = "عرض";
 			this.lblArz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblErtefa
@@ -392,7 +392,7 @@ namespace Zalvorix
 			this.lblErtefa.Name = "lblErtefa";
 			this.lblErtefa.Size = new System.Drawing.Size(80, 30);
 			this.lblErtefa.TabIndex = 31;
-			this.lblErtefa.Text = "";
+			this.lblErtefa.Text = "ارتفاع سقف";
 			this.lblErtefa.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblMetrajBana
@@ -403,7 +403,7 @@ namespace Zalvorix
 			this.lblMetrajBana.Name = "lblMetrajBana";
 			this.lblMetrajBana.Size = new System.Drawing.Size(80, 30);
 			this.lblMetrajBana.TabIndex = 32;
-			this.lblMetrajBana.Text = "";
+			this.lblMetrajBana.Text = "متراژ بنا";
 			this.lblMetrajBana.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblType
@@ -414,7 +414,7 @@ namespace Zalvorix
 			this.lblType.Name = "lblType";
 			this.lblType.Size = new System.Drawing.Size(80, 30);
 			this.lblType.TabIndex = 33;
-			this.lblType.Text = "";
+			this.lblType.Text = "نوع";
 			this.lblType.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTedadOtagh
@@ -425,7 +425,7 @@ namespace Zalvorix
 			this.lblTedadOtagh.Name = "lblTedadOtagh";
 			this.lblTedadOtagh.Size = new System.Drawing.Size(80, 30);
 			this.lblTedadOtagh.TabIndex = 34;
-			this.lblTedadOtagh.Text = "";
+			this.lblTedadOtagh.Text = "تعداد اتاق";
 			this.lblTedadOtagh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTedadVahed
@@ -436,7 +436,7 @@ namespace Zalvorix
 			this.lblTedadVahed.Name = "lblTedadVahed";
 			this.lblTedadVahed.Size = new System.Drawing.Size(80, 30);
 			this.lblTedadVahed.TabIndex = 35;
-			this.lblTedadVahed.Text = "";
+			this.lblTedadVahed.Text = "تعداد واحد";
 			this.lblTedadVahed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTedadTabaghe
@@ -447,7 +447,7 @@ namespace Zalvorix
 			this.lblTedadTabaghe.Name = "lblTedadTabaghe";
 			this.lblTedadTabaghe.Size = new System.Drawing.Size(80, 30);
 			this.lblTedadTabaghe.TabIndex = 36;
-			this.lblTedadTabaghe.Text = "";
+			this.lblTedadTabaghe.Text = "تعداد طبقات";
 			this.lblTedadTabaghe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTabaghe
@@ -458,7 +458,7 @@ namespace Zalvorix
 			this.lblTabaghe.Name = "lblTabaghe";
 			this.lblTabaghe.Size = new System.Drawing.Size(80, 30);
 			this.lblTabaghe.TabIndex = 37;
-			this.lblTabaghe.Text = "";
+			this.lblTabaghe.Text = "طبقه";
 			this.lblTabaghe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblKaf
@@ -469,7 +469,7 @@ namespace Zalvorix
 			this.lblKaf.Name = "lblKaf";
 			this.lblKaf.Size = new System.Drawing.Size(80, 30);
 			this.lblKaf.TabIndex = 38;
-			this.lblKaf.Text = "";
+			this.lblKaf.Text = "کف";
 			this.lblKaf.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblNamaDakhel
@@ -480,7 +480,7 @@ namespace Zalvorix
 			this.lblNamaDakhel.Name = "lblNamaDakhel";
 			this.lblNamaDakhel.Size = new System.Drawing.Size(80, 30);
 			this.lblNamaDakhel.TabIndex = 39;
-			this.lblNamaDakhel.Text = "";
+			this.lblNamaDakhel.Text = "نمای داخل";
 			this.lblNamaDakhel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblMetrajBalkon
@@ -491,7 +491,7 @@ namespace Zalvorix
 			this.lblMetrajBalkon.Name = "lblMetrajBalkon";
 			this.lblMetrajBalkon.Size = new System.Drawing.Size(80, 30);
 			this.lblMetrajBalkon.TabIndex = 40;
-			this.lblMetrajBalkon.Text = "";
+			this.lblMetrajBalkon.Text = "بالکن";
 			this.lblMetrajBalkon.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblMetrajZirZamin
@@ -502,7 +502,7 @@ namespace Zalvorix
 			this.lblMetrajZirZamin.Name = "lblMetrajZirZamin";
 			this.lblMetrajZirZamin.Size = new System.Drawing.Size(80, 30);
 			this.lblMetrajZirZamin.TabIndex = 41;
-			this.lblMetrajZirZamin.Text = "";
+			this.lblMetrajZirZamin.Text = "زیرزمین";
 			this.lblMetrajZirZamin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblParking
@@ -513,7 +513,7 @@ namespace Zalvorix
 			this.lblParking.Name = "lblParking";
 			this.lblParking.Size = new System.Drawing.Size(80, 30);
 			this.lblParking.TabIndex = 42;
-			this.lblParking.Text = "";
+			this.lblParking.Text = "پارکینگ";
 			this.lblParking.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblTedadTel
@@ -524,7 +524,7 @@ namespace Zalvorix
 			this.lblTedadTel.Name = "lblTedadTel";
 			this.lblTedadTel.Size = new System.Drawing.Size(80, 30);
 			this.lblTedadTel.TabIndex = 43;
-			this.lblTedadTel.Text = "نام خانوادگي";
+			this.lblTedadTel.Text = "تعداد تلفن";
 			this.lblTedadTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblSarmayesh
@@ -535,7 +535,7 @@ namespace Zalvorix
 			this.lblSarmayesh.Name = "lblSarmayesh";
 			this.lblSarmayesh.Size = new System.Drawing.Size(80, 30);
 			this.lblSarmayesh.TabIndex = 44;
-			this.lblSarmayesh.Text = "";
+			this.lblSarmayesh.Text = "سرمایش";
 			this.lblSarmayesh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblGarmayesh
@@ -546,7 +546,7 @@ namespace Zalvorix
 			this.lblGarmayesh.Name = "lblGarmayesh";
 			this.lblGarmayesh.Size = new System.Drawing.Size(80, 30);
 			this.lblGarmayesh.TabIndex = 45;
-			this.lblGarmayesh.Text = "نام خانگی";
+			this.lblGarmayesh.Text = "گرمایش";
 			this.lblGarmayesh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtSalSakht
@@ -1096,7 +1096,7 @@ namespace Zalvorix
 			this.lblRahni.Name = "lblRahni";
 			this.lblRahni.Size = new System.Drawing.Size(95, 30);
 			this.lblRahni.TabIndex = 72;
-			this.lblRahni.Text = "";
+			this.lblRahni.Text = "مبلغ رهن";
 			this.lblRahni.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblMalekAddress
@@ -1107,7 +1107,7 @@ namespace Zalvorix
 			this.lblMalekAddress.Name = "lblMalekAddress";
 			this.lblMalekAddress.Size = new System.Drawing.Size(95, 30);
 			this.lblMalekAddress.TabIndex = 79;
-			this.lblMalekAddress.Text = "";
+			this.lblMalekAddress.Text = "آدرس مالک";
 			this.lblMalekAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtHNGmobile
@@ -1127,7 +1127,7 @@ namespace Zalvorix
 			this.lblHNGmobile.Name = "lblHNGmobile";
 			this.lblHNGmobile.Size = new System.Drawing.Size(95, 30);
 			this.lblHNGmobile.TabIndex = 77;
-			this.lblHNGmobile.Text = "";
+			this.lblHNGmobile.Text = "موبایل هماهنگی";
 			this.lblHNGmobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtHNGtel
@@ -1147,7 +1147,7 @@ namespace Zalvorix
 			this.lblHNGtel.Name = "lblHNGtel";
 			this.lblHNGtel.Size = new System.Drawing.Size(95, 30);
 			this.lblHNGtel.TabIndex = 75;
-			this.lblHNGtel.Text = "";
+			this.lblHNGtel.Text = "تلفن هماهنگی";
 			this.lblHNGtel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtHNGname
@@ -1167,7 +1167,7 @@ namespace Zalvorix
 			this.lblSaveDate.Name = "lblSaveDate";
 			this.lblSaveDate.Size = new System.Drawing.Size(95, 30);
 			this.lblSaveDate.TabIndex = 73;
-			this.lblSaveDate.Text = "";
+			this.lblSaveDate.Text = "تاریخ ثبت";
 			this.lblSaveDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// lblHNGname
@@ -1178,7 +1178,7 @@ namespace Zalvorix
 			this.lblHNGname.Name = "lblHNGname";
 			this.lblHNGname.Size = new System.Drawing.Size(95, 30);
 			this.lblHNGname.TabIndex = 73;
-			this.lblHNGname.Text = "";
+			this.lblHNGname.Text = "هماهنگ کننده";
 			this.lblHNGname.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtMalekMobile
@@ -1198,7 +1198,7 @@ namespace Zalvorix
 			this.lblMalekMobile.Name = "lblMalekMobile";
 			this.lblMalekMobile.Size = new System.Drawing.Size(95, 30);
 			this.lblMalekMobile.TabIndex = 71;
-			this.lblMalekMobile.Text = "";
+			this.lblMalekMobile.Text = "موبایل مالک";
 			this.lblMalekMobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtMalekTel
@@ -1218,7 +1218,7 @@ namespace Zalvorix
 			this.lblMalekTel.Name = "lblMalekTel";
 			this.lblMalekTel.Size = new System.Drawing.Size(95, 30);
 			this.lblMalekTel.TabIndex = 69;
-			this.lblMalekTel.Text = "";
+			this.lblMalekTel.Text = "تلفن مالک";
 			this.lblMalekTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtMalekName
@@ -1238,7 +1238,7 @@ namespace Zalvorix
 			this.lblMalekName.Name = "lblMalekName";
 			this.lblMalekName.Size = new System.Drawing.Size(95, 30);
 			this.lblMalekName.TabIndex = 67;
-			this.lblMalekName.Text = "";
+			this.lblMalekName.Text = "مالک";
 			this.lblMalekName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// txtCodeTitle
@@ -1362,61 +1362,61 @@ namespace Zalvorix
 		private System.Windows.Forms.Label lblMalekMobile;
 		private System.Windows.Forms.Label lblMalekTel;
 		private System.Windows.Forms.Label lblMalekName;
-		private System.Windows.Forms.Label lblDaftarTel;
-		private System.Windows.Forms.Label lblDaftarAddress;
-		private System.Windows.Forms.Label lblDaftarMobile;
-		private System.Windows.Forms.Label lblDaftarName;
-		private System.Windows.Forms.TextBox txtSalSakht;
-		private System.Windows.Forms.TextBox txtVaziat;
-		private System.Windows.Forms.TextBox txtSabegheShoghli;
-		private System.Windows.Forms.TextBox txtComment;
-		private System.Windows.Forms.TextBox txtLavazem;
-		private System.Windows.Forms.TextBox txtAddress;
-		private System.Windows.Forms.TextBox txtGheymatNahaei;
-		private System.Windows.Forms.TextBox txtGheymatMetri;
-		private System.Windows.Forms.TextBox txtNaghdi;
-		private System.Windows.Forms.TextBox txtVam;
-		private System.Windows.Forms.TextBox txtGheymatKol;
-		private System.Windows.Forms.TextBox txtErtefa;
-		private System.Windows.Forms.TextBox txtArz;
-		private System.Windows.Forms.TextBox txtMetrajBana;
-		private System.Windows.Forms.TextBox txtType;
-		private System.Windows.Forms.TextBox txtTedadOtagh;
-		private System.Windows.Forms.TextBox txtTedadVahed;
-		private System.Windows.Forms.TextBox txtTedadTabaghe;
-		private System.Windows.Forms.TextBox txtTabaghe;
-		private System.Windows.Forms.TextBox txtKaf;
-		private System.Windows.Forms.TextBox txtNamaDakhel;
-		private System.Windows.Forms.TextBox txtMetrajBalkon;
-		private System.Windows.Forms.TextBox txtMetrajZirZamin;
-		private System.Windows.Forms.TextBox txtParking;
-		private System.Windows.Forms.TextBox txtTedadTel;
-		private System.Windows.Forms.TextBox txtSarmayesh;
-		private System.Windows.Forms.TextBox txtGarmayesh;
-		private System.Windows.Forms.TextBox txtTitleType;
-		private System.Windows.Forms.TextBox txtEF;
-		private System.Windows.Forms.TextBox txtCodeID;
-		private System.Windows.Forms.TextBox txtSaveDate;
-		private System.Windows.Forms.TextBox txtRahni;
-		private System.Windows.Forms.TextBox txtMalekAddress;
-		private System.Windows.Forms.TextBox txtHNGmobile;
-		private System.Windows.Forms.TextBox txtHNGtel;
-		private System.Windows.Forms.TextBox txtHNGname;
-		private System.Windows.Forms.TextBox txtMalekMobile;
-		private System.Windows.Forms.TextBox txtMalekTel;
-		private System.Windows.Forms.TextBox txtMalekName;
+		public System.Windows.Forms.Label lblDaftarTel;
+		public System.Windows.Forms.Label lblDaftarAddress;
+		public System.Windows.Forms.Label lblDaftarMobile;
+		public System.Windows.Forms.Label lblDaftarName;
+		public System.Windows.Forms.TextBox txtSalSakht;
+		public System.Windows.Forms.TextBox txtVaziat;
+		public System.Windows.Forms.TextBox txtSabegheShoghli;
+		public System.Windows.Forms.TextBox txtComment;
+		public System.Windows.Forms.TextBox txtLavazem;
+		public System.Windows.Forms.TextBox txtAddress;
+		public System.Windows.Forms.TextBox txtGheymatNahaei;
+		public System.Windows.Forms.TextBox txtGheymatMetri;
+		public System.Windows.Forms.TextBox txtNaghdi;
+		public System.Windows.Forms.TextBox txtVam;
+		public System.Windows.Forms.TextBox txtGheymatKol;
+		public System.Windows.Forms.TextBox txtErtefa;
+		public System.Windows.Forms.TextBox txtArz;
+		public System.Windows.Forms.TextBox txtMetrajBana;
+		public System.Windows.Forms.TextBox txtType;
+		public System.Windows.Forms.TextBox txtTedadOtagh;
+		public System.Windows.Forms.TextBox txtTedadVahed;
+		public System.Windows.Forms.TextBox txtTedadTabaghe;
+		public System.Windows.Forms.TextBox txtTabaghe;
+		public System.Windows.Forms.TextBox txtKaf;
+		public System.Windows.Forms.TextBox txtNamaDakhel;
+		public System.Windows.Forms.TextBox txtMetrajBalkon;
+		public System.Windows.Forms.TextBox txtMetrajZirZamin;
+		public System.Windows.Forms.TextBox txtParking;
+		public System.Windows.Forms.TextBox txtTedadTel;
+		public System.Windows.Forms.TextBox txtSarmayesh;
+		public System.Windows.Forms.TextBox txtGarmayesh;
+		public System.Windows.Forms.TextBox txtTitleType;
+		public System.Windows.Forms.TextBox txtEF;
+		public System.Windows.Forms.TextBox txtCodeID;
+		public System.Windows.Forms.TextBox txtSaveDate;
+		public System.Windows.Forms.TextBox txtRahni;
+		public System.Windows.Forms.TextBox txtMalekAddress;
+		public System.Windows.Forms.TextBox txtHNGmobile;
+		public System.Windows.Forms.TextBox txtHNGtel;
+		public System.Windows.Forms.TextBox txtHNGname;
+		public System.Windows.Forms.TextBox txtMalekMobile;
+		public System.Windows.Forms.TextBox txtMalekTel;
+		public System.Windows.Forms.TextBox txtMalekName;
 		private System.Windows.Forms.TextBox txtCodeTitle;
-		private System.Windows.Forms.CheckBox chkKerkere;
-		private System.Windows.Forms.CheckBox chkVitrin;
-		private System.Windows.Forms.CheckBox chkGavSandogh;
-		private System.Windows.Forms.CheckBox chkDozdGir;
-		private System.Windows.Forms.CheckBox chkGachBori;
-		private System.Windows.Forms.CheckBox chkNaghashi;
-		private System.Windows.Forms.CheckBox chkHalojen;
-		private System.Windows.Forms.CheckBox chkNoorMakhfi;
-		private System.Windows.Forms.CheckBox chkAnbari;
-		private System.Windows.Forms.CheckBox chkAsansor;
-		private System.Windows.Forms.CheckBox chkDastshoei;
-		private System.Windows.Forms.CheckBox chkAbdarKhane;
+		public System.Windows.Forms.CheckBox chkKerkere;
+		public System.Windows.Forms.CheckBox chkVitrin;
+		public System.Windows.Forms.CheckBox chkGavSandogh;
+		public System.Windows.Forms.CheckBox chkDozdGir;
+		public System.Windows.Forms.CheckBox chkGachBori;
+		public System.Windows.Forms.CheckBox chkNaghashi;
+		public System.Windows.Forms.CheckBox chkHalojen;
+		public System.Windows.Forms.CheckBox chkNoorMakhfi;
+		public System.Windows.Forms.CheckBox chkAnbari;
+		public System.Windows.Forms.CheckBox chkAsansor;
+		public System.Windows.Forms.CheckBox chkDastshoei;
+		public System.Windows.Forms.CheckBox chkAbdarKhane;
 	}
 }

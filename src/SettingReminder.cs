@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace Zalvorix
 {
-    public class SettingReminder : Form
+    public partial class SettingReminder : Form
     {
         public bool ReminderValue;
         public SettingReminder()

@@ -1,24 +1,24 @@
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;
 
-namespace Zalvorix
+namespace Fnq9nBEF2Sr5RMNpB8
 {
-	internal partial class SharedConnection
+	internal partial class r5LjxO9jSrr0pMtOc0
 	{
-		public static object Connection;
+		public static OleDbConnection mhhi3fHVMxT;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SharedConnection()
+		public r5LjxO9jSrr0pMtOc0()
 		{
 			InitializeRuntime();
 			aCPGLorRCJd9SA6dNsOL(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static SharedConnection()
+		static r5LjxO9jSrr0pMtOc0()
 		{
 			InitializeRuntime();
-			Connection = new OleDbConnection("");
+			mhhi3fHVMxT = new OleDbConnection("");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

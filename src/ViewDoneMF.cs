@@ -8,21 +8,6 @@ namespace Zalvorix
 {
     public partial class ViewDoneMF : Form
     {
-        private void Button2_Click(object sender, EventArgs e)
-        {
-            long w = 0; try { w = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells[6].Value); } catch (Exception) { w = 0; }
-
-            if (w != 0)
-            {
-                Main M1 = (Main)this.Owner;
-                M1.OpenChildForm("Home");
-                DoneSingleView D1 = new DoneSingleView();
-                D1.ParentVeiwDoneMF = this;
-                D1.MethodType = "FromVeiwDoneMF";
-                D1.Owner = this.Owner;
-                D1.Show();
-            }
-        }
         private void DoneMFfind_Click(object sender, EventArgs e)
         {
             SearchDateGen();
@@ -37,8 +22,8 @@ namespace Zalvorix
 
             try
             {
-                X = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells[6].Value);
-                X1 = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells[7].Value);
+                X = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells["MFIDDataGridViewTextBoxColumn"].Value);
+                X1 = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
             } catch (Exception)
             {
                 X = 0;
@@ -57,9 +42,9 @@ namespace Zalvorix
                         int RowCount = this.dgvViewDoneMF.SelectedRows.Count;
                         for (int i = 0; i < RowCount; i++)
                         {
-                            Keys[0] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells[6].Value);
-                            Keys[1] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells[7].Value);
-                            DataRow DR1 = this.dsViewDoneMF1.Tables["بستن پرونده"].Rows.Find(Keys);
+                            Keys[0] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells["MFIDDataGridViewTextBoxColumn"].Value);
+                            Keys[1] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
+                            DataRow DR1 = this.dsViewDoneMF1.Tables["Done_MF"].Rows.Find(Keys);
                             DataRow DR2 = SourceTBL.Rows.Find(Keys);
                             DR1.Delete();
                             SourceTBL.Rows.Remove(DR2);
@@ -83,9 +68,9 @@ namespace Zalvorix
             {
                 for (int i = 0; i < this.dgvViewDoneMF.SelectedRows.Count; i++)
                 {
-                    Keys[0] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[i].Cells[6].Value);
-                    Keys[1] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[i].Cells[7].Value);
-                    this.dsViewDoneMF1.Tables["بستن پرونده"].Rows.Find(Keys).SetModified();
+                    Keys[0] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[i].Cells["MFIDDataGridViewTextBoxColumn"].Value);
+                    Keys[1] = Convert.ToInt32(this.dgvViewDoneMF.SelectedRows[i].Cells["JobYearDataGridViewTextBoxColumn"].Value);
+                    this.dsViewDoneMF1.Tables["Done_MF"].Rows.Find(Keys).SetModified();
                 }
             }
             catch (Exception Use)

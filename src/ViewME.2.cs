@@ -257,9 +257,9 @@ namespace Zalvorix
 		internal static void DisposeForm(object target, bool disposing) => ((ViewME)target).Dispose(disposing);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
+		internal static System.Type GetTypeFromHandle(RuntimeTypeHandle handle)
 		{
-			return Type.GetTypeFromHandle(handle);
+			return System.Type.GetTypeFromHandle(handle);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -95,8 +95,7 @@ namespace Zalvorix {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Filtering() {
             try {
-                this.SearchResult = this.dsViewME1.Tables["Excell_Tbl"].Select(string.Format(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012), new object[]
-                {
+                this.SearchResult = this.dsViewME1.Tables["T_ME"].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012),
                 this.FilterCodeID,
                 (this.Type ?? "").Replace("'", "''"),
                 this.MetrajBanaMin,
@@ -114,7 +113,7 @@ namespace Zalvorix {
                 this.Parking,
                 (this.Address ?? "").Replace("'", "''"),
                 (this.MalekName ?? "").Replace("'", "''")
-                }));
+                ));
                 this.SourceTBL = this.SearchResult.Length > 0 ? this.SearchResult.CopyToDataTable() : this.SourceTBL.Clone();
                 this.dgvME.DataSource = this.SourceTBL;
             } catch (Exception ex) {
@@ -171,7 +170,7 @@ namespace Zalvorix {
             try {
                 this.kduiJThbb6.Fill(this.ONniG9mtKp);
                 this.olda_ViewME.Fill(this.dsViewME1);
-                this.SourceTBL = this.dsViewME1.Tables["Excell_Tbl"].Copy();
+                this.SourceTBL = this.dsViewME1.Tables["T_ME"].Copy();
                 this.dgvME.DataSource = this.SourceTBL;
                 this.ClearMethod();
             } catch (Exception ex) {
@@ -188,15 +187,15 @@ namespace Zalvorix {
             if (text == null) {
                 return;
             }
-            bool flag = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
+            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
             if (flag) {
                 this.FilterCodeID = 0L;
             } else {
-                bool flag2 = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
+                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
                 if (flag2) {
                     this.FilterCodeID = Convert.ToInt64(this.mHJidZwy8T.Text);
                 } else {
-                    bool flag3 = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
+                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
                     if (flag3) {
                         Interaction.Beep();
                         this.FilterCodeID = 0L;
@@ -215,15 +214,15 @@ namespace Zalvorix {
             if (text == null) {
                 return;
             }
-            bool flag = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
+            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
             if (flag) {
                 this.Khab = 0L;
             } else {
-                bool flag2 = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
+                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
                 if (flag2) {
                     this.Khab = Convert.ToInt64(this.kIp1JtX4O.Text);
                 } else {
-                    bool flag3 = Regex.IsMatch(text, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
+                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
                     if (flag3) {
                         Interaction.Beep();
                         this.Khab = 0L;

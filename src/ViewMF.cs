@@ -104,38 +104,6 @@ namespace Zalvorix
 		#endregion
 		
 		#region открывает таблицу со ссылками на видеоматериалы
-		
-		void VideoRefButtonClick(object e, EventArgs o)
-		{
-			bool PicAdd = false;
-			long TbvMFRowsCount = 0, CodeID = 0;
-			string CodevMF = "";
-			VideoRefForm VideoRefFormSQL;
-			
-			try
-			{
-				PicAdd = Convert.ToBoolean(dgvMF.SelectedRows[0].Cells[StringDecoder.Get(8580)].Value);
-				CodeID = Convert.ToInt64(dgvMF.SelectedRows[0].Cells[StringDecoder.Get(56242)].Value);
-				TbvMFRowsCount = Convert.ToInt64(dgvMF.SelectedRows[0].Cells[StringDecoder.Get(8794)].Value);
-				CodevMF = dgvMF.SelectedRows[0].Cells[StringDecoder.Get(8686)].Value.ToString();
-			}
-			catch (Exception)
-			{
-				CodeID = 0;
-			}
-			
-			if (CodeID == 0)
-				return;
-			
-			if (!PicAdd)
-			{
-				Interaction.Beep();
-				return;
-			}
-			
-			VideoRefFormSQL = new VideoRefForm(StringDecoder.Get(56828), CodeID.ToString(), TbvMFRowsCount.ToString(), CodevMF);
-			VideoRefFormSQL.ShowDialog();
-		}
 		#endregion
 		
 		#region Событие обновление таблицы

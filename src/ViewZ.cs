@@ -171,8 +171,8 @@ namespace Zalvorix
 		{
 			try
 			{
-				this.SearchResult = (DataRow[])this.dsViewZ1.Tables["TABLE_NAME"].Select(Utility.MakeFilter("FILTER_FORMAT", this.FilterCodeID, this.Type, this.MetrajMin, this.MetrajMax, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, this.GheymatNahaeiMin, this.GheymatNahaeiMax, false, this.Address, this.MalekName));
-				this.SourceTBL = (DataTable)Utility.RowsToTable(this.SearchResult, this.SourceTBL);
+				this.SearchResult = (DataRow[])this.dsViewZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Select((string)CallExternalHelper1(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), this.FilterCodeID, this.Type, this.MetrajMin, this.MetrajMax, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, this.GheymatNahaeiMin, this.GheymatNahaeiMax, false, this.Address, this.MalekName));
+				this.SourceTBL = (DataTable)CallExternalHelper2(this.SearchResult, this.SourceTBL);
 				this.dgvZ.DataSource = this.SourceTBL;
 			}
 			catch (Exception ex)
@@ -216,13 +216,13 @@ namespace Zalvorix
 			this.tmrLoad.Stop();
 			WaitFlash waitFlash = new WaitFlash();
 			waitFlash.Show();
-			this.olda_ViewZ.SelectCommand.Connection.ConnectionString = Globals.MakeConnectionString(Globals.Paths.Database);
-			this.olda_ViewZRef.SelectCommand.Connection.ConnectionString = Globals.MakeConnectionString(Globals.Paths.Database);
+			this.olda_ViewZ.SelectCommand.Connection.ConnectionString = (string)GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.olda_ViewZRef.SelectCommand.Connection.ConnectionString = (string)GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
 			try
 			{
 				this.olda_ViewZRef.Fill(this.dsViewZRef1);
 				this.olda_ViewZ.Fill(this.dsViewZ1);
-				this.SourceTBL = (DataTable)this.dsViewZ1.Tables["TABLE_NAME"].Copy();
+				this.SourceTBL = (DataTable)this.dsViewZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Copy();
 				this.dgvZ.DataSource = this.SourceTBL;
 				this.ClearMethod();
 			}

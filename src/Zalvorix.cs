@@ -166,15 +166,15 @@ namespace Zalvorix
 
         private GroupBox groupBox2;
 
-        private Label label1;
+        private Label nPOiEkZVvYi;
 
         private Label MSSQLHostlabel;
 
-        private Label label2;
+        private Label XLUiE6FWCWO;
 
-        private Label label5;
+        private Label WfyiEYEleGy;
 
-        private Label label6;
+        private Label FFbiEJhN0Lp;
 
         private Label label10;
 
@@ -182,11 +182,11 @@ namespace Zalvorix
 
         private Label label8;
 
-        private Label label3;
+        private Label WZkiEgA2dwQ;
 
         private Label label33;
 
-        private Timer timer1;
+        private Timer o4JiEaWcfWC;
 
         private ToolStripMenuItem toolStripMenuItem52;
 

@@ -89,7 +89,7 @@ namespace Zalvorix
             {
                 this.MyViewMF.dsViewMF1.Clear();
                 this.MyViewMF.olda_ViewMF.Fill(this.MyViewMF.dsViewMF1);
-                this.MyViewMF.Refresh();
+                this.MyViewMF.Filtering();
                 this.MyViewMF.dgvMF.ClearSelection();
 
                 int selected = 0;
@@ -112,10 +112,6 @@ namespace Zalvorix
         private void CloseButton_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void EditMF_Load(object sender, EventArgs e)
-        {
         }
 
         protected override void Dispose(bool disposing)

@@ -8,17 +8,7 @@ namespace Zalvorix {
     /// <summary>
     ///Represents the strongly named DataTable class.
     ///</summary>
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.Xml.Serialization.XmlRootAttribute("dsAddPicMF")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsAddPicMF : DataSet {
-        [Serializable()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_MFDataTable : TypedTableBase<T_MFRow> {
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

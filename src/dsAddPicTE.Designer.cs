@@ -10,20 +10,12 @@ namespace Zalvorix {
 
     
 
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsAddPicTE")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1724:TypeNamesShouldNotMatchNamespaces")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline")]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsAddPicTE : DataSet {
         
            
         
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_TERow : DataRow {
             
             [DebuggerNonUserCode()]

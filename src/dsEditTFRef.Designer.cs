@@ -8,18 +8,8 @@ using System.Xml.Serialization;
 
 namespace Zalvorix
 {
-    [Serializable]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
-    [ToolboxItem(true)]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [DesignerCategory("code")]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [XmlRoot("dsEditTFRef")]
     public partial class dsEditTFRef : DataSet
     {
-        [Serializable]
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class RefGarmayeshDataTable : TypedTableBase<dsEditTFRef.RefGarmayeshRow>
         {
         }
@@ -27,7 +17,7 @@ namespace Zalvorix
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RefSarmayeshDataTable : TypedTableBase<dsEditTFRef.RefSarmayeshRow>
+        public partial class RefSarmayeshDataTable : TypedTableBase<dsEditTFRef.RefSarmayeshRow>
         {
             private DataColumn columnRefSarmayeshID;
 

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.ComponentModel;
-using System.Data.Design;
 using System.ComponentModel.Design;
 using System.Collections;
 using System.Xml.Schema;
@@ -18,20 +17,10 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("dsViewMF")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsViewMF : DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [Serializable()]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_MFDataTable : TypedTableBase<T_MFRow> {
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +120,6 @@ namespace Zalvorix {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_MFRow : DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

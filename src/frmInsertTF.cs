@@ -254,7 +254,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = (string)ComboBox3.SelectedItem;
+			string text = (string)ConvertValue(ComboBox3.Text);
 			if (text != null)
 			{
 				if (text == StringTable.GetString(15020))
@@ -263,7 +263,7 @@ namespace Zalvorix
 				}
 				else if (text == StringTable.GetString(15032))
 				{
-					Metraj = Conversions.ToLong(ComboBox3.SelectedItem);
+					Metraj = Conversions.ToLong(ComboBox3.Text);
 				}
 				else if (text == StringTable.GetString(15046))
 				{
@@ -279,7 +279,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ComboBox6_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = (string)ComboBox6.SelectedItem;
+			string text = (string)ConvertValue(ComboBox6.Text);
 			if (text == null)
 			{
 				return;
@@ -290,7 +290,7 @@ namespace Zalvorix
 			}
 			else if (text == StringTable.GetString(15032))
 			{
-				Arz = Conversions.ToLong(ComboBox6.SelectedItem);
+				Arz = Conversions.ToLong(ComboBox6.Text);
 			}
 			else if (text == StringTable.GetString(15046))
 			{

@@ -115,9 +115,9 @@ namespace Zalvorix
         {
             try
             {
-                this.SearchResult = this.dsArchiveViewTE1.Tables["TblArchiveViewTE"].Select(string.Format(Filtering_StaticClass.TBLArchiveViewTE_Search_KrtrCkBx_Str, this.FilterCodeID, this.Type, this.MetrajBanaMin, this.MetrajBanaMax, 0L, this.Otagh, this.SalSakhtMin, this.SalSakhtMax, this.PolPishMin, this.PolPishMax, this.EjareMin, this.EjareMax, 0L, 0L, this.Parking, this.Address, this.MalekName));
+                this.SearchResult = this.dsArchiveViewTE1.Tables["Archive_TE"].Select((string)ForwardRecordValues(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042), this.FilterCodeID, this.Type, this.MetrajBanaMin, this.MetrajBanaMax, 0L, this.Otagh, this.SalSakhtMin, this.SalSakhtMax, this.PolPishMin, this.PolPishMax, this.EjareMin, this.EjareMax, 0L, 0L, this.Parking, this.Address, this.MalekName));
 
-                this.SourceTBL = (global::System.Data.DataTable)VBHelpers.NewDataTableCopy(this.SearchResult, this.SourceTBL);
+                this.SourceTBL = (global::System.Data.DataTable)ForwardValuePair(this.SearchResult, this.SourceTBL);
 
                 this.dgvTE.DataSource = this.SourceTBL;
 
@@ -178,14 +178,14 @@ namespace Zalvorix
             WaitFlash IsWrait = new WaitFlash();
             IsWrait.Show();
 
-            this.olda_ArchiveViewTE.SelectCommand.Connection.ConnectionString = Conversions.ToString(GlobalVariables.ConnectionString);
-            this.JcWtnWMRqrX.SelectCommand.Connection.ConnectionString = Conversions.ToString(GlobalVariables.ConnectionString);
+            this.olda_ArchiveViewTE.SelectCommand.Connection.ConnectionString = Conversions.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString);
+            this.JcWtnWMRqrX.SelectCommand.Connection.ConnectionString = Conversions.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString);
 
             try
             {
                 this.JcWtnWMRqrX.Fill(this.VJNtIvG0USh);
                 this.olda_ArchiveViewTE.Fill(this.dsArchiveViewTE1);
-                this.SourceTBL = this.dsArchiveViewTE1.Tables["TblArchiveViewTE"].Copy();
+                this.SourceTBL = this.dsArchiveViewTE1.Tables["Archive_TE"].Copy();
                 this.dgvTE.DataSource = this.SourceTBL;
                 this.ClearMethod(); // Init Search Field
             }
@@ -203,21 +203,21 @@ namespace Zalvorix
 
         void FilterCode_TextChanged(object sender, EventArgs e)
         {
-            switch (this.WrgtI3U4vY5.Text)
+            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.WrgtI3U4vY5.Text))
             {
-                case "":
+                case "Null":
                     {
                         this.FilterCodeID = 0L;
                         break;
                     }
 
-                case "اصل":
+                case "Digit":
                     {
                         this.FilterCodeID = Conversions.ToLong(this.WrgtI3U4vY5.Text);
                         break;
                     }
 
-                case "کپی برگ":
+                case "NoDigit":
                     {
                         Interaction.Beep();
                         this.FilterCodeID = 0L;
@@ -234,21 +234,21 @@ namespace Zalvorix
 
         private void RoomCombo_TextChanged(object sender, EventArgs e)
         {
-            switch (this.oBGtIDElRsZ.Text)
+            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.oBGtIDElRsZ.Text))
             {
-                case "":
+                case "Null":
                     {
                         this.Otagh = 0L;
                         break;
                     }
 
-                case "اصل":
+                case "Digit":
                     {
                         this.Otagh = Conversions.ToLong(this.oBGtIDElRsZ.Text);
                         break;
                     }
 
-                case "کپی برگ":
+                case "NoDigit":
                     {
                         Interaction.Beep();
                         this.Otagh = 0L;

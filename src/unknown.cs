@@ -121,7 +121,7 @@ namespace Zalvorix
             this.groupBox1.Size = new Size(792, 47);
             this.groupBox1.TabIndex = 5;
             this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "groupBox1";
+            this.groupBox1.Text = "";
             //
             // textBox1
             //
@@ -149,7 +149,7 @@ namespace Zalvorix
             this.textBox2.Size = new Size(163, 26);
             this.textBox2.TabIndex = 90;
             this.textBox2.TabStop = false;
-            this.textBox2.Text = "textBox2";
+            this.textBox2.Text = "";
             this.textBox2.TextAlign = HorizontalAlignment.Center;
             //
             // comboBox1
@@ -173,7 +173,7 @@ namespace Zalvorix
             this.label1.Name = "label1";
             this.label1.Size = new Size(89, 26);
             this.label1.TabIndex = 28;
-            this.label1.Text = "label1";
+            this.label1.Text = "Job year";
             this.label1.TextAlign = ContentAlignment.MiddleCenter;
             //
             // textBox3
@@ -188,7 +188,7 @@ namespace Zalvorix
             this.textBox3.Size = new Size(163, 26);
             this.textBox3.TabIndex = 88;
             this.textBox3.TabStop = false;
-            this.textBox3.Text = "textBox3";
+            this.textBox3.Text = "";
             this.textBox3.TextAlign = HorizontalAlignment.Center;
             //
             // label2
@@ -199,7 +199,7 @@ namespace Zalvorix
             this.label2.Name = "label2";
             this.label2.Size = new Size(89, 26);
             this.label2.TabIndex = 29;
-            this.label2.Text = "label2";
+            this.label2.Text = "";
             this.label2.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label3
@@ -210,7 +210,7 @@ namespace Zalvorix
             this.label3.Name = "label3";
             this.label3.Size = new Size(89, 26);
             this.label3.TabIndex = 30;
-            this.label3.Text = "label3";
+            this.label3.Text = "";
             this.label3.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox2
@@ -240,7 +240,7 @@ namespace Zalvorix
             this.groupBox2.Size = new Size(792, 47);
             this.groupBox2.TabIndex = 6;
             this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "groupBox2";
+            this.groupBox2.Text = "";
             //
             // comboBox3
             //
@@ -262,7 +262,7 @@ namespace Zalvorix
             this.label4.Name = "label4";
             this.label4.Size = new Size(89, 21);
             this.label4.TabIndex = 27;
-            this.label4.Text = "label4";
+            this.label4.Text = "Length";
             this.label4.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox4
@@ -285,7 +285,7 @@ namespace Zalvorix
             this.label5.Name = "label5";
             this.label5.Size = new Size(89, 21);
             this.label5.TabIndex = 26;
-            this.label5.Text = "label5";
+            this.label5.Text = "Width";
             this.label5.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox5
@@ -308,7 +308,7 @@ namespace Zalvorix
             this.label6.Name = "label6";
             this.label6.Size = new Size(89, 21);
             this.label6.TabIndex = 25;
-            this.label6.Text = "label6";
+            this.label6.Text = "Area";
             this.label6.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox6
@@ -331,7 +331,7 @@ namespace Zalvorix
             this.label7.Name = "label7";
             this.label7.Size = new Size(89, 21);
             this.label7.TabIndex = 24;
-            this.label7.Text = "label7";
+            this.label7.Text = "Type";
             this.label7.TextAlign = ContentAlignment.MiddleCenter;
             //
             // groupBox3
@@ -352,7 +352,7 @@ namespace Zalvorix
             this.groupBox3.Size = new Size(792, 89);
             this.groupBox3.TabIndex = 7;
             this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "groupBox3";
+            this.groupBox3.Text = "";
             //
             // comboBox7
             //
@@ -374,7 +374,7 @@ namespace Zalvorix
             this.label8.Name = "label8";
             this.label8.Size = new Size(126, 21);
             this.label8.TabIndex = 66;
-            this.label8.Text = "label8";
+            this.label8.Text = "Address";
             this.label8.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox8
@@ -409,7 +409,7 @@ namespace Zalvorix
             this.label9.Name = "label9";
             this.label9.Size = new Size(126, 21);
             this.label9.TabIndex = 23;
-            this.label9.Text = "label9";
+            this.label9.Text = "Density";
             this.label9.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox10
@@ -432,7 +432,7 @@ namespace Zalvorix
             this.label10.Name = "label10";
             this.label10.Size = new Size(126, 21);
             this.label10.TabIndex = 22;
-            this.label10.Text = "label10";
+            this.label10.Text = "Correction";
             this.label10.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox11
@@ -455,7 +455,7 @@ namespace Zalvorix
             this.label11.Name = "label11";
             this.label11.Size = new Size(126, 21);
             this.label11.TabIndex = 21;
-            this.label11.Text = "label11";
+            this.label11.Text = "Permit";
             this.label11.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label12
@@ -466,7 +466,7 @@ namespace Zalvorix
             this.label12.Name = "label12";
             this.label12.Size = new Size(126, 21);
             this.label12.TabIndex = 20;
-            this.label12.Text = "label12";
+            this.label12.Text = "District";
             this.label12.TextAlign = ContentAlignment.MiddleCenter;
             //
             // groupBox4
@@ -492,7 +492,7 @@ namespace Zalvorix
             this.groupBox4.Size = new Size(792, 89);
             this.groupBox4.TabIndex = 8;
             this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "groupBox4";
+            this.groupBox4.Text = "";
             //
             // textBox4
             //
@@ -590,7 +590,7 @@ namespace Zalvorix
             this.label13.Name = "label13";
             this.label13.Size = new Size(126, 21);
             this.label13.TabIndex = 15;
-            this.label13.Text = "label13";
+            this.label13.Text = "Cash";
             this.label13.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label14
@@ -601,7 +601,7 @@ namespace Zalvorix
             this.label14.Name = "label14";
             this.label14.Size = new Size(126, 21);
             this.label14.TabIndex = 16;
-            this.label14.Text = "label14";
+            this.label14.Text = "Final price";
             this.label14.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label15
@@ -612,7 +612,7 @@ namespace Zalvorix
             this.label15.Name = "label15";
             this.label15.Size = new Size(126, 21);
             this.label15.TabIndex = 17;
-            this.label15.Text = "label15";
+            this.label15.Text = "Price per metre";
             this.label15.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label16
@@ -623,7 +623,7 @@ namespace Zalvorix
             this.label16.Name = "label16";
             this.label16.Size = new Size(126, 21);
             this.label16.TabIndex = 18;
-            this.label16.Text = "label16";
+            this.label16.Text = "Loan";
             this.label16.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label17
@@ -634,7 +634,7 @@ namespace Zalvorix
             this.label17.Name = "label17";
             this.label17.Size = new Size(126, 21);
             this.label17.TabIndex = 19;
-            this.label17.Text = "label17";
+            this.label17.Text = "Total price";
             this.label17.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox13
@@ -720,7 +720,7 @@ namespace Zalvorix
             this.groupBox5.Size = new Size(792, 110);
             this.groupBox5.TabIndex = 9;
             this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "groupBox5";
+            this.groupBox5.Text = "";
             //
             // textBox9
             //
@@ -741,7 +741,7 @@ namespace Zalvorix
             this.label18.Name = "label18";
             this.label18.Size = new Size(126, 21);
             this.label18.TabIndex = 85;
-            this.label18.Text = "label18";
+            this.label18.Text = "Video type";
             this.label18.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox17
@@ -816,7 +816,7 @@ namespace Zalvorix
             this.label19.Name = "label19";
             this.label19.Size = new Size(126, 21);
             this.label19.TabIndex = 14;
-            this.label19.Text = "label19";
+            this.label19.Text = "Owner mobile";
             this.label19.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label20
@@ -827,7 +827,7 @@ namespace Zalvorix
             this.label20.Name = "label20";
             this.label20.Size = new Size(126, 21);
             this.label20.TabIndex = 13;
-            this.label20.Text = "label20";
+            this.label20.Text = "Owner tel";
             this.label20.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label21
@@ -838,7 +838,7 @@ namespace Zalvorix
             this.label21.Name = "label21";
             this.label21.Size = new Size(126, 21);
             this.label21.TabIndex = 12;
-            this.label21.Text = "label21";
+            this.label21.Text = "Owner";
             this.label21.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox21
@@ -887,7 +887,7 @@ namespace Zalvorix
             this.label22.Name = "label22";
             this.label22.Size = new Size(126, 21);
             this.label22.TabIndex = 11;
-            this.label22.Text = "label22";
+            this.label22.Text = "Coordinator mobile";
             this.label22.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label23
@@ -898,7 +898,7 @@ namespace Zalvorix
             this.label23.Name = "label23";
             this.label23.Size = new Size(126, 21);
             this.label23.TabIndex = 10;
-            this.label23.Text = "label23";
+            this.label23.Text = "Coordinator tel";
             this.label23.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label24
@@ -909,7 +909,7 @@ namespace Zalvorix
             this.label24.Name = "label24";
             this.label24.Size = new Size(126, 21);
             this.label24.TabIndex = 9;
-            this.label24.Text = "label24";
+            this.label24.Text = "Coordinator";
             this.label24.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox24
@@ -932,7 +932,7 @@ namespace Zalvorix
             this.label25.Name = "label25";
             this.label25.Size = new Size(126, 21);
             this.label25.TabIndex = 8;
-            this.label25.Text = "label25";
+            this.label25.Text = "Owner address";
             this.label25.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox25
@@ -955,7 +955,7 @@ namespace Zalvorix
             this.label26.Name = "label26";
             this.label26.Size = new Size(126, 21);
             this.label26.TabIndex = 7;
-            this.label26.Text = "groupBox3";
+            this.label26.Text = "Comment";
             this.label26.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox26
@@ -979,7 +979,7 @@ namespace Zalvorix
             this.label27.Name = "label27";
             this.label27.Size = new Size(126, 21);
             this.label27.TabIndex = 6;
-            this.label27.Text = "label27";
+            this.label27.Text = "Pictures";
             this.label27.TextAlign = ContentAlignment.MiddleCenter;
             //
             // comboBox27
@@ -1013,7 +1013,7 @@ namespace Zalvorix
             this.groupBox6.Size = new Size(792, 47);
             this.groupBox6.TabIndex = 10;
             this.groupBox6.TabStop = false;
-            this.groupBox6.Text = "groupBox6";
+            this.groupBox6.Text = "";
             //
             // textBox11
             //
@@ -1123,7 +1123,7 @@ namespace Zalvorix
             this.label28.Name = "label28";
             this.label28.Size = new Size(89, 21);
             this.label28.TabIndex = 5;
-            this.label28.Text = "label28";
+            this.label28.Text = "Time";
             this.label28.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label29
@@ -1134,7 +1134,7 @@ namespace Zalvorix
             this.label29.Name = "label29";
             this.label29.Size = new Size(89, 21);
             this.label29.TabIndex = 4;
-            this.label29.Text = "label29";
+            this.label29.Text = "Date";
             this.label29.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label30
@@ -1145,7 +1145,7 @@ namespace Zalvorix
             this.label30.Name = "label30";
             this.label30.Size = new Size(89, 21);
             this.label30.TabIndex = 3;
-            this.label30.Text = "label30";
+            this.label30.Text = "Day";
             this.label30.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label31
@@ -1156,34 +1156,32 @@ namespace Zalvorix
             this.label31.Name = "label31";
             this.label31.Size = new Size(89, 21);
             this.label31.TabIndex = 2;
-            this.label31.Text = "label31";
+            this.label31.Text = "Saved by";
             this.label31.TextAlign = ContentAlignment.MiddleCenter;
             //
             // button1
             //
             this.button1.Anchor = AnchorStyles.Top;
-            this.button1.Image = (Image)resources.GetObject("button1.Image");
             this.button1.ImageAlign = ContentAlignment.MiddleLeft;
             this.button1.Location = new Point(662, 437);
             this.button1.Name = "button1";
             this.button1.RightToLeft = RightToLeft.Yes;
             this.button1.Size = new Size(122, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "button1";
+            this.button1.Text = "Next";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new EventHandler(this.button1_Click);
             //
             // button2
             //
             this.button2.Anchor = AnchorStyles.Top;
-            this.button2.Image = (Image)resources.GetObject("button2.Image");
             this.button2.ImageAlign = ContentAlignment.MiddleRight;
             this.button2.Location = new Point(532, 437);
             this.button2.Name = "button2";
             this.button2.RightToLeft = RightToLeft.Yes;
             this.button2.Size = new Size(122, 23);
             this.button2.TabIndex = 1;
-            this.button2.Text = "button2";
+            this.button2.Text = "Previous";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new EventHandler(this.button2_Click);
             //
@@ -1191,13 +1189,12 @@ namespace Zalvorix
             //
             this.button3.Anchor = AnchorStyles.Top;
             this.button3.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)178);
-            this.button3.Image = (Image)resources.GetObject("button3.Image");
             this.button3.ImageAlign = ContentAlignment.MiddleRight;
             this.button3.Location = new Point(28, 437);
             this.button3.Name = "button3";
             this.button3.Size = new Size(252, 23);
             this.button3.TabIndex = 2;
-            this.button3.Text = "button3";
+            this.button3.Text = "Restore";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new EventHandler(this.button3_Click);
             //
@@ -1218,7 +1215,6 @@ namespace Zalvorix
             this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox1);
             this.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)178);
-            this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.Name = "ArchiveSingleViewZ";
             this.RightToLeft = RightToLeft.Yes;
             this.StartPosition = FormStartPosition.CenterScreen;

@@ -916,7 +916,6 @@ namespace Zalvorix
 			SO2kduAHYO.Text = "";
 			SO2kduAHYO.TextAlign = ContentAlignment.MiddleCenter;
 			tsP6clmV4o.Anchor = AnchorStyles.Top;
-			tsP6clmV4o.Image = (Image)resources.GetObject("tsP6clmV4o.Image");
 			tsP6clmV4o.ImageAlign = ContentAlignment.MiddleLeft;
 			tsP6clmV4o.Location = new Point(662, 437);
 			tsP6clmV4o.Name = "tsP6clmV4o";
@@ -927,7 +926,6 @@ namespace Zalvorix
 			tsP6clmV4o.UseVisualStyleBackColor = true;
 			tsP6clmV4o.Click += new EventHandler(Ddn22slCAX);
 			khw6oT6HhY.Anchor = AnchorStyles.Top;
-			khw6oT6HhY.Image = (Image)resources.GetObject("khw6oT6HhY.Image");
 			khw6oT6HhY.ImageAlign = ContentAlignment.MiddleRight;
 			khw6oT6HhY.Location = new Point(536, 437);
 			khw6oT6HhY.Name = "khw6oT6HhY";
@@ -938,7 +936,6 @@ namespace Zalvorix
 			khw6oT6HhY.UseVisualStyleBackColor = true;
 			khw6oT6HhY.Click += new EventHandler(sNy2kKLDDD);
 			ucU6ZEYwT6.Anchor = AnchorStyles.Top;
-			ucU6ZEYwT6.Image = (Image)resources.GetObject("ucU6ZEYwT6.Image");
 			ucU6ZEYwT6.ImageAlign = ContentAlignment.MiddleRight;
 			ucU6ZEYwT6.Location = new Point(158, 437);
 			ucU6ZEYwT6.Name = "Salam_";
@@ -948,7 +945,6 @@ namespace Zalvorix
 			ucU6ZEYwT6.UseVisualStyleBackColor = true;
 			ucU6ZEYwT6.Click += new EventHandler(uol2pN5dm2);
 			e31673wlce.Anchor = AnchorStyles.Top;
-			e31673wlce.Image = (Image)resources.GetObject("e31673wlce.Image");
 			e31673wlce.ImageAlign = ContentAlignment.MiddleRight;
 			e31673wlce.Location = new Point(32, 437);
 			e31673wlce.Name = "btnOKOperSP2";
@@ -967,7 +963,6 @@ namespace Zalvorix
 			SJw6EtADi5.UseVisualStyleBackColor = true;
 			SJw6EtADi5.Click += new EventHandler(xP02q5D9Yl);
 			ITB6LOIpsO.Anchor = AnchorStyles.Top;
-			ITB6LOIpsO.Image = (Image)resources.GetObject("ITB6LOIpsO.Image");
 			ITB6LOIpsO.ImageAlign = ContentAlignment.MiddleRight;
 			ITB6LOIpsO.Location = new Point(410, 437);
 			ITB6LOIpsO.Name = "ITB6LOIpsO";
@@ -994,7 +989,6 @@ namespace Zalvorix
 			base.Controls.Add(sqG2zZLD2N);
 			base.Controls.Add(Bdr2rX1CQL);
 			Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.Name = "SingleViewZ";
 			RightToLeft = RightToLeft.Yes;
 			base.StartPosition = FormStartPosition.CenterScreen;

@@ -1,4 +1,3 @@
-using Zalvorix.Tools;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

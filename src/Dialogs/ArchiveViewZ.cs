@@ -92,8 +92,8 @@ namespace Zalvorix
         {
             try
             {
-                this.SearchResult = this.dsArchiveViewZ1.Tables["ArchiveView"].Select(PublicModule.strSQL("[Record_Type]='1'", this.FilterCodeID, this.Type, this.MetrajMin, this.MetrajMax, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, this.GheymatNahaeiMin, this.GheymatNahaeiMax, false, this.Address, this.MalekName));
-                this.SourceTBL = PublicModule.CopyRows(this.SearchResult, this.SourceTBL);
+                this.SearchResult = this.dsArchiveViewZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65352)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), this.FilterCodeID, this.Type, this.MetrajMin, this.MetrajMax, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, this.GheymatNahaeiMin, this.GheymatNahaeiMax, false, this.Address, this.MalekName));
+                this.SourceTBL = (DataTable)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.qroWonX1Vhn(this.SearchResult, this.SourceTBL);
                 this.dgvZ.DataSource = this.SourceTBL;
             }
             catch (Exception ex)
@@ -141,13 +141,13 @@ namespace Zalvorix
             this.DnytJx65mDK.Start();
             WaitFlash waitFlash = new WaitFlash();
             waitFlash.Show();
-            this.olda_ArchiveViewZ.SelectCommand.Connection.ConnectionString = MainModule.Connection.ConnectionString;
-            this.zm1tJjYAxyv.SelectCommand.Connection.ConnectionString = MainModule.Connection.ConnectionString;
+            this.olda_ArchiveViewZ.SelectCommand.Connection.ConnectionString = ((System.Data.Common.DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;
+            this.zm1tJjYAxyv.SelectCommand.Connection.ConnectionString = ((System.Data.Common.DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;
             try
             {
                 this.zm1tJjYAxyv.Fill(this.ClutJF1x1GP);
                 this.olda_ArchiveViewZ.Fill(this.dsArchiveViewZ1);
-                this.SourceTBL = this.dsArchiveViewZ1.Tables["ArchiveView"].Copy();
+                this.SourceTBL = this.dsArchiveViewZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65352)].Copy();
                 this.dgvZ.DataSource = this.SourceTBL;
                 this.ClearMethod();
             }

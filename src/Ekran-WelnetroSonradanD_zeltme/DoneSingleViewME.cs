@@ -10,7 +10,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateIndicatorColor(object e, System.EventArgs o)
         {
-            if (Convert.ToInt32(lYkieG9VKN5.Text) <= 1)
+            if (lYkieG9VKN5.Text.Length <= 1)
             {
                 P5biQoQaaCi.BackColor = this.NoColor;
             }

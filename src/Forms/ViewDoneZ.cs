@@ -10,65 +10,6 @@ namespace Zalvorix
 {
     public partial class ViewDoneZ : Form
     {
-        private void BtnIgnore_Click(object sender, EventArgs e)
-        {
-            long SelectedID;
-            long SecondID;
-
-            try
-            {
-                SelectedID = Convert.ToInt64(dgvViewDoneZ.Rows[0].Cells[2].Value);
-                SecondID = Convert.ToInt64(dgvViewDoneZ.Rows[0].Cells[3].Value);
-            }
-            catch (Exception)
-            {
-                SelectedID = 0;
-            }
-
-            if (SelectedID == 0) return;
-
-            DialogResult Dialog = MessageBox.Show("آیا حکم مورد نظر قبلا به صندوق محکوم له پرداخت شده است؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-
-            if (Dialog == DialogResult.Yes)
-            {
-                try
-                {
-                    DataRow ComboRow;
-                    DataRow SourceRow;
-
-                    object[] NewRow = new object[2];
-
-                    int i;
-                    int RowCount;
-
-                    ComboRow = dsViewDoneZ1.Tables["Combobox"].NewRow();
-                    SourceRow = SourceTBL.NewRow();
-
-                    RowCount = dgvViewDoneZ.Rows.Count;
-
-                    for (i = 0; i < RowCount; i++)
-                    {
-                        NewRow[0] = Convert.ToInt64(dgvViewDoneZ.Rows[0].Cells[2].Value);
-                        NewRow[1] = Convert.ToInt64(dgvViewDoneZ.Rows[0].Cells[3].Value);
-
-                        ComboRow = dsViewDoneZ1.Tables["Combobox"].Rows.Add(NewRow);
-                        SourceRow = SourceTBL.Rows.Add(NewRow);
-
-                        ComboRow.Delete();
-                        SourceTBL.Rows.Remove(SourceRow);
-                    }
-
-                    aJAMenFDGO.Fill(dsViewDoneZ1);
-
-                    KomisiunSummery();
-                }
-                catch (Exception exp)
-                {
-                    MessageBox.Show(exp.Message);
-                }
-            }
-        }
-
         private void BtnBack_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -132,56 +73,6 @@ namespace Zalvorix
         private void dgvViewDoneZ_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
             RowsCounter();
-        }
-
-        private void BtnEditView_Click(object sender, EventArgs e)
-        {
-            long SelectedID;
-
-            try
-            {
-                SelectedID = Convert.ToInt64(dgvViewDoneZ.Rows[0].Cells[2].Value);
-            }
-            catch (Exception)
-            {
-                SelectedID = 0;
-            }
-
-            if (SelectedID == 0) return;
-
-            Main MainFrm = (Main)this.MdiParent;
-
-            MainFrm.label5.Text = "ابتدا بایستی یک سطر را در فهرست انتخاب کنید، به این منظور بر روی هدر ستون مقابل های موارد دلخواه کلیک کنید.";
-
-            DoneSingleView Frm = new DoneSingleView();
-
-            Frm.ParentVeiwDoneZ = this;
-
-            Frm.MethodType = "Edit";
-
-            Frm.MdiParent = this.MdiParent;
-
-            Frm.Show();
-        }
-
-        private void BtnSummery_Click(object sender, EventArgs e)
-        {
-            object[] NewRow = new object[2];
-
-            try
-            {
-                for (int i = 0; i < dgvViewDoneZ.Rows.Count; i++)
-                {
-                    NewRow[0] = Convert.ToInt64(dgvViewDoneZ.Rows[i].Cells[2].Value);
-                    NewRow[1] = Convert.ToInt64(dgvViewDoneZ.Rows[i].Cells[3].Value);
-
-                    dsViewDoneZ1.Tables["Combobox"].Rows.Add(NewRow).AcceptChanges();
-                }
-            }
-            catch (Exception exp)
-            {
-                MessageBox.Show(exp.Message);
-            }
         }
 
         private void txtStartYear_TextChanged(object sender, EventArgs e)

@@ -15,9 +15,9 @@ namespace Zalvorix
                 return;
             }
             OleDbConnection oleDbConnection = new OleDbConnection();
-            oleDbConnection.ConnectionString = Properties.Settings.Default.ConnectionString;
-            OleDbCommand oleDbCommand = new OleDbCommand("INSERT INTO Parking VALUES (" + string.Join(",", Enumerable.Repeat("?", 51)) + ")", oleDbConnection);
-            oleDbCommand.Parameters.AddWithValue("?", Globals.UserId.ToString());
+            oleDbConnection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            OleDbCommand oleDbCommand = new OleDbCommand("INSERT INTO T_TE (JobYear, Type, MetrajBana, Arz, Ertefa, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, SabegheShoghli, TedadTel, MetrajBalkon, MetrajZirZamin, NamaDakhel, Kaf, KerkereBarghi, Naghashi, GachBori, NoorMakhfi, HalojenBandi, DozdGir, Vitrin, GavSandogh, Garmayesh, Sarmayesh, AbdarKhane, Dastshoei, Tabaghe, TedadOtagh, Parking, Anbari, Asansour, TedadTabaghe, TedadVahed, Lavazem, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDate, SaveTime, SaveDay, SaveDateCode) VALUES (" + string.Join(",", Enumerable.Repeat("?", 51)) + ")", oleDbConnection);
+            oleDbCommand.Parameters.AddWithValue("?", PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk);
             oleDbCommand.Parameters.AddWithValue("?", this.nxusQ3bVfK.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.Metraj);
             oleDbCommand.Parameters.AddWithValue("?", this.Arz);
@@ -34,23 +34,23 @@ namespace Zalvorix
             oleDbCommand.Parameters.AddWithValue("?", this.zNPB44pDh4.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.udmslLVmgS.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.Bd1szyUJwf.Text);
-            oleDbCommand.Parameters.AddWithValue("?", this.wRyBewsIfI.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.FyXBmwuVPq.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.W9SB7EmavQ.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.yvjBlg9FDJ.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.TW0Bq0N36u.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.cN9BrsXBPA.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.SDJBRoCT1h.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.o5QB1fT6PC.Checked.ToString());
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.wRyBewsIfI.Text, this.wRyBewsIfI.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.FyXBmwuVPq.Text, this.FyXBmwuVPq.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.W9SB7EmavQ.Text, this.W9SB7EmavQ.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.yvjBlg9FDJ.Text, this.yvjBlg9FDJ.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.TW0Bq0N36u.Text, this.TW0Bq0N36u.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.cN9BrsXBPA.Text, this.cN9BrsXBPA.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.SDJBRoCT1h.Text, this.SDJBRoCT1h.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.o5QB1fT6PC.Text, this.o5QB1fT6PC.Checked));
             oleDbCommand.Parameters.AddWithValue("?", this.DDYBtX4rxH.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.AU6BiV7XbC.Text);
-            oleDbCommand.Parameters.AddWithValue("?", this.VvBBnV7NhB.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.aPvBKoprba.Checked.ToString());
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.VvBBnV7NhB.Text, this.VvBBnV7NhB.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.aPvBKoprba.Text, this.aPvBKoprba.Checked));
             oleDbCommand.Parameters.AddWithValue("?", this.YmPBWfLU37.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.Otagh);
             oleDbCommand.Parameters.AddWithValue("?", this.HdosedQZ8h.Text);
-            oleDbCommand.Parameters.AddWithValue("?", this.DCcBPKLZJw.Checked.ToString());
-            oleDbCommand.Parameters.AddWithValue("?", this.MlVBIhH89s.Checked.ToString());
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.DCcBPKLZJw.Text, this.DCcBPKLZJw.Checked));
+            oleDbCommand.Parameters.AddWithValue("?", TransformValueWithFlag(this.MlVBIhH89s.Text, this.MlVBIhH89s.Checked));
             oleDbCommand.Parameters.AddWithValue("?", this.oaMsperqFW.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.IpLsrfY3sQ.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.X6HGtucdDN.Text);
@@ -63,11 +63,11 @@ namespace Zalvorix
             oleDbCommand.Parameters.AddWithValue("?", this.EGtBjvMO5x.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.f4XBgZPeiu.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.nBVButnxIx.Text);
-            oleDbCommand.Parameters.AddWithValue("?", Session.UserName);
-            oleDbCommand.Parameters.AddWithValue("?", PersianDate.Date());
-            oleDbCommand.Parameters.AddWithValue("?", PersianDate.Time());
-            oleDbCommand.Parameters.AddWithValue("?", PersianDate.DayName());
-            oleDbCommand.Parameters.AddWithValue("?", DateTime.Now);
+            oleDbCommand.Parameters.AddWithValue("?", aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4);
+            oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6());
+            oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51());
+            oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN());
+            oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa());
             try
             {
                 try

@@ -15,11 +15,11 @@ namespace Zalvorix {
             string text1 = "";
             bool flag1 = false;
             try {
-                num1 = Conversions.ToLong(this.dgvTF.Rows[0].Cells[5].Value);
-                num2 = Conversions.ToLong(this.dgvTF.Rows[0].Cells["Code"].Value);
-                num3 = Conversions.ToLong(this.dgvTF.Rows[0].Cells["UserID"].Value);
-                text1 = this.dgvTF.Rows[0].Cells["Title"].Value.ToString();
-                flag1 = Conversions.ToBoolean(this.dgvTF.Rows[0].Cells["Active"].Value);
+                num1 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
+                num2 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
+                num3 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["PicCountDataGridViewTextBoxColumn"].Value);
+                text1 = this.dgvTF.SelectedRows[0].Cells["VideoEXTDataGridViewTextBoxColumn"].Value.ToString();
+                flag1 = Conversions.ToBoolean(this.dgvTF.SelectedRows[0].Cells["VideoDataGridViewCheckBoxColumn"].Value);
             }
             catch (System.Exception) {
                 num1 = 0;
@@ -33,19 +33,19 @@ namespace Zalvorix {
             }
             try {
                 object[] keys = new object[2];
-                DataRow row1 = this.dsArchiveViewTF1.Tables["ArchiveViewTF"].NewRow();
+                DataRow row1 = this.dsArchiveViewTF1.Tables["Archive_TF"].NewRow();
                 DataRow row2 = this.SourceTBL.NewRow();
                 ActionLog log1 = new ActionLog();
                 ArchiveEntry entry1 = new ArchiveEntry();
-                int count = this.dgvTF.Rows.Count;
+                int count = this.dgvTF.SelectedRows.Count;
                 WaitFlash flash1 = new WaitFlash();
                 flash1.Show();
                 for (int i = 0; i < count; i++) {
-                    num1 = Conversions.ToLong(this.dgvTF.Rows[0].Cells[5].Value);
-                    num2 = Conversions.ToLong(this.dgvTF.Rows[0].Cells["Code"].Value);
-                    num3 = Conversions.ToLong(this.dgvTF.Rows[0].Cells["UserID"].Value);
-                    text1 = this.dgvTF.Rows[0].Cells["Title"].Value.ToString();
-                    flag1 = Conversions.ToBoolean(this.dgvTF.Rows[0].Cells["Active"].Value);
+                    num1 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
+                    num2 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
+                    num3 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["PicCountDataGridViewTextBoxColumn"].Value);
+                    text1 = this.dgvTF.SelectedRows[0].Cells["VideoEXTDataGridViewTextBoxColumn"].Value.ToString();
+                    flag1 = Conversions.ToBoolean(this.dgvTF.SelectedRows[0].Cells["VideoDataGridViewCheckBoxColumn"].Value);
 
                     log1.RecordID = num1.ToString();
                     log1.Code = num2.ToString();
@@ -62,7 +62,7 @@ namespace Zalvorix {
 
                     keys[0] = num1;
                     keys[1] = num2;
-                    row1 = this.dsArchiveViewTF1.Tables["ArchiveViewTF"].Rows.Find(keys);
+                    row1 = this.dsArchiveViewTF1.Tables["Archive_TF"].Rows.Find(keys);
                     row2 = this.SourceTBL.Rows.Find(keys);
                     row1.Delete();
                     this.SourceTBL.Rows.Remove(row2);
@@ -93,7 +93,7 @@ namespace Zalvorix {
         private void dgvTF_DoubleClick(object sender, System.EventArgs e) {
             long num1 = 0;
             try {
-                num1 = Conversions.ToLong(this.dgvTF.Rows[0].Cells[5].Value);
+                num1 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
             }
             catch (System.Exception) {
                 num1 = 0;
@@ -113,7 +113,7 @@ namespace Zalvorix {
         private void btnView_Click(object sender, System.EventArgs e) {
             long num1 = 0;
             try {
-                num1 = Conversions.ToLong(this.dgvTF.Rows[0].Cells[5].Value);
+                num1 = Conversions.ToLong(this.dgvTF.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
             }
             catch (System.Exception) {
                 num1 = 0;

@@ -11,26 +11,16 @@ using Wjy23BXx9n8R28db9c;
 
 namespace Zalvorix
 {
-  [ToolboxItem(true)]
-  [DesignerCategory("code")]
-  [XmlSchemaProvider("GetTypedDataSetSchema")]
-  [XmlRoot("dsDoneView")]
-  [Serializable]
-  [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-  [HelpKeyword("vs.data.DataSet")]
   public partial class dsDoneView : DataSet
   {
     [Serializable]
     [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     [XmlSchemaProvider("GetTypedTableSchema")]
-    public class T_TEDataTable : TypedTableBase<T_TERow>
+    public partial class T_TEDataTable : TypedTableBase<T_TERow>
     {
     }
 
 
-    [Serializable]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [XmlSchemaProvider("GetTypedTableSchema")]
     public partial class T_TFDataTable : TypedTableBase<T_TFRow>
     {
       [DebuggerNonUserCode]

@@ -20,13 +20,13 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AlwaysTrue()
+        internal static bool D3fWY3TjmfVfFfyYogg()
         {
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AlwaysFalse()
+        internal static bool eO4sq2TVL1uFTcYWWJt()
         {
             return false;
         }
@@ -68,7 +68,7 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetText(object control, object text)
+        internal static void SQUxAITimkWbQwO87j1(object control, object text)
         {
             ((Control)control).Text = (string)text;
         }
@@ -122,37 +122,37 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetText(object control)
+        internal static object CWuuNVTPD1gJldGouRO(object control)
         {
             return ((Control)control).Text;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object TransformValue(object value)
+        internal static object L3ZcNATHitSkd5rFAcR(object value)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool StringEquals(object left, object right)
+        internal static bool rULvEZTgG1Hcc5y9TTM(object left, object right)
         {
             return (string)left == (string)right;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long ToInt64(object value)
+        internal static long WaJIVZT8cMlX2dkbge8(object value)
         {
             return Convert.ToInt64((string)value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InvokeRuntimeHook2()
+        internal static void pAKQlvTpRTUlMQRMF9v()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object TransformNumber(long value)
+        internal static object foAKXYTA8Jc8CjD2AnZ(long value)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
         }

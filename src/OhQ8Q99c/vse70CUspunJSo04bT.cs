@@ -78,7 +78,7 @@ namespace Zalvorix
 
 				for (I = 0; I <= MyViewZ.dgvZ.Rows.Count - 1; I++)
 				{
-					if (Conversions.ToLong(MyViewZ.dgvZ.Rows[I].Cells["CODE_ID"].Value) == FilterCodeID)
+					if (Conversions.ToLong(MyViewZ.dgvZ.Rows[I].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value) == FilterCodeID)
 						RowIndex = I;
 				}
 
@@ -94,9 +94,9 @@ namespace Zalvorix
 		{
 			try
 			{
-				SearchResult = R7ut1STFKW4.Tables["TABLE"].Select(MainModule.BuildFilter("FILTER", FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
+				SearchResult = R7ut1STFKW4.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
 
-				SourceTBL = SearchResult.CopyToDataTable();
+				SourceTBL = SearchResult.Length == 0 ? R7ut1STFKW4.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Clone() : SearchResult.CopyToDataTable();
 
 				aPRt1g76AcF.DataSource = SourceTBL;
 			}
@@ -115,12 +115,12 @@ namespace Zalvorix
 			var WaitFlash = new WaitFlash();
 			WaitFlash.Show();
 
-			uDFt1vUmEda.SelectCommand.Connection.ConnectionString = MainModule.Settings.ConnectionString;
+			uDFt1vUmEda.SelectCommand.Connection.ConnectionString = ((System.Data.Common.DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;
 
 			try
 			{
 				uDFt1vUmEda.Fill(R7ut1STFKW4);
-				SourceTBL = R7ut1STFKW4.Tables["TABLE"].Copy();
+				SourceTBL = R7ut1STFKW4.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Copy();
 				aPRt1g76AcF.DataSource = SourceTBL;
 			}
 			catch (Exception ex)
@@ -150,10 +150,10 @@ namespace Zalvorix
 
 			try
 			{
-				SearchFlag = Conversions.ToBoolean(aPRt1g76AcF.SelectedRows[0].Cells["FLAG"].Value);
-				strLong = Conversions.ToLong(aPRt1g76AcF.SelectedRows[0].Cells["CODE_ID"].Value);
-				intMoney = Conversions.ToLong(aPRt1g76AcF.SelectedRows[0].Cells["SUB_ID"].Value);
-				StrMon = aPRt1g76AcF.SelectedRows[0].Cells["TEXT"].Value.ToString();
+				SearchFlag = Conversions.ToBoolean(aPRt1g76AcF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
+				strLong = Conversions.ToLong(aPRt1g76AcF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
+				intMoney = Conversions.ToLong(aPRt1g76AcF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
+				StrMon = aPRt1g76AcF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString();
 			}
 			catch (Exception)
 			{
@@ -172,7 +172,7 @@ namespace Zalvorix
 
 			try
 			{
-				var Dialog = new VideoZDialog(strLong.ToString(), intMoney.ToString(), "CAPTION", StrMon, SearchFlag);
+				var Dialog = new VideoZDialog(strLong.ToString(), intMoney.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), StrMon, SearchFlag);
 				Dialog.ShowDialog();
 
 				Result = !Dialog.Accepted;
@@ -186,13 +186,13 @@ namespace Zalvorix
 				NewArray[0] = strLong;
 				NewArray[1] = intMoney;
 
-				NewRows = R7ut1STFKW4.Tables["TABLE"].Rows.Find(NewArray);
+				NewRows = R7ut1STFKW4.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Rows.Find(NewArray);
 				SourceRows = SourceTBL.Rows.Find(NewArray);
 
-				NewRows["STATE"] = Dialog.Accepted;
-				NewRows["VALUE"] = Dialog.Value;
-				SourceRows["STATE"] = Dialog.Accepted;
-				SourceRows["VALUE"] = Dialog.Value;
+				NewRows[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8566)] = Dialog.Accepted;
+				NewRows[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8646)] = Dialog.Value;
+				SourceRows[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8566)] = Dialog.Accepted;
+				SourceRows[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8646)] = Dialog.Value;
 
 				uDFt1vUmEda.Update(R7ut1STFKW4);
 

@@ -134,7 +134,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void oM3ZbZVT7aAV1JAOvLV(object e) => ((IDisposable)e).Dispose();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void y7YDqVV7dcrrgwM5IAE(object e, bool o) => ((Form)e).Dispose(o);
+        internal static void y7YDqVV7dcrrgwM5IAE(object e, bool o) => ((EditME)e).Dispose(o);
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PukY7AVu70ye8roWkhZ() => true;
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,20 +2,20 @@ using System.Runtime.CompilerServices;
 
 namespace QcLCYXTvtHVjuIvya9
 {
-	internal partial class SharedValues
+	internal partial class T47ro4B9f6FyxBVGw4
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SharedValues()
+		public T47ro4B9f6FyxBVGw4()
 		{
-			SharedValues.EnsureInitialized();
+			T47ro4B9f6FyxBVGw4.EnsureInitialized();
 			InitializeInstance(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static SharedValues()
+		static T47ro4B9f6FyxBVGw4()
 		{
-			SharedValues.EnsureInitialized();
-			SharedValues.Value = 0f;
+			T47ro4B9f6FyxBVGw4.EnsureInitialized();
+			T47ro4B9f6FyxBVGw4.v2v0AF8lK6 = 0f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -36,6 +36,6 @@ namespace QcLCYXTvtHVjuIvya9
 			return false;
 		}
 
-		public static float Value;
+		public static float v2v0AF8lK6;
 	}
 }

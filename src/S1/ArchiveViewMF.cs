@@ -19,7 +19,7 @@ namespace Zalvorix
             {
                 NfXivjypohm.Fill(g6Xiv6ylHl7);
                 olda_ArchiveViewMF.Fill(dsArchiveViewMF1);
-                SourceTBL = dsArchiveViewMF1.Tables["TableName"].Copy();
+                SourceTBL = dsArchiveViewMF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(172050)].Copy();
                 dgvMF.DataSource = SourceTBL;
                 ClearMethod();
             }
@@ -35,7 +35,7 @@ namespace Zalvorix
 
         private void FilterCode_TextChanged(object e, EventArgs o)
         {
-            switch (UZgivVQivZO.Text.ToUpper())
+            switch (Tools.Kind(UZgivVQivZO.Text))
             {
                 case "":
                     FilterCodeID = 0;
@@ -58,7 +58,7 @@ namespace Zalvorix
 
         private void Khab_TextChanged(object e, EventArgs o)
         {
-            switch (PMMivdDQ0oR.Text.ToUpper())
+            switch (Tools.Kind(PMMivdDQ0oR.Text))
             {
                 case "":
                     Khab = 0;
@@ -81,7 +81,7 @@ namespace Zalvorix
 
         private void MetrajMin_TextChanged(object e, EventArgs o)
         {
-            switch (cDtividbIs8.Text.ToUpper())
+            switch (Tools.Kind(cDtividbIs8.Text))
             {
                 case "":
                     MetrajBanaMin = 0;
@@ -99,7 +99,7 @@ namespace Zalvorix
 
         private void MetrajMax_TextChanged(object e, EventArgs o)
         {
-            switch (xoGivN01H9N.Text.ToUpper())
+            switch (Tools.Kind(xoGivN01H9N.Text))
             {
                 case "":
                     MetrajBanaMax = 0;
@@ -117,7 +117,7 @@ namespace Zalvorix
 
         private void SalSakhtMin_TextChanged(object e, EventArgs o)
         {
-            switch (aSZiv92pMib.Text.ToUpper())
+            switch (Tools.Kind(aSZiv92pMib.Text))
             {
                 case "":
                     SalSakhtMin = 0;
@@ -139,7 +139,7 @@ namespace Zalvorix
 
         private void SalSakhtMax_TextChanged(object e, EventArgs o)
         {
-            switch (eEsiQz1UMnD.Text.ToUpper())
+            switch (Tools.Kind(eEsiQz1UMnD.Text))
             {
                 case "":
                     SalSakhtMax = 0;
@@ -171,7 +171,7 @@ namespace Zalvorix
 
         private void GheymatMin_TextChanged(object e, EventArgs o)
         {
-            switch (tofivsdJKYq.Text.ToUpper())
+            switch (Tools.Kind(tofivsdJKYq.Text))
             {
                 case "":
                     GheymatNahaeiMin = 0;
@@ -190,7 +190,7 @@ namespace Zalvorix
 
         private void GheymatMax_TextChanged(object e, EventArgs o)
         {
-            switch (r3MivMZ4GZ8.Text.ToUpper())
+            switch (Tools.Kind(r3MivMZ4GZ8.Text))
             {
                 case "":
                     GheymatNahaeiMax = 0;

@@ -108,10 +108,6 @@ namespace Zalvorix
 			NPoXSdxMPQ4RC4QIv9if(this);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		private void EditTF_Load(object e, EventArgs o)
-		{
-		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)

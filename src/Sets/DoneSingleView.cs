@@ -12,7 +12,7 @@ namespace Zalvorix
 		private void SelectionCombo_Changed(object e, EventArgs o)
 		{
 			var text = this.A4tjUXITNQ.Text;
-			if (Operators.CompareString(text, Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1728), false) == 0)
+			if (Operators.CompareString(text, "" + Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1728), false) == 0)
 			{
 				this.gAqjwYRmCH.Text = this.A4tjUXITNQ.Text;
 			}
@@ -42,55 +42,55 @@ namespace Zalvorix
 			{
 				return;
 			}
-			if (Operators.CompareString(text, Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1740), false) == 0)
+			if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012))
 			{
 				try
 				{
-					this.ParentVeiwDoneME.dsViewDoneME1.Tables[Strings.ChrW(1801) + Strings.ChrW(1737) + Strings.ChrW(339) + Strings.ChrW(648) + Strings.ChrW(1738) + Strings.ChrW(1667) + Strings.ChrW(809)].Rows.Find(array).Delete();
+					this.ParentVeiwDoneME.dsViewDoneME1.Tables["Done_ME"].Rows.Find(array).Delete();
 				}
 				catch (Exception ex)
 				{
 					Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
 				}
 			}
-			else if (Operators.CompareString(text, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(311) + Strings.ChrW(241) + Strings.ChrW(892) + Strings.ChrW(339) + Strings.ChrW(616) + Strings.ChrW(557), false) == 0)
+			else if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56820))
 			{
 				try
 				{
-					this.ParentVeiwDoneMF.dsViewDoneMF1.Tables[Strings.ChrW(1704) + Strings.ChrW(339) + Strings.ChrW(557) + Strings.ChrW(617) + Strings.ChrW(584) + Strings.ChrW(710) + Strings.ChrW(246)].Rows.Find(array).Delete();
+					this.ParentVeiwDoneMF.dsViewDoneMF1.Tables["Done_MF"].Rows.Find(array).Delete();
 				}
 				catch (Exception ex2)
 				{
 					Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly, null);
 				}
 			}
-			else if (Operators.CompareString(text, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(316) + Strings.ChrW(617) + Strings.ChrW(1681) + Strings.ChrW(1707) + Strings.ChrW(1654) + Strings.ChrW(1734), false) == 0)
+			else if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042))
 			{
 				try
 				{
-					this.ParentVeiwDoneTE.dsViewDoneTE1.Tables[Strings.ChrW(1738) + Strings.ChrW(756) + Strings.ChrW(616) + Strings.ChrW(583) + Strings.ChrW(221) + Strings.ChrW(1616) + Strings.ChrW(273)].Rows.Find(array).Delete();
+					this.ParentVeiwDoneTE.dsViewDoneTE1.Tables["Done_TE"].Rows.Find(array).Delete();
 				}
 				catch (Exception ex3)
 				{
 					Interaction.MsgBox(ex3.Message, MsgBoxStyle.OkOnly, null);
 				}
 			}
-			else if (Operators.CompareString(text, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(312) + Strings.ChrW(574) + Strings.ChrW(1718) + Strings.ChrW(1711) + Strings.ChrW(1648) + Strings.ChrW(1717), false) == 0)
+			else if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186))
 			{
 				try
 				{
-					this.ParentVeiwDoneTF.dsViewDoneTF1.Tables[Strings.ChrW(1738) + Strings.ChrW(1664) + Strings.ChrW(759) + Strings.ChrW(616) + Strings.ChrW(583) + Strings.ChrW(227) + Strings.ChrW(246)].Rows.Find(array).Delete();
+					this.ParentVeiwDoneTF.dsViewDoneTF1.Tables["Done_TF"].Rows.Find(array).Delete();
 				}
 				catch (Exception ex4)
 				{
 					Interaction.MsgBox(ex4.Message, MsgBoxStyle.OkOnly, null);
 				}
 			}
-			else if (Operators.CompareString(text, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(312) + Strings.ChrW(339) + Strings.ChrW(1758) + Strings.ChrW(1682) + Strings.ChrW(316) + Strings.ChrW(589), false) == 0)
+			else if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438))
 			{
 				try
 				{
-					this.ParentVeiwDoneZ.dsViewDoneZ1.Tables[Strings.ChrW(1738) + Strings.ChrW(756) + Strings.ChrW(616) + Strings.ChrW(583) + Strings.ChrW(221) + Strings.ChrW(764) + Strings.ChrW(273)].Rows.Find(array).Delete();
+					this.ParentVeiwDoneZ.dsViewDoneZ1.Tables["Done_Z"].Rows.Find(array).Delete();
 				}
 				catch (Exception ex5)
 				{
@@ -101,7 +101,7 @@ namespace Zalvorix
 		private void NumberCombo_Changed(object e, EventArgs o)
 		{
 			var text = this.em1jKbW69k.Text;
-			if (Operators.CompareString(text, Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1728), false) == 0)
+			if (Operators.CompareString(text, "" + Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1728), false) == 0)
 			{
 				this.JxrjY3E8Dy.Text = Conversions.ToString(Conversions.ToLong(this.em1jKbW69k.Text));
 			}
@@ -137,7 +137,7 @@ namespace Zalvorix
 			{
 				return;
 			}
-			if (Operators.CompareString(s, Strings.ChrW(1740) + Strings.ChrW(1753) + Strings.ChrW(1728) + Strings.ChrW(1740) + Strings.ChrW(1740) + Strings.ChrW(1740), false) == 0)
+			if (s == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012))
 			{
 				try
 				{
@@ -150,7 +150,7 @@ namespace Zalvorix
 				{
 				}
 			}
-			else if (Operators.CompareString(s, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(311) + Strings.ChrW(241) + Strings.ChrW(892) + Strings.ChrW(339) + Strings.ChrW(616) + Strings.ChrW(557), false) == 0)
+			else if (s == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56820))
 			{
 				try
 				{
@@ -163,7 +163,7 @@ namespace Zalvorix
 				{
 				}
 			}
-			else if (Operators.CompareString(s, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(316) + Strings.ChrW(617) + Strings.ChrW(1681) + Strings.ChrW(1707) + Strings.ChrW(1654) + Strings.ChrW(1734), false) == 0)
+			else if (s == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042))
 			{
 				try
 				{
@@ -176,7 +176,7 @@ namespace Zalvorix
 				{
 				}
 			}
-			else if (Operators.CompareString(s, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(312) + Strings.ChrW(574) + Strings.ChrW(1718) + Strings.ChrW(1711) + Strings.ChrW(1648) + Strings.ChrW(1717), false) == 0)
+			else if (s == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186))
 			{
 				try
 				{
@@ -189,7 +189,7 @@ namespace Zalvorix
 				{
 				}
 			}
-			else if (Operators.CompareString(s, Strings.ChrW(1751) + Strings.ChrW(1701) + Strings.ChrW(312) + Strings.ChrW(339) + Strings.ChrW(1758) + Strings.ChrW(1682) + Strings.ChrW(316) + Strings.ChrW(589), false) == 0)
+			else if (s == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438))
 			{
 				try
 				{

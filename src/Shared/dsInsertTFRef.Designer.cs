@@ -4,13 +4,6 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInsertTFRef")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsInsertTFRef : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -18,7 +11,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
+        public partial class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
 
             private global::System.Data.DataColumn columnRefVaziatID;
 
@@ -215,7 +208,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefParkingDataTable : global::System.Data.TypedTableBase<RefParkingRow> {
+        public partial class RefParkingDataTable : global::System.Data.TypedTableBase<RefParkingRow> {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static bool MoveNextEnumerator(object e) => ((System.Collections.IEnumerator)e).MoveNext();
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,4 +1,4 @@
-namespace Zalvorix
+namespace YIkCPFiEFLGlgTIQ5i
 {
     using System;
     using System.Data.OleDb;
@@ -7,9 +7,9 @@ namespace Zalvorix
     using System.Windows.Forms;
     using Microsoft.VisualBasic.FileIO;
 
-    internal class RecordImages
+    internal partial class P7Kun34s80xMQ9vRTZ
     {
-        public RecordImages()
+        public P7Kun34s80xMQ9vRTZ()
         {
             this.RecordCode = "";
             this.RecordType = "";
@@ -17,7 +17,7 @@ namespace Zalvorix
             this.RecordPart = "";
         }
 
-        public RecordImages(string recordCode, string recordPart, string recordType, long imageCount)
+        public P7Kun34s80xMQ9vRTZ(string recordCode, string recordPart, string recordType, long imageCount)
         {
             this.RecordCode = recordCode;
             this.RecordPart = recordPart;
@@ -70,7 +70,7 @@ namespace Zalvorix
                     FileStream input = File.OpenRead(fileNames[i]);
                     byte[] buffer = new byte[input.Length];
                     input.Read(buffer, 0, buffer.Length);
-                    command.CommandText = "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart + "" + i + "";
+                    command.CommandText = "INSERT INTO Picture (PicType, CodeID, JobYear, PicNo, Image) VALUES ('" + this.RecordType + "', " + this.RecordCode + ", " + this.RecordPart + ", " + i + ", ?)";
                     parameter.Value = buffer;
                     command.ExecuteNonQuery();
                     input.Close();
@@ -96,7 +96,7 @@ namespace Zalvorix
             {
                 for (int num = 0; num < this.ImageCount; num++)
                 {
-                    string path = (string) NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + "" + this.RecordType + "" + this.RecordPart + "" + this.RecordCode + "" + num + ".jpg";
+                    string path = (string) NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224) + this.RecordType + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248) + this.RecordPart + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + this.RecordCode + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + num + ".jpg";
                     if (File.Exists(path))
                     {
                         File.SetAttributes(path, FileAttributes.Normal);
@@ -114,7 +114,7 @@ namespace Zalvorix
                 conn.Open();
                 OleDbCommand command = new OleDbCommand("", conn);
                 command.CommandTimeout = 0;
-                command.CommandText = "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart;
+                command.CommandText = "DELETE FROM Picture WHERE PicType = '" + this.RecordType + "' AND CodeID = " + this.RecordCode + " AND JobYear = " + this.RecordPart;
                 command.ExecuteNonQuery();
                 this.ImageCount = 0L;
             }
@@ -137,7 +137,7 @@ namespace Zalvorix
             {
                 conn.Open();
                 OleDbCommand command = new OleDbCommand("", conn);
-                command.CommandText = "" + ValueField + "" + DescField + "" + this.RecordType + "" + this.RecordCode + "" + this.RecordPart;
+                command.CommandText = "UPDATE Picture SET CodeID = " + ValueField + ", JobYear = " + DescField + " WHERE PicType = '" + this.RecordType + "' AND CodeID = " + this.RecordCode + " AND JobYear = " + this.RecordPart;
                 command.ExecuteNonQuery();
             }
             catch (Exception exception)

@@ -9,7 +9,7 @@ namespace Zalvorix
         private void UpdateNameFromCode1(object sender, EventArgs e)
         {
             string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(iD3iZiQpjgp.Text);
-            if (kind == "ANBAR")
+            if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 fhgiohX09pt.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(iD3iZiQpjgp.Text));
             }
@@ -18,7 +18,7 @@ namespace Zalvorix
         private void UpdateNameFromCode2(object sender, EventArgs e)
         {
             string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(qxHiozpRXFI.Text);
-            if (kind == "ANBAR")
+            if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 EL4iofn6D7O.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(qxHiozpRXFI.Text));
             }
@@ -27,7 +27,7 @@ namespace Zalvorix
         private void UpdateNameFromCode3(object sender, EventArgs e)
         {
             string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(Xl8iZdvKNlG.Text);
-            if (kind == "ANBAR")
+            if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 jZXiobwCZkY.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(Xl8iZdvKNlG.Text));
             }
@@ -36,7 +36,7 @@ namespace Zalvorix
         private void UpdateNameFromCode4(object sender, EventArgs e)
         {
             string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(DdIiZIwKnvc.Text);
-            if (kind == "ANBAR")
+            if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 oM4iZPCc9p8.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(DdIiZIwKnvc.Text));
             }
@@ -45,7 +45,7 @@ namespace Zalvorix
         private void UpdateNameFromCode5(object sender, EventArgs e)
         {
             string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(PdHioSIQfLf.Text);
-            if (kind == "ANBAR")
+            if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 tH3ioLnQQiv.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(PdHioSIQfLf.Text));
             }
@@ -78,14 +78,14 @@ namespace Zalvorix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdatePaymentFlag(object sender, EventArgs e)
         {
-            bool notCash = !(hpLiZV2FLMD.Text == "Cash");
+            bool notCash = !(hpLiZV2FLMD.Text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65328));
             if (notCash)
             {
-                mp5iZHx1T5A.Text = "yes";
+                mp5iZHx1T5A.Text = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(35144);
             }
             else
             {
-                mp5iZHx1T5A.Text = "no";
+                mp5iZHx1T5A.Text = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65340);
             }
         }
     }

@@ -8,14 +8,16 @@ using System.Threading;
 using System.Windows.Forms;
 using SE = Microsoft.Office.Interop.Excel;
 
-namespace Zalvorix
+namespace B0M2bIjc5HrDXsD1py
 {
-	internal partial class Functions
+	using Zalvorix;
+
+	internal partial class O6wfy71enZgNt3p5lD
 	{
 		private const TINYLib.EnumTPlusData TinyPlusDataField = (TINYLib.EnumTPlusData)5;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Functions()
+		public O6wfy71enZgNt3p5lD()
 		{
 			ElYErM10u1mpCIBYUTSo();
 			kuxBWQ10USv8UgBZx6Es(this);
@@ -231,43 +233,43 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool StringEquals(object first, object second)
+		internal static bool xthLnf19cweUIJBSqju5(object first, object second)
 		{
 			return (string)first == (string)second;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool CheckRecordLimit()
+		internal static bool iN7YsW19qBBZVXgEAdyy()
 		{
 			return IsWithinRecordLimit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool RunStateCheck()
+		internal static bool cxNQUA19LS5Hgt2QNe0P()
 		{
 			return QMFWotrWhA8();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static DateTime GetNow()
+		internal static DateTime s9kg6s19O3N4xPrf9gUd()
 		{
 			return DateTime.Now;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetDayOfMonth(object calendar, DateTime date)
+		internal static int DUKiVj19KtkR5GFjX4H0(object calendar, DateTime date)
 		{
 			return ((Calendar)calendar).GetDayOfMonth(date);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetMonth(object calendar, DateTime date)
+		internal static int A6XDHH19NUEHckLFwUfk(object calendar, DateTime date)
 		{
 			return ((Calendar)calendar).GetMonth(date);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetYear(object calendar, DateTime date)
+		internal static int VHZu0f19CQXOU55nK5vN(object calendar, DateTime date)
 		{
 			return ((Calendar)calendar).GetYear(date);
 		}
@@ -285,7 +287,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object ConcatStrings(object first, object second)
+		internal static object u2gnoK194teJhcyIC4cC(object first, object second)
 		{
 			return string.Concat((string)first, (string)second);
 		}
@@ -483,7 +485,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void RefreshControl(object control)
+		internal static void Q4B47w1b874Gi4Bimvoy(object control)
 		{
 			((Control)control).Refresh();
 		}
@@ -525,7 +527,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetDisplayRightToLeft(object worksheet, bool rightToLeft)
+		internal static void xkWbbg1bE5845gNWSF0n(object worksheet, bool rightToLeft)
 		{
 			((SE._Worksheet)worksheet).DisplayRightToLeft = rightToLeft;
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using Zalvorix;
+using A0RP6chfcFrGfAgGQv;
 using System.Data.SqlClient;
 using System.Drawing;
 namespace TinyMaster

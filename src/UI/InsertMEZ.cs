@@ -53,14 +53,14 @@ namespace Zalvorix
 		}
 		private void InsertME_Load (object sender, EventArgs e)
 		{
-			this.PbNtypkAM2Y.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.GZNty626SOt.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.kXftyO0sN0W.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.AtUtyDv4o1P.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.hjityfO87wU.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.moLtyeXAbcZ.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.NP7tyyg7jfA.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
-			this.RvftjiIgQ2a.SelectCommand.Connection.ConnectionString = Conversions.ToString (DBConnection.ConnectionString);
+			this.PbNtypkAM2Y.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.GZNty626SOt.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.kXftyO0sN0W.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.AtUtyDv4o1P.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.hjityfO87wU.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.moLtyeXAbcZ.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.NP7tyyg7jfA.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.RvftjiIgQ2a.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
 			try {
 				this.PbNtypkAM2Y.Fill (this.RuhtyIcldCS);
 				this.GZNty626SOt.Fill (this.RuhtyIcldCS);
@@ -79,12 +79,12 @@ namespace Zalvorix
 		}
 		private void cmbMetrajScaleAdvance_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = Conversions.ToString (this.fjGt5xb7QwV.Text);
-			if (Str == "ندارد") {
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.fjGt5xb7QwV.Text);
+			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.MetrajBana = 0;
-			} else if (Str == "عدد") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
 				this.MetrajBana = Conversions.ToLong (this.fjGt5xb7QwV.Text);
-			} else if (Str == "کارخانه") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15046)) {
 				Interaction.Beep ();
 				this.MetrajBana = 0;
 				this.fjGt5xb7QwV.Text = "";
@@ -92,12 +92,12 @@ namespace Zalvorix
 		}
 		private void cmbKHab_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = Conversions.ToString (this.gdMtaAHCq5i.Text);
-			if (Str == "ندارد") {
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.gdMtaAHCq5i.Text);
+			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.Khab = 0;
-			} else if (Str == "عدد") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
 				this.Khab = Conversions.ToLong (this.gdMtaAHCq5i.Text);
-			} else if (Str == "کارخانه") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15046)) {
 				Interaction.Beep ();
 				this.Khab = 0;
 				this.gdMtaAHCq5i.Text = "";
@@ -105,12 +105,12 @@ namespace Zalvorix
 		}
 		private void cmbSalSakht_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = Conversions.ToString (this.JVkt5FsNcDK.Text);
-			if (Str == "ندارد") {
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.JVkt5FsNcDK.Text);
+			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.SalSakht = 0;
-			} else if (Str == "عدد") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
 				this.SalSakht = Conversions.ToLong (this.JVkt5FsNcDK.Text);
-			} else if (Str == "کارخانه") {
+			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15046)) {
 				Interaction.Beep ();
 				this.SalSakht = 0;
 				this.JVkt5FsNcDK.Text = "";
@@ -118,12 +118,12 @@ namespace Zalvorix
 		}
 		private void txtMeter_TextChanged (object sender, EventArgs e)
 		{
-			string str = Conversions.ToString (this.QWHtaToh6hs.Text);
-			if (str == "ندارد") {
+			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.QWHtaToh6hs.Text);
+			if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.PolPish = 0;
-			} else if (str == "عدد") {
+			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
 				this.PolPish = Conversions.ToLong (this.QWHtaToh6hs.Text);
-			} else if (str == "کارخانه") {
+			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15046)) {
 				Interaction.Beep ();
 				this.PolPish = 0;
 				this.QWHtaToh6hs.Text = "";
@@ -132,12 +132,12 @@ namespace Zalvorix
 		}
 		private void txtSarDarb_TextChanged (object sender, EventArgs e)
 		{
-			string str = Conversions.ToString (this.oQmta2FNm9N.Text);
-			if (str == "ندارد") {
+			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.oQmta2FNm9N.Text);
+			if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.Ejare = 0;
-			} else if (str == "عدد") {
+			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
 				this.Ejare = Conversions.ToLong (this.oQmta2FNm9N.Text);
-			} else if (str == "کارخانه") {
+			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15046)) {
 				Interaction.Beep ();
 				this.Ejare = 0;
 				this.oQmta2FNm9N.Text = "";

@@ -22,11 +22,11 @@ namespace Zalvorix
 		{
 			return false;
 		}
-		internal static Color GetLimeColor()
+		internal static Color avGRUkYOdftU6ocFKpI1()
 		{
 			return Color.Lime;
 		}
-		internal static Color GetWindowColor()
+		internal static Color giIFFqYOIMDvRAqyYhBC()
 		{
 			return SystemColors.Window;
 		}

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-namespace Zalvorix.Messages
+namespace leGZQT3ou8K3qjPRAW
 {
-	internal partial class MessageHelper
+	internal partial class YADQ42Yh8uomUyrk9S
 	{
 		public static void ShowInformation1()
 		{
@@ -31,7 +31,7 @@ namespace Zalvorix.Messages
 		{
 			ShowMessageBox(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(187220), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34826), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
-		public MessageHelper()
+		public YADQ42Yh8uomUyrk9S()
 		{
 			InitializeRuntime();
 			UtlxwqYKVNOXjJdRU34r(this);

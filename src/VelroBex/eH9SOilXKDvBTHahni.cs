@@ -1,17 +1,17 @@
-namespace Zalvorix.Shared
+namespace NLv8ScRyJPAWbMEc9k
 {
-	internal partial class SharedState
+	internal partial class eH9SOilXKDvBTHahni
 	{
-		public static object Value;
-		public SharedState()
+		public static string EvmiQXomh4p;
+		public eH9SOilXKDvBTHahni()
 		{
 			InitializeRuntime();
 			FuxGE8YKByIek10ZFRHy(this);
 		}
-		static SharedState()
+		static eH9SOilXKDvBTHahni()
 		{
 			InitializeRuntime();
-			Value = "";
+			EvmiQXomh4p = "";
 		}
 		internal static void InitializeRuntime()
 		{

@@ -259,9 +259,6 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CloseForm(object e) => ((Form)e).Close();
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DisposeComponent(object e) => ((Component)e).Dispose();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -287,12 +284,6 @@ namespace Zalvorix
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetCellValue(object e) => ((DataGridViewCell)e).Value;
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static long ToInt64(object e)
-		{
-			return Convert.ToInt64(e);
-		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetBandSelected(object e, bool o) => ((DataGridViewBand)e).Selected = o;

@@ -143,7 +143,7 @@ namespace Zalvorix
                 {
                     for (int index = 0; index < MyViewZ.dgvZ.Rows.Count; index++)
                     {
-                        if (Conversions.ToLong(MyViewZ.dgvZ.Rows[index].Cells["CodeID"].Value) == FilterCodeID)
+                        if (Conversions.ToLong(MyViewZ.dgvZ.Rows[index].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value) == FilterCodeID)
                         {
                             num = index;
                         }
@@ -165,8 +165,8 @@ namespace Zalvorix
         {
             try
             {
-                SearchResult = dsAddPicZ1.Tables["Dtl"].Select(string.Format("NordeDor LIKE '%{0}%' AND Details LIKE '%{1}%' AND CodeID >= {2} AND Mony >= {3} AND DiscountPer >= {4} AND Discount >= {5} AND SmallUnitPrice >= {6} AND SmallQuantity >= {7} AND SmallCapital >= {8} AND LargePurchasePrice >= {9} AND CashPrice >= {10} AND LargeAvPurchasePrice >= {11} AND LargeAvSalePrice >= {12} AND Parvane >= {13} AND Check = {14} AND Comment LIKE '%{15}%' AND Time LIKE '%{16}%'", FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
-                SourceTBL = SearchResult.Length == 0 ? dsAddPicZ1.Tables["Dtl"].Clone() : SearchResult.CopyToDataTable();
+                SearchResult = dsAddPicZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Select((string)CallHelperExtended(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
+                SourceTBL = SearchResult.Length == 0 ? dsAddPicZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Clone() : SearchResult.CopyToDataTable();
                 dgvAddPicZ.DataSource = SourceTBL;
             }
             catch (Exception ex)
@@ -181,11 +181,11 @@ namespace Zalvorix
             WindowState = FormWindowState.Maximized;
             WaitFlash waitFlash = new WaitFlash();
             waitFlash.Show();
-            oleDbDataAdapter1.SelectCommand.Connection.ConnectionString = ConnectText.ConnectionString;
+            oleDbDataAdapter1.SelectCommand.Connection.ConnectionString = (string)GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
             try
             {
                 oleDbDataAdapter1.Fill(dsAddPicZ1);
-                SourceTBL = dsAddPicZ1.Tables["Dtl"].Copy();
+                SourceTBL = dsAddPicZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Copy();
                 dgvAddPicZ.DataSource = SourceTBL;
             }
             catch (Exception ex)
@@ -205,9 +205,9 @@ namespace Zalvorix
             long Y = 0L;
             try
             {
-                Row = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells["Row"].Value);
-                X = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells["CodeID"].Value);
-                Y = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells["Serial"].Value);
+                Row = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+                X = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
+                Y = Conversions.ToLong(dgvAddPicZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
             }
             catch (Exception)
             {
@@ -226,9 +226,9 @@ namespace Zalvorix
 
             try
             {
-                PicForm picForm = new PicForm(X.ToString(), Y.ToString(), "aspx", Row);
-                picForm.ShowDialog();
-                if (picForm.PicID == 0L)
+                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ picForm = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(X.ToString(), Y.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66550), Row);
+                CallHelperBegin(picForm);
+                if (picForm.ImageCount == 0L)
                 {
                     return;
                 }
@@ -236,10 +236,10 @@ namespace Zalvorix
                 object[] array = new object[2];
                 array[0] = X;
                 array[1] = Y;
-                DataRow dataRow = dsAddPicZ1.Tables["Dtl"].Rows.Find(array);
+                DataRow dataRow = dsAddPicZ1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67772)].Rows.Find(array);
                 DataRow dataRow2 = SourceTBL.Rows.Find(array);
-                dataRow["Pic"] = picForm.PicID;
-                dataRow2["Pic"] = picForm.PicID;
+                dataRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picForm.ImageCount;
+                dataRow2[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picForm.ImageCount;
                 oleDbDataAdapter1.Update(dsAddPicZ1);
                 UpdateParent();
             }

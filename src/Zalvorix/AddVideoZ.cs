@@ -27,7 +27,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int UpdateDataSet(object e, object o) => ((DataAdapter)e).Update((DataSet)o);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallStaticHelperA()
+        internal static void YNTtxuBqMbpXaMo09JpL()
         {
             YADQ42Yh8uomUyrk9S.snXiQsjTdtX();
         }
@@ -42,50 +42,48 @@ namespace Zalvorix
             return MessageBox.Show((string)e, (string)o, w, x);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallHelperSecond(object e) => ((xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+        internal static void nLns1qBqCDy9d8lmXFZ7(object e) => ((xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallStaticHelperB()
+        internal static void ObsUANBqW0QEfFYhIksS()
         {
             YADQ42Yh8uomUyrk9S.EtHiQBddOZK();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallRuntimeHelperB()
+        internal static void H1fYG2BqZEmYeZQDveG6()
         {
             FkFemgI7P0diWyrB14.N3GWoQDLCN6();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallRuntimeHelperC()
+        internal static void OcMhcuBq4cqIZYiq6lio()
         {
             FkFemgI7P0diWyrB14.B81WoqB9JBk();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallInterfaceHelper(object e) => ((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        internal static void Y0FZv7BqzgiVxukZhlck(object e) => ((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object e) => ((Form)e).Close();
+        internal static object rLlqrNBOhZRLj6vaXB9E(object e) => ((Control)e).Text;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControlText(object e) => ((Control)e).Text;
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object LookupValue(object e)
+        internal static object GjHIRoBOrltABsODShWg(object e)
         {
             return O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool StringsEqual(object e, object o)
+        internal static bool HcxyfpBOYEEjE3jApQ9h(object e, object o)
         {
             return (string)e == (string)o;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long ToInt64(object e)
+        internal static long OiRhIuBOxsiN0iNaoo4K(object e)
         {
             return System.Convert.ToInt64((string)e);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallRuntimeHelperD()
+        internal static void sPwAAvBOBPMd8UXwLgV5()
         {
             FkFemgI7P0diWyrB14.MyHWo62ZoUW();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallLookupHelper(object e)
+        internal static void i2YdfxBO1wtLMelvXQOK(object e)
         {
             O6wfy71enZgNt3p5lD.MZYWocsdfa9(e);
         }

@@ -142,7 +142,7 @@ namespace Zalvorix
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void DisposeForm(object e, bool o)
 		{
-			((global::System.Windows.Forms.Form)e).Dispose(o);
+			((ArchiveViewME)e).Dispose(o);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -241,11 +241,6 @@ namespace Zalvorix
 			((global::System.Windows.Forms.Control)e).Click += (global::System.EventHandler)o;
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object GetControls(object e)
-		{
-			return ((global::System.Windows.Forms.Control)e).Controls;
-		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void AddControl(object e, object o)

@@ -90,31 +90,6 @@ namespace Zalvorix
             return value == null ? "" : value.Replace("'", "''");
         }
 
-        public void Filtering()
-        {
-            try
-            {
-                string filter = "  ArchiveStatusID=97      And [مخزن ملک مجتمع مسکونی پارت تایم]='Y'           AND ((Address LIKE '%" + EscapeFilter(Address) + "%') OR (" + FilterCodeID + " = 0) Or ([وضعیت تخلیه ملک] Like '" + EscapeFilter(Type) + "') Or ([مربوط به پلاک مسکونی 1]= " + FilterCodeID + "))" +
-                    "  AND       (([وضعیت مدیریت] LIKE '%" + "فعال" + "%') Or  ([وضعیت مدیریت] LIKE '%" + "نظارت" + "%')  )  " +
-                    "          And   (([متراژ کل عرصه] >=" + MetrajBanaMin + " AND [متراژ کل عرصه] <= " + MetrajBanaMax + ")   Or  (" + MetrajBanaMax + " = 0))" +
-                    "     And    (([سن بنا] <= " + Khab + ") Or (" + Khab + " = 0))" +
-                    "      And   (([سال تجمیع] >= " + SalSakhtMin + " AND [سال تجمیع] <=" + SalSakhtMax + ") Or (" + SalSakhtMax + " =0))" +
-                    "      And  (([مبلغ محاسبه پورسانت] >= " + PolPishMin + " AND [مبلغ محاسبه پورسانت] <= " + PolPishMax + ") Or (" + PolPishMax + "=0))" +
-                    "     and    (([میانگین اجزاره پیشنهادی] >= " + EjareMin + " AND [میانگین اجزاره پیشنهادی] <= " + EjareMax + " ) Or (" + EjareMax + "=0))" +
-                    "  AND   (([پارکینگ مستقل] = '" + Parking + "') Or ('" + Parking + "' = 'False'))  " +
-                    "  AND    (((([نام مالک 1] + ' ' + [نام خانوادگی مالک 1]) LIKE '%" + EscapeFilter(MalekName) + "%') Or  (([نام مالک 2] + ' ' + [نام خانوادگی مالک2]) LIKE '%" + EscapeFilter(MalekName) + "%')) Or ([سایر متقاضیان] Like '%" + EscapeFilter(MalekName) + "%' ))";
-                SearchResult = dsArchiveViewME1.Tables["mostanadCheckTBL"].Select(filter);
-                SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : dsArchiveViewME1.Tables["mostanadCheckTBL"].Clone();
-                dgvME.DataSource = SourceTBL;
-            }
-            catch (Exception exp)
-            {
-                ClearSearchField();
-                MessageBox.Show(exp.Message);
-                DisableMethod();
-            }
-        }
-
         public void ClearSearchField()
         {
             oJp80WR16g.Text = "";
@@ -161,14 +136,14 @@ namespace Zalvorix
             WaitFlash waitFlash = new WaitFlash();
             waitFlash.Show();
 
-            olda_ArchiveViewME.SelectCommand.Connection.ConnectionString = Convert.ToString(Program.ConnectionString);
-            TjExci7Rdy.SelectCommand.Connection.ConnectionString = Convert.ToString(Program.ConnectionString);
+            olda_ArchiveViewME.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            TjExci7Rdy.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
 
             try
             {
                 TjExci7Rdy.Fill(tZ7xZc9PBg);
                 olda_ArchiveViewME.Fill(dsArchiveViewME1);
-                SourceTBL = dsArchiveViewME1.Tables["mostanadCheckTBL"].Copy();
+                SourceTBL = dsArchiveViewME1.Tables["Archive_ME"].Copy();
                 dgvME.DataSource = SourceTBL;
                 ClearMethod();
             }
@@ -183,59 +158,9 @@ namespace Zalvorix
             waitFlash.Dispose();
         }
 
-        private void TxtMarjLed_TextChanged(object sender, EventArgs e)
-        {
-            string marjlednom = oJp80WR16g.Text.ToString();
-
-            if (marjlednom != null)
-            {
-                if (marjlednom == "۱۱۱محسن علیزاده")
-                {
-                    FilterCodeID = 0;
-                }
-                else if (marjlednom == "s4444")
-                {
-                    FilterCodeID = long.Parse(oJp80WR16g.Text.ToString());
-                }
-                else if (marjlednom == "١٣٣٤٥")
-                {
-                    OurExcelNS.MyMethods.demo(dgvME);
-
-                    FilterCodeID = 0;
-
-                    oJp80WR16g.Text = "";
-                }
-            }
-        }
-
         private void CbxMolahezat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Type = ji28ULlsrw.Text;
-        }
-
-        private void CbxKhabM_TextChanged(object sender, EventArgs e)
-        {
-            string khab = r5g8N51Uk9.Text.ToString();
-
-            if (khab != null)
-            {
-                if (khab == "۱۱۱محسن علیزاده")
-                {
-                    Khab = 0;
-                }
-                else if (khab == "s4444")
-                {
-                    Khab = long.Parse(r5g8N51Uk9.Text.ToString());
-                }
-                else if (khab == "١٣٣٤٥")
-                {
-                    OurExcelNS.MyMethods.demo(dgvME);
-
-                    Khab = 0;
-
-                    r5g8N51Uk9.Text = "";
-                }
-            }
         }
 
         private void RdbParkingM_CheckedChanged(object sender, EventArgs e)

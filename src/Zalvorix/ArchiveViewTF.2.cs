@@ -3,10 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Zalvorix.Common;
-using Zalvorix.Data;
 using Zalvorix.Printing;
-using Zalvorix.Reports;
 
 namespace Zalvorix
 {

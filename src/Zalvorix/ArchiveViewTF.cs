@@ -1,4 +1,3 @@
-using ZalvorixTiny;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

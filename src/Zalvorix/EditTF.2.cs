@@ -110,18 +110,18 @@ namespace Zalvorix
                 txtDetail11.Text = R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(17914)].ToString();
                 txtDetail12.Text = R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(3956)].ToString();
 
-                chkOption1.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18066)].ToString()));
-                chkOption2.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18018)].ToString()));
-                chkOption3.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18048)].ToString()));
-                chkOption4.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18082)].ToString()));
-                chkOption5.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4248)].ToString()));
-                chkOption6.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4352)].ToString()));
-                chkOption7.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(5408)].ToString()));
-                chkOption8.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(5526)].ToString()));
-                chkOption9.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4042)].ToString()));
-                chkOption10.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4140)].ToString()));
-                chkOption11.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18106)].ToString()));
-                chkOption12.Checked = Conversions.ToBoolean(Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18130)].ToString()));
+                chkOption1.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18066)].ToString()) != "";
+                chkOption2.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18018)].ToString()) != "";
+                chkOption3.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18048)].ToString()) != "";
+                chkOption4.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18082)].ToString()) != "";
+                chkOption5.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4248)].ToString()) != "";
+                chkOption6.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4352)].ToString()) != "";
+                chkOption7.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(5408)].ToString()) != "";
+                chkOption8.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(5526)].ToString()) != "";
+                chkOption9.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4042)].ToString()) != "";
+                chkOption10.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(4140)].ToString()) != "";
+                chkOption11.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18106)].ToString()) != "";
+                chkOption12.Checked = Strings.Trim(R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(18130)].ToString()) != "";
 
                 txtDetail13.Text = R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7038)].ToString();
                 txtDetail14.Text = R[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(17882)].ToString();

@@ -398,7 +398,7 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RunLoadCheck()
+        internal static void JqASTQh926yC2knsSCjj()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
         }
@@ -488,13 +488,13 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RunSaveCheck()
+        internal static void pVBky0h9vr4UOWEtNqUJ()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long CombineValues(long e, long o, long w)
+        internal static long map5Vwh9m8urW1Mq4KDR(long e, long o, long w)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.drUWoMZhQY0(e, o, w);
         }

@@ -17,13 +17,6 @@ namespace Zalvorix
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("dsEditTFRef")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 	public partial class dsEditTFRef : global::System.Data.DataSet
 	{
 		/// <summary>
@@ -32,7 +25,7 @@ namespace Zalvorix
 		[global::System.Serializable()]
 		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow>
+		public partial class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow>
 		{
 		}
 		/// <summary>
@@ -41,7 +34,7 @@ namespace Zalvorix
 		[global::System.Serializable()]
 		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class RefGarmayeshDataTable : global::System.Data.TypedTableBase<RefGarmayeshRow>
+		public partial class RefGarmayeshDataTable : global::System.Data.TypedTableBase<RefGarmayeshRow>
 		{
 
 			private global::System.Data.DataColumn columnRefGarmayeshID;

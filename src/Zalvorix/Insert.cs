@@ -6,17 +6,17 @@ namespace Zalvorix {
 	public partial class InsertZ : Form {
 		private void CalculateVam(Object e, EventArgs o) {
 			string w;
-			w = (string)(hD0KsohTKViHhZ4LT1Pb(tuIejuXmU8.Text));
-			if (w == "سقفی") {
+			w = (string)(hD0KsohTKViHhZ4LT1Pb(textBox5.Text));
+			if (w == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) {
 				Vam = 0;
-			} else if (w == "دیواری") {
-				Vam = long.Parse(tuIejuXmU8.Text);
-			} else if (w == "دیوار سقف") {
+			} else if (w == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) {
+				Vam = long.Parse(textBox5.Text);
+			} else if (w == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046)) {
 				TSaUU8hTWI04Hi6V3Cqt();
 				Vam = 0;
-				tuIejuXmU8.Text = "";
+				textBox5.Text = "";
 			}
-			QHLeJatICC.Text = (string)(Vam.ToString());
+			label13.Text = (string)(Vam.ToString());
 		}
 		private void SaveButton_Click(Object e, EventArgs o) {
 			DialogResult w;
@@ -30,9 +30,9 @@ namespace Zalvorix {
 			switch (aa) {
 			case DialogResult.Yes:
 				x = new OleDbConnection();
-				x.ConnectionString = (string)(Properties.Settings.Default["DBConnectionString"]);
+				x.ConnectionString = (string)(GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT));
 				ab = new object[57];
-				ab[0] = "INSERT INTO KoliHazine (Tarikh,Saat,AutoId,Kind,MetrajZamin,Gheymat,GheymatNahaei,Vam,NaghdiVarizi,Metraj,Arz,ToolipVol,ToolipPac,UserID,ArzMosaghaf,ZaribArz,Meghdar,GheymatForush,TolPackage,JoustPackage,PurePack,LastID,AutoIDPackage,Bargozari,TArikh,Description,PackID) VALUES(";
+				ab[0] = "INSERT INTO T_Z (JobYear, Type, Metraj, Arz, Tool, GheymatMetri, GheymatKol, GheymatNahaei, Vam, Naghdi, Mahdode, Address, Javaz, Eslahi, Tarakom, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video) VALUES(";
 				ab[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString();
 				ab[2] = ",";
 				ab[3] = "?";
@@ -88,9 +88,9 @@ namespace Zalvorix {
 				ab[53] = jwBSoDh7rZZbppZxEvFj();
 				ab[54] = "',";
 				ab[55] = Ughx5ph7YgQWZBIGh7TH();
-				ab[56] = ")";
+				ab[56] = ",0,0)";
 				y = new OleDbCommand(string.Concat(ab), x);
-				foreach (Control c in new Control[] { e3Lefd5ntw, yo8eUqayhZ, gIUQ4jRnvt, tk2eGvi7Y8, tBqeOV1Olg, zute0kMIrY, epVe1shuAP, xy2eq5j77O, nhFerHk9Cq, tFdelLJBuQ, Fcaezq0WjI, zeseSL1DaT, g9PeR1Fs2n, NXCQtDVutZ }) {
+				foreach (Control c in new Control[] { comboBox1, textBox4, textBox14, textBox1, textBox2, textBox3, textBox6, textBox7, textBox8, textBox9, textBox10, textBox11, textBox12, textBox13 }) {
 					y.Parameters.AddWithValue("?", c.Text);
 				}
 				try {
@@ -117,8 +117,8 @@ namespace Zalvorix {
 			Hide();
 		}
 		protected override void Dispose(bool disposing) {
-			if (disposing && umheIpjdNP != null) {
-				umheIpjdNP.Dispose();
+			if (disposing && components != null) {
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -111,7 +111,7 @@ namespace Zalvorix
             return ((Control)e).Text;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object TransformValue(object e)
+        internal static object hD0KsohTKViHhZ4LT1Pb(object e)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
         }
@@ -126,7 +126,7 @@ namespace Zalvorix
             return Convert.ToInt64((string)e);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RuntimeCheckEnd()
+        internal static void TSaUU8hTWI04Hi6V3Cqt()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
         }
@@ -146,22 +146,22 @@ namespace Zalvorix
             return MessageBox.Show((string)e, (string)o, w, x);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetFirstValue()
+        internal static object EDWuYMh7fLVenyh2CmTv()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSecondValue()
+        internal static object E4kZb6h7hEygNhTBcfU6()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetThirdValue()
+        internal static object jwBSoDh7rZZbppZxEvFj()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long GetNumber()
+        internal static long Ughx5ph7YgQWZBIGh7TH()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa();
         }

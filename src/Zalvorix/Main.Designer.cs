@@ -9,7 +9,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Main()
         {
-            this.XfciKnfebtL = null;
+            this.MyForm1 = null;
             this.CloseFlag = false;
             this.TimerCounter = 0;
             this.TfainfBjr1W();

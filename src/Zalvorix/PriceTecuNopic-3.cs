@@ -274,7 +274,7 @@ namespace Zalvorix
             this.lblGavSandogh.Name = "lblGavSandogh";
             this.lblGavSandogh.Size = new System.Drawing.Size(95, 30);
             this.lblGavSandogh.TabIndex = 15;
-            this.lblGavSandogh.Text = "0";
+            this.lblGavSandogh.Text = "گاوصندوق";
             this.lblGavSandogh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
             // txtParking
@@ -354,7 +354,7 @@ namespace Zalvorix
             this.lblNaghashi.Name = "lblNaghashi";
             this.lblNaghashi.Size = new System.Drawing.Size(95, 30);
             this.lblNaghashi.TabIndex = 18;
-            this.lblNaghashi.Text = "0";
+            this.lblNaghashi.Text = "نقاشی";
             this.lblNaghashi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
             // textBox1
@@ -447,7 +447,7 @@ namespace Zalvorix
             this.lblSalSakht.Name = "lblSalSakht";
             this.lblSalSakht.Size = new System.Drawing.Size(95, 90);
             this.lblSalSakht.TabIndex = 4;
-            this.lblSalSakht.Text = "متراژ بانا ";
+            this.lblSalSakht.Text = "سال ساخت";
             this.lblSalSakht.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
             // chkAnbari
@@ -513,7 +513,7 @@ namespace Zalvorix
             this.lblAsansor.Name = "lblAsansor";
             this.lblAsansor.Size = new System.Drawing.Size(95, 30);
             this.lblAsansor.TabIndex = 22;
-            this.lblAsansor.Text = "0";
+            this.lblAsansor.Text = "آسانسور";
             this.lblAsansor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
             // chkKerkere

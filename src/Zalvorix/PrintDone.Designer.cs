@@ -154,7 +154,7 @@ namespace Zalvorix
             label17.Name = "label17";
             label17.Size = new System.Drawing.Size(95, 30);
             label17.TabIndex = 17;
-            label17.Text = "Caption 61648";
+            label17.Text = "کد ملی";
             label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label14.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -162,7 +162,7 @@ namespace Zalvorix
             label14.Name = "label14";
             label14.Size = new System.Drawing.Size(95, 30);
             label14.TabIndex = 16;
-            label14.Text = "Caption 468";
+            label14.Text = "مالک";
             label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label16.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -170,7 +170,7 @@ namespace Zalvorix
             label16.Name = "label16";
             label16.Size = new System.Drawing.Size(95, 30);
             label16.TabIndex = 15;
-            label16.Text = "Caption 60116";
+            label16.Text = "موبایل";
             label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label12.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -178,7 +178,7 @@ namespace Zalvorix
             label12.Name = "label12";
             label12.Size = new System.Drawing.Size(95, 30);
             label12.TabIndex = 14;
-            label12.Text = "Caption 5150";
+            label12.Text = "تلفن";
             label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label8.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -186,7 +186,7 @@ namespace Zalvorix
             label8.Name = "label8";
             label8.Size = new System.Drawing.Size(95, 30);
             label8.TabIndex = 13;
-            label8.Text = "Caption 61664";
+            label8.Text = "آدرس";
             label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtTarafAddress.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtTarafAddress.Location = new System.Drawing.Point(12, 378);
@@ -224,7 +224,7 @@ namespace Zalvorix
             label4.Name = "label4";
             label4.Size = new System.Drawing.Size(95, 30);
             label4.TabIndex = 12;
-            label4.Text = "Caption 61648";
+            label4.Text = "کد ملی";
             label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label2.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -232,7 +232,7 @@ namespace Zalvorix
             label2.Name = "label2";
             label2.Size = new System.Drawing.Size(95, 30);
             label2.TabIndex = 11;
-            label2.Text = "Caption 61768";
+            label2.Text = "طرف قرارداد";
             label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label6.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -240,7 +240,7 @@ namespace Zalvorix
             label6.Name = "label6";
             label6.Size = new System.Drawing.Size(95, 30);
             label6.TabIndex = 8;
-            label6.Text = "Caption 61664";
+            label6.Text = "آدرس";
             label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label1.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -248,7 +248,7 @@ namespace Zalvorix
             label1.Name = "label1";
             label1.Size = new System.Drawing.Size(95, 30);
             label1.TabIndex = 10;
-            label1.Text = "Caption 60116";
+            label1.Text = "موبایل";
             label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label5.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -256,7 +256,7 @@ namespace Zalvorix
             label5.Name = "label5";
             label5.Size = new System.Drawing.Size(95, 30);
             label5.TabIndex = 9;
-            label5.Text = "Caption 5150";
+            label5.Text = "تلفن";
             label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtDoneComment.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtDoneComment.Location = new System.Drawing.Point(12, 198);
@@ -283,7 +283,7 @@ namespace Zalvorix
             label9.Name = "label9";
             label9.Size = new System.Drawing.Size(95, 30);
             label9.TabIndex = 2;
-            label9.Text = "Caption 7930";
+            label9.Text = "توضیحات";
             label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtMoshaver.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtMoshaver.Location = new System.Drawing.Point(12, 108);
@@ -303,7 +303,7 @@ namespace Zalvorix
             label7.Name = "label7";
             label7.Size = new System.Drawing.Size(95, 30);
             label7.TabIndex = 3;
-            label7.Text = "Caption 24352";
+            label7.Text = "کمیسیون";
             label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label13.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -311,7 +311,7 @@ namespace Zalvorix
             label13.Name = "label13";
             label13.Size = new System.Drawing.Size(95, 30);
             label13.TabIndex = 4;
-            label13.Text = "Caption 24178";
+            label13.Text = "محل";
             label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtCodeRahgiri.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtCodeRahgiri.Location = new System.Drawing.Point(12, 48);
@@ -325,7 +325,7 @@ namespace Zalvorix
             label11.Name = "label11";
             label11.Size = new System.Drawing.Size(95, 30);
             label11.TabIndex = 7;
-            label11.Text = "Caption 17336";
+            label11.Text = "کد رهگیری";
             label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label3.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -333,7 +333,7 @@ namespace Zalvorix
             label3.Name = "label3";
             label3.Size = new System.Drawing.Size(95, 30);
             label3.TabIndex = 5;
-            label3.Text = "Caption 17494";
+            label3.Text = "مشاور";
             label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label10.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label10.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -341,7 +341,7 @@ namespace Zalvorix
             label10.Name = "label10";
             label10.Size = new System.Drawing.Size(95, 30);
             label10.TabIndex = 6;
-            label10.Text = "Caption 59266";
+            label10.Text = "شماره مبایعه نامه";
             label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtAddress.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtAddress.Location = new System.Drawing.Point(12, 408);
@@ -355,7 +355,7 @@ namespace Zalvorix
             label15.Name = "label15";
             label15.Size = new System.Drawing.Size(95, 30);
             label15.TabIndex = 0;
-            label15.Text = "Caption 61940";
+            label15.Text = "آدرس ملک";
             label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox1.Controls.Add(label21);
             groupBox1.Controls.Add(txtSaveDay);
@@ -415,7 +415,7 @@ namespace Zalvorix
             label21.Name = "label21";
             label21.Size = new System.Drawing.Size(95, 30);
             label21.TabIndex = 3;
-            label21.Text = "Caption 24640";
+            label21.Text = "زمان قرارداد";
             label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtSaveDay.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtSaveDay.Location = new System.Drawing.Point(492, 438);
@@ -429,7 +429,7 @@ namespace Zalvorix
             label22.Name = "label22";
             label22.Size = new System.Drawing.Size(95, 30);
             label22.TabIndex = 4;
-            label22.Text = "Caption 24450";
+            label22.Text = "روز قرارداد";
             label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtDoneTime.Font = new System.Drawing.Font("Field Font", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             txtDoneTime.Location = new System.Drawing.Point(12, 468);
@@ -467,7 +467,7 @@ namespace Zalvorix
             label23.Name = "label23";
             label23.Size = new System.Drawing.Size(95, 30);
             label23.TabIndex = 5;
-            label23.Text = "Caption 24542";
+            label23.Text = "تاریخ قرارداد";
             label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label20.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -475,7 +475,7 @@ namespace Zalvorix
             label20.Name = "label20";
             label20.Size = new System.Drawing.Size(95, 30);
             label20.TabIndex = 2;
-            label20.Text = "Caption 8146";
+            label20.Text = "روز ثبت";
             label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label19.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -483,7 +483,7 @@ namespace Zalvorix
             label19.Name = "label19";
             label19.Size = new System.Drawing.Size(95, 30);
             label19.TabIndex = 1;
-            label19.Text = "Caption 2824";
+            label19.Text = "تاریخ ثبت";
             label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             label18.Font = new System.Drawing.Font("Label Font", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -491,7 +491,7 @@ namespace Zalvorix
             label18.Name = "label18";
             label18.Size = new System.Drawing.Size(95, 30);
             label18.TabIndex = 0;
-            label18.Text = "Caption 8252";
+            label18.Text = "زمان ثبت";
             label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             txtTitle.BackColor = System.Drawing.Color.Cyan;
             txtTitle.Font = new System.Drawing.Font("Title Font", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -500,7 +500,7 @@ namespace Zalvorix
             txtTitle.Name = "txtTitle";
             txtTitle.Size = new System.Drawing.Size(720, 40);
             txtTitle.TabIndex = 0;
-            txtTitle.Text = "Caption 62122";
+            txtTitle.Text = "قرارداد";
             txtTitle.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -6,34 +6,34 @@ namespace Zalvorix
     public partial class SingleViewTE : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InvokeRuntimeNotify(object e)
+        internal static void Inh7JgrGZf8AuYPegSDl(object e)
         {
             VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.dX1ik00P7H3(e);
             return;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InitializeRuntime()
+        internal static void akfiA2rGDrCw8IKWwKAB()
         {
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
             return;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InvokeRuntimeRelease(object e)
+        internal static void XUdA7NrG2Uk1cp7IjmPe(object e)
         {
             VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.usVikO4vMXb(e);
             return;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetExceptionMessage(object e)
+        internal static object I1qeYFrGilfeyCiBVne3(object e)
         {
             return ((Exception)e).Message;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult ShowMessage(object e)
+        internal static DialogResult k43DxXrGs8Dp5eGgkQhg(object e)
         {
             return MessageBox.Show((string)e);
         }

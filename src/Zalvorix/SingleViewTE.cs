@@ -31,7 +31,7 @@ namespace Zalvorix
                 return;
             if (isEnabled)
             {
-                WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T command = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T("Select top 1 @NelxqimYaYeAA" + " @ Vaziii@; ", periodId.ToString(), number.ToString(), title);
+                WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T command = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042), periodId.ToString(), number.ToString(), title);
                 command.z8LtFaH105b();
             }
             else
@@ -50,7 +50,7 @@ namespace Zalvorix
                 number = Convert.ToInt64(this.BMZi7DK7aih.Text);
                 newArray[0] = periodId;
                 newArray[1] = number;
-                Inh7JgrGZf8AuYPegSDl(this.ParentVeiwTE.dsViewTE1.Tables["MasterData"].Rows.Find(newArray));
+                Inh7JgrGZf8AuYPegSDl(this.ParentVeiwTE.dsViewTE1.Tables["T_TE"].Rows.Find(newArray));
             }
             catch (Exception ex)
             {
@@ -71,7 +71,7 @@ namespace Zalvorix
                 number = Convert.ToInt64(this.BMZi7DK7aih.Text);
                 newArray[0] = periodId;
                 newArray[1] = number;
-                XUdA7NrG2Uk1cp7IjmPe(this.ParentVeiwTE.dsViewTE1.Tables["MasterData"].Rows.Find(newArray));
+                XUdA7NrG2Uk1cp7IjmPe(this.ParentVeiwTE.dsViewTE1.Tables["T_TE"].Rows.Find(newArray));
             }
             catch (Exception ex)
             {

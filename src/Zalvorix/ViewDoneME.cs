@@ -26,7 +26,7 @@ namespace Zalvorix
                 long tmp;
                 try
                 {
-                    tmp = Conversions.ToLong(SourceTBL.Rows[i]["amount"]);
+                    tmp = Conversions.ToLong(SourceTBL.Rows[i]["Komisiun"]);
                 }
                 catch (Exception)
                 {
@@ -50,7 +50,7 @@ namespace Zalvorix
                 return;
             }
 
-            xjwtAkxRU1T.Text = Conversion.Str(sum);
+            xjwtAkxRU1T.Text = sum.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -71,7 +71,6 @@ namespace Zalvorix
             }
             catch (Exception ex)
             {
-                WaitFlash.StopGIF();
                 SQLErrorHandler(RightError(ex));
                 DisableMethod();
             }
@@ -169,8 +168,8 @@ namespace Zalvorix
             bool notSelected;
             try
             {
-                codeID = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["code_ID"].Value);
-                mobayeNO = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["mobaye_no"].Value);
+                codeID = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["MEIDDataGridViewTextBoxColumn"].Value);
+                mobayeNO = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
             }
             catch (Exception)
             {
@@ -196,8 +195,8 @@ namespace Zalvorix
                             int count = dgvViewDoneME.SelectedRows.Count;
                             for (int i = 0; i < count; i++)
                             {
-                                keys[0] = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["code_ID"].Value);
-                                keys[1] = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["mobaye_no"].Value);
+                                keys[0] = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["MEIDDataGridViewTextBoxColumn"].Value);
+                                keys[1] = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["JobYearDataGridViewTextBoxColumn"].Value);
                                 tableRow = dsViewDoneME1.Tables[0].Rows.Find(keys);
                                 sourceRow = SourceTBL.Rows.Find(keys);
                                 tableRow.Delete();
@@ -210,7 +209,6 @@ namespace Zalvorix
                         }
                         catch (Exception ex)
                         {
-                            WaitFlash.StopGIF();
                             SQLErrorHandler(RightError(ex));
                         }
 
@@ -299,7 +297,7 @@ namespace Zalvorix
             long s = 0L;
             try
             {
-                s = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["code_ID"].Value);
+                s = Conversions.ToLong(dgvViewDoneME.SelectedRows[0].Cells["MEIDDataGridViewTextBoxColumn"].Value);
             }
             catch (Exception)
             {
@@ -312,9 +310,8 @@ namespace Zalvorix
                 return;
             }
 
-            ((Main)MdiParent).CloseFormByName("DoneSingleView");
             test = new DoneSingleView();
-            test.MethodType = "Single";
+            test.MethodType = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012);
             test.ParentVeiwDoneME = this;
             test.MdiParent = MdiParent;
             test.Show();

@@ -257,7 +257,7 @@ namespace Zalvorix
             // 
             this.button1.Anchor = AnchorStyles.Bottom;
             this.button1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
-            this.button1.Image = ((Image)(resources.GetObject("button1.Image")));
+            this.button1.Image = null;
             this.button1.ImageAlign = ContentAlignment.MiddleLeft;
             this.button1.Location = new Point(474, 524);
             this.button1.Name = "button1";
@@ -273,7 +273,7 @@ namespace Zalvorix
             this.button2.Anchor = AnchorStyles.Bottom;
             this.button2.Enabled = false;
             this.button2.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
-            this.button2.Image = ((Image)(resources.GetObject("button2.Image")));
+            this.button2.Image = null;
             this.button2.ImageAlign = ContentAlignment.MiddleRight;
             this.button2.Location = new Point(360, 524);
             this.button2.Name = "button2";
@@ -324,7 +324,7 @@ namespace Zalvorix
             this.Controls.Add(this.button1);
             this.Controls.Add(this.groupBox1);
             this.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
-            this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = null;
             this.Name = "ViewPic";
             this.RightToLeft = RightToLeft.Yes;
             this.StartPosition = FormStartPosition.CenterScreen;

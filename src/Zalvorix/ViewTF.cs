@@ -19,7 +19,7 @@ namespace Zalvorix
             {
                 tTstfTXAQ8U.Fill(VMitfb2cyGv);
                 olda_ViewTF.Fill(dsViewTF1);
-                SourceTBL = dsViewTF1.Tables[new string(new[] { 'i', 'E', 'j', 'E', 'g', 'H', 'l', 't', 'k', 'J', 'N', 'F', 'k', 's', 'k', 's', 'R', 'U', 'q', 'T' })].Copy();
+                SourceTBL = dsViewTF1.Tables["T_TF"].Copy();
                 dgvTF.DataSource = SourceTBL;
                 ClearMethod();
             }

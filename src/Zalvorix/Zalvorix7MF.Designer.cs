@@ -27,7 +27,7 @@ namespace Zalvorix
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static Color GetWindowColor() => SystemColors.Window;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetControlBackColor(object e, Color o) => ((Control) e).BackColor = o;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void t4gHLOrG9TmLA029jgpl(object e, Color o) => ((Control) e).BackColor = o;
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetTextBoxReadOnly(object e, bool o) => ((TextBoxBase) e).ReadOnly = o;
 
@@ -107,48 +107,48 @@ namespace Zalvorix
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetBandSelected(object e, bool o) => ((DataGridViewBand) e).Selected = o;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetControlText(object e) => ((Control) e).Text;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object a7k80Xre3ZV4aQsZ2FcD(object e) => ((Control) e).Text;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object ConvertValue(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object qRKhYBreyUjR8bliOMpP(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static bool StringEquals(object e, object o) => (string) e == (string) o;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static bool PX98ClreQJardGi28CwV(object e, object o) => (string) e == (string) o;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static int GetStringLength(object e) => ((string) e).Length;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static int eRQjGPreF1HAu7B62uxw(object e) => ((string) e).Length;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static long ParseInt64(object e) => Convert.ToInt64((string) e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static long DISeWgrePsJZWgcNVhLE(object e) => Convert.ToInt64((string) e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object ConvertInt64(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object cVS2usreHwDxaXlrP0gI(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallSharedRoutine1() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void FeS3WXregpYGCRicmWIV() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetFormMdiParent(object e) => ((Form) e).MdiParent;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object n8xrLmre8eR03GZQHpnJ(object e) => ((Form) e).MdiParent;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetFormMdiParent(object e, object o) => ((Form) e).MdiParent = (Form) o;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void mXIuCPrep5YSTX0sSFCO(object e, object o) => ((Form) e).MdiParent = (Form) o;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void ShowControl(object e) => ((Control) e).Show();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void W8O4qareABXMUAmHYkuB(object e) => ((Control) e).Show();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static bool ParseBoolean(object e) => Convert.ToBoolean((string) e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static bool z4g7XAreXfN6ySrCZiR4(object e) => Convert.ToBoolean((string) e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallSharedRoutine2() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void fJ2ttwreoqIYMmZref9a() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallObjectRoutine(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T) e).z8LtFaH105b();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void cHvefnrevo67bpnbusNm(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T) e).z8LtFaH105b();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetDataSetTables(object e) => ((dsViewMF) e).Tables;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object EdBclvremLMpvEn37GhL(object e) => ((dsViewMF) e).Tables;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetTableByName(object e, object o) => ((DataTableCollection) e)[(string) o];
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object vKrY6ireEcipvBnXOq8u(object e, object o) => ((DataTableCollection) e)[(string) o];
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetTableRows(object e) => ((DataTable) e).Rows;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object Dgr4rJreRN5Lgng3lnqW(object e) => ((DataTable) e).Rows;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object FindDataRow(object e, object o) => ((DataRowCollection) e).Find((object[]) o);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object YsZFagreuaaKxRrpj71W(object e, object o) => ((DataRowCollection) e).Find((object[]) o);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallObjectHandler1(object e) => VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.NcbikU3FvRi(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void yB7PWqreUOUx22JbpwLo(object e) => VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.NcbikU3FvRi(e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallSharedRoutine3() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void xyHOoQreTyvZYD50Uj4U() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetExceptionMessage(object e) => ((Exception) e).Message;
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object ANIlCore724c1jCJsD7T(object e) => ((Exception) e).Message;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static DialogResult ShowMessage(object e) => MessageBox.Show((string) e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static DialogResult TQYVVYrewancTqOKeX82(object e) => MessageBox.Show((string) e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void CallObjectHandler2(object e) => VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.SkWikGiUEvF(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void ulF7cjre9y4c1qPCHqZi(object e) => VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.SkWikGiUEvF(e);
   }
 }

@@ -4,17 +4,7 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsAddPicMF")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsAddPicMF : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_MFDataTable : global::System.Data.TypedTableBase<T_MFRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -51,7 +41,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MFIDColumn {
                 get {
                     return this.columnMFID;
@@ -59,7 +48,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JobYearColumn {
                 get {
                     return this.columnJobYear;
@@ -67,7 +55,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TypeColumn {
                 get {
                     return this.columnType;
@@ -75,7 +62,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajBanaColumn {
                 get {
                     return this.columnMetrajBana;
@@ -83,7 +69,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TabagheColumn {
                 get {
                     return this.columnTabaghe;
@@ -91,7 +76,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadKhabColumn {
                 get {
                     return this.columnTedadKhab;
@@ -99,7 +83,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatMetriColumn {
                 get {
                     return this.columnGheymatMetri;
@@ -107,7 +90,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatKolColumn {
                 get {
                     return this.columnGheymatKol;
@@ -115,7 +97,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatNahaeiColumn {
                 get {
                     return this.columnGheymatNahaei;
@@ -123,7 +104,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VamColumn {
                 get {
                     return this.columnVam;
@@ -131,7 +111,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn RahniColumn {
                 get {
                     return this.columnRahni;
@@ -139,7 +118,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NaghdiColumn {
                 get {
                     return this.columnNaghdi;
@@ -147,7 +125,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MahdodeColumn {
                 get {
                     return this.columnMahdode;
@@ -155,7 +132,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AddressColumn {
                 get {
                     return this.columnAddress;
@@ -163,7 +139,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SalSakhtColumn {
                 get {
                     return this.columnSalSakht;
@@ -171,7 +146,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ParkingColumn {
                 get {
                     return this.columnParking;
@@ -179,7 +153,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AnbariColumn {
                 get {
                     return this.columnAnbari;
@@ -187,7 +160,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AsansourColumn {
                 get {
                     return this.columnAsansour;
@@ -195,7 +167,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NaghashiColumn {
                 get {
                     return this.columnNaghashi;
@@ -203,7 +174,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GachBoriColumn {
                 get {
                     return this.columnGachBori;
@@ -211,7 +181,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ShoumineColumn {
                 get {
                     return this.columnShoumine;
@@ -219,7 +188,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn IfonTasviriColumn {
                 get {
                     return this.columnIfonTasviri;
@@ -227,7 +195,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AntenMarkaziColumn {
                 get {
                     return this.columnAntenMarkazi;
@@ -235,7 +202,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn RemoteColumn {
                 get {
                     return this.columnRemote;
@@ -243,7 +209,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KomodDivariColumn {
                 get {
                     return this.columnKomodDivari;
@@ -251,7 +216,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TrasColumn {
                 get {
                     return this.columnTras;
@@ -259,7 +223,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TelColumn {
                 get {
                     return this.columnTel;
@@ -267,7 +230,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CabinetColumn {
                 get {
                     return this.columnCabinet;
@@ -275,7 +237,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HoudColumn {
                 get {
                     return this.columnHoud;
@@ -283,7 +244,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NoorMakhfiColumn {
                 get {
                     return this.columnNoorMakhfi;
@@ -291,7 +251,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HalojenBandiColumn {
                 get {
                     return this.columnHalojenBandi;
@@ -299,7 +258,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ServiceFarangiColumn {
                 get {
                     return this.columnServiceFarangi;
@@ -307,7 +265,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn EstakhrColumn {
                 get {
                     return this.columnEstakhr;
@@ -315,7 +272,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SonaColumn {
                 get {
                     return this.columnSona;
@@ -323,7 +279,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JakoziColumn {
                 get {
                     return this.columnJakozi;
@@ -331,7 +286,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NamaColumn {
                 get {
                     return this.columnNama;
@@ -339,7 +293,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KafColumn {
                 get {
                     return this.columnKaf;
@@ -347,7 +300,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GarmayeshColumn {
                 get {
                     return this.columnGarmayesh;
@@ -355,7 +307,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SarmayeshColumn {
                 get {
                     return this.columnSarmayesh;
@@ -363,7 +314,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JahatColumn {
                 get {
                     return this.columnJahat;
@@ -371,7 +321,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadTabagheColumn {
                 get {
                     return this.columnTedadTabaghe;
@@ -379,7 +328,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadVahedColumn {
                 get {
                     return this.columnTedadVahed;
@@ -387,7 +335,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ZirZaminColumn {
                 get {
                     return this.columnZirZamin;
@@ -395,7 +342,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajZaminColumn {
                 get {
                     return this.columnMetrajZamin;
@@ -403,7 +349,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VaziatColumn {
                 get {
                     return this.columnVaziat;
@@ -411,7 +356,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekNameColumn {
                 get {
                     return this.columnMalekName;
@@ -419,7 +363,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekTelColumn {
                 get {
                     return this.columnMalekTel;
@@ -427,7 +370,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekMobileColumn {
                 get {
                     return this.columnMalekMobile;
@@ -435,7 +377,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekAddressColumn {
                 get {
                     return this.columnMalekAddress;
@@ -443,7 +384,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangNameColumn {
                 get {
                     return this.columnHamahangName;
@@ -451,7 +391,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangTelColumn {
                 get {
                     return this.columnHamahangTel;
@@ -459,7 +398,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangMobileColumn {
                 get {
                     return this.columnHamahangMobile;
@@ -467,7 +405,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CommentColumn {
                 get {
                     return this.columnComment;
@@ -475,7 +412,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveUserColumn {
                 get {
                     return this.columnSaveUser;
@@ -483,7 +419,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDayColumn {
                 get {
                     return this.columnSaveDay;
@@ -491,7 +426,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateColumn {
                 get {
                     return this.columnSaveDate;
@@ -499,7 +433,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveTimeColumn {
                 get {
                     return this.columnSaveTime;
@@ -507,7 +440,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateCodeColumn {
                 get {
                     return this.columnSaveDateCode;
@@ -515,7 +447,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn PicCountColumn {
                 get {
                     return this.columnPicCount;
@@ -523,7 +454,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoColumn {
                 get {
                     return this.columnVideo;
@@ -531,7 +461,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoEXTColumn {
                 get {
                     return this.columnVideoEXT;
@@ -539,7 +468,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -548,7 +476,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public T_MFRow this[int index] {
                 get {
                     return ((T_MFRow)(this.Rows[index]));

@@ -5,17 +5,7 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsAddPicTF")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsAddPicTF : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_TFDataTable : global::System.Data.TypedTableBase<T_TFRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -52,7 +42,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TFIDColumn {
                 get {
                     return this.columnTFID;
@@ -60,7 +49,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JobYearColumn {
                 get {
                     return this.columnJobYear;
@@ -68,7 +56,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TypeColumn {
                 get {
                     return this.columnType;
@@ -76,7 +63,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajBanaColumn {
                 get {
                     return this.columnMetrajBana;
@@ -84,7 +70,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ArzColumn {
                 get {
                     return this.columnArz;
@@ -92,7 +77,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ErtefaColumn {
                 get {
                     return this.columnErtefa;
@@ -100,7 +84,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatMetriColumn {
                 get {
                     return this.columnGheymatMetri;
@@ -108,7 +91,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatKolColumn {
                 get {
                     return this.columnGheymatKol;
@@ -116,7 +98,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GheymatNahaeiColumn {
                 get {
                     return this.columnGheymatNahaei;
@@ -124,7 +105,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VamColumn {
                 get {
                     return this.columnVam;
@@ -132,7 +112,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn RahniColumn {
                 get {
                     return this.columnRahni;
@@ -140,7 +119,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NaghdiColumn {
                 get {
                     return this.columnNaghdi;
@@ -148,7 +126,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MahdodeColumn {
                 get {
                     return this.columnMahdode;
@@ -156,7 +133,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AddressColumn {
                 get {
                     return this.columnAddress;
@@ -164,7 +140,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SalSakhtColumn {
                 get {
                     return this.columnSalSakht;
@@ -172,7 +147,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SabegheShoghliColumn {
                 get {
                     return this.columnSabegheShoghli;
@@ -180,7 +154,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadTelColumn {
                 get {
                     return this.columnTedadTel;
@@ -188,7 +161,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajBalkonColumn {
                 get {
                     return this.columnMetrajBalkon;
@@ -196,7 +168,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajZirZaminColumn {
                 get {
                     return this.columnMetrajZirZamin;
@@ -204,7 +175,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NamaDakhelColumn {
                 get {
                     return this.columnNamaDakhel;
@@ -212,7 +182,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KafColumn {
                 get {
                     return this.columnKaf;
@@ -220,7 +189,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KerkereBarghiColumn {
                 get {
                     return this.columnKerkereBarghi;
@@ -228,7 +196,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NaghashiColumn {
                 get {
                     return this.columnNaghashi;
@@ -236,7 +203,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GachBoriColumn {
                 get {
                     return this.columnGachBori;
@@ -244,7 +210,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NoorMakhfiColumn {
                 get {
                     return this.columnNoorMakhfi;
@@ -252,7 +217,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HalojenBandiColumn {
                 get {
                     return this.columnHalojenBandi;
@@ -260,7 +224,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DozdGirColumn {
                 get {
                     return this.columnDozdGir;
@@ -268,7 +231,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VitrinColumn {
                 get {
                     return this.columnVitrin;
@@ -276,7 +238,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GavSandoghColumn {
                 get {
                     return this.columnGavSandogh;
@@ -284,7 +245,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GarmayeshColumn {
                 get {
                     return this.columnGarmayesh;
@@ -292,7 +252,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SarmayeshColumn {
                 get {
                     return this.columnSarmayesh;
@@ -300,7 +259,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AbdarKhaneColumn {
                 get {
                     return this.columnAbdarKhane;
@@ -308,7 +266,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DastshoeiColumn {
                 get {
                     return this.columnDastshoei;
@@ -316,7 +273,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TabagheColumn {
                 get {
                     return this.columnTabaghe;
@@ -324,7 +280,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadOtaghColumn {
                 get {
                     return this.columnTedadOtagh;
@@ -332,7 +287,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ParkingColumn {
                 get {
                     return this.columnParking;
@@ -340,7 +294,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AnbariColumn {
                 get {
                     return this.columnAnbari;
@@ -348,7 +301,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AsansourColumn {
                 get {
                     return this.columnAsansour;
@@ -356,7 +308,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadTabagheColumn {
                 get {
                     return this.columnTedadTabaghe;
@@ -364,7 +315,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadVahedColumn {
                 get {
                     return this.columnTedadVahed;
@@ -372,7 +322,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn LavazemColumn {
                 get {
                     return this.columnLavazem;
@@ -380,7 +329,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VaziatColumn {
                 get {
                     return this.columnVaziat;
@@ -388,7 +336,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekNameColumn {
                 get {
                     return this.columnMalekName;
@@ -396,7 +343,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekTelColumn {
                 get {
                     return this.columnMalekTel;
@@ -404,7 +350,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekMobileColumn {
                 get {
                     return this.columnMalekMobile;
@@ -412,7 +357,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekAddressColumn {
                 get {
                     return this.columnMalekAddress;
@@ -420,7 +364,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangNameColumn {
                 get {
                     return this.columnHamahangName;
@@ -428,7 +371,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangTelColumn {
                 get {
                     return this.columnHamahangTel;
@@ -436,7 +378,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangMobileColumn {
                 get {
                     return this.columnHamahangMobile;
@@ -444,7 +385,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CommentColumn {
                 get {
                     return this.columnComment;
@@ -452,7 +392,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveUserColumn {
                 get {
                     return this.columnSaveUser;
@@ -460,7 +399,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDayColumn {
                 get {
                     return this.columnSaveDay;
@@ -468,7 +406,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateColumn {
                 get {
                     return this.columnSaveDate;
@@ -476,7 +413,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveTimeColumn {
                 get {
                     return this.columnSaveTime;
@@ -484,7 +420,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateCodeColumn {
                 get {
                     return this.columnSaveDateCode;
@@ -492,7 +427,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn PicCountColumn {
                 get {
                     return this.columnPicCount;
@@ -500,7 +434,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoColumn {
                 get {
                     return this.columnVideo;
@@ -508,7 +441,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoEXTColumn {
                 get {
                     return this.columnVideoEXT;
@@ -516,7 +448,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -525,7 +456,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public T_TFRow this[int index] {
                 get {
                     return ((T_TFRow)(this.Rows[index]));

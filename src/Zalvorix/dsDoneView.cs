@@ -12,23 +12,10 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("dsDoneView")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsDoneView : DataSet {
-        [Serializable()]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_MFDataTable : TypedTableBase<T_MFRow> {
+        public partial class T_MFDataTable : TypedTableBase<T_MFRow> {
         }
         
-        [Serializable()]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_TEDataTable : TypedTableBase<T_TERow> {
             
             private DataColumn columnTEID;

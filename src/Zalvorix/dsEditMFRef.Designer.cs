@@ -13,13 +13,6 @@ namespace Zalvorix {
     ///<summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsEditMFRef")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsEditMFRef : DataSet {
         
         /// <summary>
@@ -28,7 +21,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefNamaDataTable : global::System.Data.TypedTableBase<RefNamaRow> {
+        public partial class RefNamaDataTable : global::System.Data.TypedTableBase<RefNamaRow> {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal static bool MoveNextEnumerator(object enumerator) => ((System.Collections.IEnumerator)enumerator).MoveNext();
@@ -43,10 +36,7 @@ namespace Zalvorix {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow> {
+        public partial class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow> {
             
             private global::System.Data.DataColumn columnRefKafID;
             

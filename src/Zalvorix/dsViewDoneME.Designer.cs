@@ -4,20 +4,10 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsViewDoneME")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsViewDoneME : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Done_MEDataTable : global::System.Data.TypedTableBase<Done_MERow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -54,7 +44,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MEIDColumn {
                 get {
                     return this.columnMEID;
@@ -62,7 +51,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JobYearColumn {
                 get {
                     return this.columnJobYear;
@@ -70,7 +58,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TypeColumn {
                 get {
                     return this.columnType;
@@ -78,7 +65,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajBanaColumn {
                 get {
                     return this.columnMetrajBana;
@@ -86,7 +72,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TabagheColumn {
                 get {
                     return this.columnTabaghe;
@@ -94,7 +79,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadKhabColumn {
                 get {
                     return this.columnTedadKhab;
@@ -102,7 +86,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn PolPishColumn {
                 get {
                     return this.columnPolPish;
@@ -110,7 +93,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn EjareColumn {
                 get {
                     return this.columnEjare;
@@ -118,7 +100,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TabdilColumn {
                 get {
                     return this.columnTabdil;
@@ -126,7 +107,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MahdodeColumn {
                 get {
                     return this.columnMahdode;
@@ -134,7 +114,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AddressColumn {
                 get {
                     return this.columnAddress;
@@ -142,7 +121,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SalSakhtColumn {
                 get {
                     return this.columnSalSakht;
@@ -150,7 +128,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ParkingColumn {
                 get {
                     return this.columnParking;
@@ -158,7 +135,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AnbariColumn {
                 get {
                     return this.columnAnbari;
@@ -166,7 +142,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AsansourColumn {
                 get {
                     return this.columnAsansour;
@@ -174,7 +149,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NaghashiColumn {
                 get {
                     return this.columnNaghashi;
@@ -182,7 +156,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GachBoriColumn {
                 get {
                     return this.columnGachBori;
@@ -190,7 +163,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ShoumineColumn {
                 get {
                     return this.columnShoumine;
@@ -198,7 +170,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn IfonTasviriColumn {
                 get {
                     return this.columnIfonTasviri;
@@ -206,7 +177,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn AntenMarkaziColumn {
                 get {
                     return this.columnAntenMarkazi;
@@ -214,7 +184,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn RemoteColumn {
                 get {
                     return this.columnRemote;
@@ -222,7 +191,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KomodDivariColumn {
                 get {
                     return this.columnKomodDivari;
@@ -230,7 +198,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TrasColumn {
                 get {
                     return this.columnTras;
@@ -238,7 +205,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TelColumn {
                 get {
                     return this.columnTel;
@@ -246,7 +212,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CabinetColumn {
                 get {
                     return this.columnCabinet;
@@ -254,7 +219,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HoudColumn {
                 get {
                     return this.columnHoud;
@@ -262,7 +226,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NoorMakhfiColumn {
                 get {
                     return this.columnNoorMakhfi;
@@ -270,7 +233,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HalojenBandiColumn {
                 get {
                     return this.columnHalojenBandi;
@@ -278,7 +240,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ServiceFarangiColumn {
                 get {
                     return this.columnServiceFarangi;
@@ -286,7 +247,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn EstakhrColumn {
                 get {
                     return this.columnEstakhr;
@@ -294,7 +254,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SonaColumn {
                 get {
                     return this.columnSona;
@@ -302,7 +261,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JakoziColumn {
                 get {
                     return this.columnJakozi;
@@ -310,7 +268,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn NamaColumn {
                 get {
                     return this.columnNama;
@@ -318,7 +275,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KafColumn {
                 get {
                     return this.columnKaf;
@@ -326,7 +282,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn GarmayeshColumn {
                 get {
                     return this.columnGarmayesh;
@@ -334,7 +289,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SarmayeshColumn {
                 get {
                     return this.columnSarmayesh;
@@ -342,7 +296,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn JahatColumn {
                 get {
                     return this.columnJahat;
@@ -350,7 +303,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadTabagheColumn {
                 get {
                     return this.columnTedadTabaghe;
@@ -358,7 +310,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TedadVahedColumn {
                 get {
                     return this.columnTedadVahed;
@@ -366,7 +317,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn ZirZaminColumn {
                 get {
                     return this.columnZirZamin;
@@ -374,7 +324,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MetrajZaminColumn {
                 get {
                     return this.columnMetrajZamin;
@@ -382,7 +331,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VaziatColumn {
                 get {
                     return this.columnVaziat;
@@ -390,7 +338,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekNameColumn {
                 get {
                     return this.columnMalekName;
@@ -398,7 +345,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekTelColumn {
                 get {
                     return this.columnMalekTel;
@@ -406,7 +352,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekMobileColumn {
                 get {
                     return this.columnMalekMobile;
@@ -414,7 +359,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekAddressColumn {
                 get {
                     return this.columnMalekAddress;
@@ -422,7 +366,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangNameColumn {
                 get {
                     return this.columnHamahangName;
@@ -430,7 +373,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangTelColumn {
                 get {
                     return this.columnHamahangTel;
@@ -438,7 +380,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn HamahangMobileColumn {
                 get {
                     return this.columnHamahangMobile;
@@ -446,7 +387,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CommentColumn {
                 get {
                     return this.columnComment;
@@ -454,7 +394,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveUserColumn {
                 get {
                     return this.columnSaveUser;
@@ -462,7 +401,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDayColumn {
                 get {
                     return this.columnSaveDay;
@@ -470,7 +408,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateColumn {
                 get {
                     return this.columnSaveDate;
@@ -478,7 +415,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveTimeColumn {
                 get {
                     return this.columnSaveTime;
@@ -486,7 +422,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn SaveDateCodeColumn {
                 get {
                     return this.columnSaveDateCode;
@@ -494,7 +429,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn PicCountColumn {
                 get {
                     return this.columnPicCount;
@@ -502,7 +436,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoColumn {
                 get {
                     return this.columnVideo;
@@ -510,7 +443,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn VideoEXTColumn {
                 get {
                     return this.columnVideoEXT;
@@ -518,7 +450,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MalekCodeMelliColumn {
                 get {
                     return this.columnMalekCodeMelli;
@@ -526,7 +457,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TarafNameColumn {
                 get {
                     return this.columnTarafName;
@@ -534,7 +464,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TarafTelColumn {
                 get {
                     return this.columnTarafTel;
@@ -542,7 +471,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TarafMobileColumn {
                 get {
                     return this.columnTarafMobile;
@@ -550,7 +478,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TarafCodeMelliColumn {
                 get {
                     return this.columnTarafCodeMelli;
@@ -558,7 +485,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn TarafAddressColumn {
                 get {
                     return this.columnTarafAddress;
@@ -566,7 +492,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MobayeNameNoColumn {
                 get {
                     return this.columnMobayeNameNo;
@@ -574,7 +499,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn CodeRahgiriColumn {
                 get {
                     return this.columnCodeRahgiri;
@@ -582,7 +506,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn PlaceColumn {
                 get {
                     return this.columnPlace;
@@ -590,7 +513,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn MoshaverColumn {
                 get {
                     return this.columnMoshaver;
@@ -598,7 +520,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn KomisiunColumn {
                 get {
                     return this.columnKomisiun;
@@ -606,7 +527,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DoneDayColumn {
                 get {
                     return this.columnDoneDay;
@@ -614,7 +534,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DoneDateColumn {
                 get {
                     return this.columnDoneDate;
@@ -622,7 +541,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DoneTimeColumn {
                 get {
                     return this.columnDoneTime;
@@ -630,7 +548,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DoneCommentColumn {
                 get {
                     return this.columnDoneComment;
@@ -638,7 +555,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Data.DataColumn DoneDateCodeColumn {
                 get {
                     return this.columnDoneDateCode;
@@ -646,7 +562,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -655,7 +570,6 @@ namespace Zalvorix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public Done_MERow this[int index] {
                 get {
                     return ((Done_MERow)(this.Rows[index]));

@@ -7,18 +7,8 @@ namespace Zalvorix {
     using System.Xml.Serialization;
 
 
-    [
-        global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0"),
-        Serializable,
-        HelpKeyword("vs.data.DataSet"),
-        XmlSchemaProvider("GetTypedDataSetSchema"),
-        XmlRoot("dsViewMF"),
-        DesignerCategoryAttribute("code"),
-        ToolboxItem(true)
-    ]
     public partial class dsViewMF : System.Data.DataSet {
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_MFRow : System.Data.DataRow {
             [System.Diagnostics.DebuggerNonUserCode()]
             public string KomodDivari {

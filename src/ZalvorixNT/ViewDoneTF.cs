@@ -15,7 +15,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EndDay_Changed(object sender, EventArgs e)
         {
-            string w = (string) this.g3xianSngV0.SelectedItem;
+            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.g3xianSngV0.Text);
             if (w == VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x3AAC))
             {
                 this.EndDay = 0L;
@@ -41,7 +41,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EndYear_Changed(object sender, EventArgs e)
         {
-            string w = (string) this.vRXiaEnb8mu.SelectedItem;
+            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.vRXiaEnb8mu.Text);
             if (w == VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x3AAC))
             {
                 this.EndYear = 0L;
@@ -61,7 +61,6 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ViewDoneTF_FormClosed(object sender, FormClosedEventArgs e)
         {
-            ((Main) this.ParentSelf).ReadType = VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x6254);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -81,12 +80,10 @@ namespace Zalvorix
             {
                 return;
             }
-            ((Main) this.ParentSelf).ReadType = VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x2C274);
             DoneSingleView view = new DoneSingleView();
             view.MethodType = VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x12D82);
             view.ParentVeiwDoneTF = this;
             view.Show(this.ParentSelf);
-            view.DoNewOp();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

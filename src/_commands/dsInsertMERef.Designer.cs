@@ -6,13 +6,6 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInsertMERef")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsInsertMERef : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -20,7 +13,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RefNamaDataTable : global::System.Data.TypedTableBase<RefNamaRow> {
+        public partial class RefNamaDataTable : global::System.Data.TypedTableBase<RefNamaRow> {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static long GetStreamPosition(object e) => ((global::System.IO.Stream)e).Position;
@@ -40,7 +33,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow> {
+        public partial class RefKafDataTable : global::System.Data.TypedTableBase<RefKafRow> {
             
             private global::System.Data.DataColumn columnRefKafID;
             

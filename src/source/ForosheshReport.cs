@@ -17,13 +17,13 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void EditTE_Load(object e, EventArgs o)
 		{
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter1)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter2)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter3)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter4)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter5)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter6)), GetSettingText(AppSettings.Default.DatabaseConnection));
-			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter7)), GetSettingText(AppSettings.Default.DatabaseConnection));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter1)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter2)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter3)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter4)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter5)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter6)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
+			SetConnectionString(AsDbConnection(GetAdapterConnection(LookupAdapter7)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
 			try
 			{
 				FillAdapter(LookupAdapter1, LookupDataSet);
@@ -43,7 +43,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				SetConnectionString(AsDbConnection(GetAdapterConnection(RecordAdapter)), GetSettingText(AppSettings.Default.DatabaseConnection));
+				SetConnectionString(AsDbConnection(GetAdapterConnection(RecordAdapter)), GetSettingText(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString));
 				FillAdapter(RecordAdapter, RecordDataSet);
 				SetText(CodeIDBox, CodeID.ToString());
 				R = (DataRow)CreateRow(GetTable(GetTables(RecordDataSet), EncodedStrings.Table.Get(55056)));

@@ -81,10 +81,5 @@ namespace Zalvorix
 
             btnNext.Enabled = true;
         }
-
-        private string SelectedCellText(int columnKey)
-        {
-            return ParentArchiveVeiwMF.dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(columnKey)].Value.ToString();
-        }
     }
 }

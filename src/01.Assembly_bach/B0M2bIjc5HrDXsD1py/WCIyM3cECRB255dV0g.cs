@@ -157,21 +157,6 @@ namespace B0M2bIjc5HrDXsD1py
                         case System.Windows.Forms.DialogResult.No:
                             break;
                         case System.Windows.Forms.DialogResult.Yes:
-                            MessageBaazaKon(sender, "خلاصه گزارش نامه های جاری خارج مهلت");
-                            Zalvorix.ViewDoneTE form;
-                            form = new Zalvorix.ViewDoneTE();
-                            form.ID = sender;
-                            form.Show();
-                            form.cmbStartDay.Text = num.ToString();
-                            form.cmbStartMonth.Text = Convert.ToString(num2);
-                            form.cmbStartYear.Text = num3.ToString();
-                            form.cmbEndDay.Text = num.ToString();
-                            form.cmbEndMonth.Text = Convert.ToString(num2);
-                            form.cmbEndYear.Text = num3.ToString();
-
-                            form.Sohbat();
-                            form.DeleteBackupDocByTime();
-                            form.ExportToExcelInFortyMinutes();
                             break;
                     }
                 }
@@ -245,21 +230,6 @@ namespace B0M2bIjc5HrDXsD1py
                         case System.Windows.Forms.DialogResult.No:
                             break;
                         case System.Windows.Forms.DialogResult.Yes:
-                            MessageBaazaKon(sender, "خلاصه گزارش نامه های ریز واحد خارج مهلت");
-                            Zalvorix.ViewDoneME form;
-                            form = new Zalvorix.ViewDoneME();
-                            form.ID = sender;
-                            form.Show();
-                            form.cmbStartDay.Text = num.ToString();
-                            form.cmbStartMonth.Text = Convert.ToString(num2);
-                            form.cmbStartYear.Text = num3.ToString();
-                            form.cmbEndDay.Text = num.ToString();
-                            form.cmbEndMonth.Text = Convert.ToString(num2);
-                            form.cmbEndYear.Text = num3.ToString();
-
-                            form.DeleteBackupDocByTime();
-                            form.ExportToExcelInFortyMinutes();
-                            form.Sohbat();
                             break;
                     }
                 }
@@ -368,7 +338,7 @@ namespace B0M2bIjc5HrDXsD1py
                 }
 
                 double num2 = 2.0;
-                IEnumerator enumerator = ((DataGridView)(sender)).Rows.GetEnumerator();
+                IEnumerator enumerator = ((IEnumerable)((DataGridView)(sender)).Rows).GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())

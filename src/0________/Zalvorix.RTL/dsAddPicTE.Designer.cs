@@ -19,7 +19,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_TEDataTable : global::System.Data.TypedTableBase<T_TERow> {
+        public partial class T_TEDataTable : global::System.Data.TypedTableBase<T_TERow> {
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void RaiseRowChanging(object e, object o) {

@@ -22,7 +22,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RefNamaDataTable : TypedTableBase<RefNamaRow> {
+        public partial class RefNamaDataTable : TypedTableBase<RefNamaRow> {
             
             private global::System.Data.DataColumn columnRefNamaID;
             

@@ -86,7 +86,7 @@ namespace Zalvorix
         {
             try
             {
-               SearchResult = dsViewDoneMF1.MyView.Select(string.Format("SEARCH_FILTER_FORMAT", MobayeNO, CodeRahgiri, CodeID, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver, SearchStartDate,SearchEndDate));
+               SearchResult = dsViewDoneMF1.Done_MF.Select(string.Format("MobayeNameNo LIKE '%{0}%' AND CodeRahgiri LIKE '%{1}%' AND ({2} = 0 OR MFID = {2}) AND Type LIKE '%{3}%' AND MalekName LIKE '%{4}%' AND MalekCodeMelli LIKE '%{5}%' AND TarafName LIKE '%{6}%' AND TarafCodeMelli LIKE '%{7}%' AND Moshaver LIKE '%{8}%' AND ({9} = 0 OR DoneDateCode >= {9}) AND ({10} = 0 OR DoneDateCode <= {10})", MobayeNO, CodeRahgiri, CodeID, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver, SearchStartDate,SearchEndDate));
                SourceTBL = SearchResult.Length != 0 ? SearchResult.CopyToDataTable() : SourceTBL.Clone();
                dgvViewDoneMF.DataSource=SourceTBL;
             }
@@ -100,7 +100,7 @@ namespace Zalvorix
           for (int i=0; i < SourceTBL.Rows.Count; i++)
           {
             try         {
-                          Komisiun = Convert.ToInt64(SourceTBL.Rows[i]["KomisiunEvrazi"]);
+                          Komisiun = Convert.ToInt64(SourceTBL.Rows[i]["Komisiun"]);
                         }catch{                Komisiun = 0;             }
             try         {
                           Summery += Komisiun;
@@ -121,7 +121,7 @@ namespace Zalvorix
                kTQbda0mqL.Fill(dsViewDoneMF1);
                e6rboTWEtP.Fill(anWbiiYD7W);
                ClearMethod();
-               SourceTBL =  dsViewDoneMF1.MyView.Copy();
+               SourceTBL =  dsViewDoneMF1.Done_MF.Copy();
                dgvViewDoneMF.DataSource=SourceTBL;
             }
             catch(Exception ex) { Interaction.Beep(); MessageBox.Show(ex.Message); this.DisableMethod(); }
@@ -142,17 +142,17 @@ namespace Zalvorix
             string temp = F9QNTRpux5.Text.Trim();
             if (temp == null)
                 return;
-            if (Regex.IsMatch(temp, "CODE_PATTERN_1"))
+            if (Regex.IsMatch(temp, "^$"))
             {
                 CodeID = 0;
                 return;
             }
-            if (Regex.IsMatch(temp, "CODE_PATTERN_2"))
+            if (Regex.IsMatch(temp, "^[0-9]+$"))
             {
                 CodeID = System.Convert.ToInt64(F9QNTRpux5.Text);
                 return;
             }
-            if (Regex.IsMatch(temp, "CODE_PATTERN_3"))
+            if (Regex.IsMatch(temp, "[^0-9]"))
             {
                 Interaction.Beep();
                 CodeID = 0;
@@ -177,7 +177,6 @@ namespace Zalvorix
         }
         private void SearchButton_Click(object sender, System.EventArgs e)
         {
-             ClearSearchField();
              SearchDateGen();
              Filtering();
              KomisiunSummery();

@@ -16,7 +16,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
+        public partial class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
             [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static int ReadStreamByte(object e) => ((global::System.IO.Stream)(e)).ReadByte(); [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static bool MoveNextItem(object e) => ((global::System.Collections.IEnumerator)(e)).MoveNext(); [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

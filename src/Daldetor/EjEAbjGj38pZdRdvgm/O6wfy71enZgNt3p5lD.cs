@@ -23,10 +23,10 @@ namespace B0M2bIjc5HrDXsD1py
         internal static void SetRangeValue(object e, object o) => ((Excel.Range)e).Value2 = o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRangeFont(object e) => ((Excel.Range)e).Font;
+        internal static object hXLe5T1bbNxlWrBL1kB8(object e) => ((Excel.Range)e).Font;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFontBold(object e, object o) => ((Excel.Font)e).Bold = o;
+        internal static void pVSfKK1b0aEVivLIqpr3(object e, object o) => ((Excel.Font)e).Bold = o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetBaseCollectionCount(object e) => ((BaseCollection)e).Count;
@@ -56,13 +56,13 @@ namespace B0M2bIjc5HrDXsD1py
         internal static void DisposeObject(object e) => ((IDisposable)e).Dispose();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object e) => ((Form)e).Close();
+        internal static void opfem31bCQEZBDXhmEXr(object e) => ((Form)e).Close();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void DisposeComponent(object e) => ((Component)e).Dispose();
+        internal static void WIi2m41bW4qBiXyEJLRD(object e) => ((Component)e).Dispose();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetExcelVisible(object e, bool o) => ((Excel._Application)e).Visible = o;
+        internal static void F4QHUc1bMYg2U1nKnbEx(object e, bool o) => ((Excel._Application)e).Visible = o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool DirectoryExists(object e) => System.IO.Directory.Exists((string)e);
@@ -83,7 +83,7 @@ namespace B0M2bIjc5HrDXsD1py
         internal static float ConvertToSingle(object e) => VjaWoocgicy(e);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DayOfWeek GetDayOfWeek(object e, DateTime o) => ((Calendar)e).GetDayOfWeek(o);
+        internal static DayOfWeek D5uYm810xfLEbc7eJWFa(object e, DateTime o) => ((Calendar)e).GetDayOfWeek(o);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetFileAttributes(object e, System.IO.FileAttributes o) => System.IO.File.SetAttributes((string)e, o);
@@ -98,13 +98,13 @@ namespace B0M2bIjc5HrDXsD1py
         internal static void SetCommandTimeout(object e, int o) => ((DbCommand)e).CommandTimeout = o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ConcatStrings(object e) => string.Concat((string[])e);
+        internal static object wXYQsY10jd2igDVRoiB0(object e) => string.Concat((string[])e);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCommandText(object e, object o) => ((DbCommand)e).CommandText = (string)o;
+        internal static void OEl7EO10V2neVh227cU9(object e, object o) => ((DbCommand)e).CommandText = (string)o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ExecuteScalar(object e) => ((DbCommand)e).ExecuteScalar();
+        internal static object DAoSX510SIKbs11MwBjC(object e) => ((DbCommand)e).ExecuteScalar();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object CreateFile(object e) => System.IO.File.Create((string)e);
@@ -158,39 +158,39 @@ namespace B0M2bIjc5HrDXsD1py
         internal static void AddTableRow(object e, object o) => ((DataRowCollection)e).Add((DataRow)o);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ConcatThree(object e, object o, object w) => string.Concat((string)e, (string)o, (string)w);
+        internal static object x9UUoI10HNyxdVrLVywU(object e, object o, object w) => string.Concat((string)e, (string)o, (string)w);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool StringsDiffer(object e, object o) => (string)e != (string)o;
+        internal static bool myKeia10g1GoMw5AP18G(object e, object o) => (string)e != (string)o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ConcatFour(object e, object o, object w, object x) => string.Concat((string)e, (string)o, (string)w, (string)x);
+        internal static object xt73Pk1081omE45YG4k3(object e, object o, object w, object x) => string.Concat((string)e, (string)o, (string)w, (string)x);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetMdiChildren(object e) => ((Form)e).MdiChildren;
+        internal static object nowDay10pxGEbvar5wWM(object e) => ((Form)e).MdiChildren;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControlTag(object e) => ((Control)e).Tag;
+        internal static object OFdPNv10AxKuiAE4qrlD(object e) => ((Control)e).Tag;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SqlInt64 ToSqlInt64(long e) => (SqlInt64)e;
+        internal static SqlInt64 OUgL0010Xk2KEEIPasZV(long e) => (SqlInt64)e;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SqlInt64 SqlModulo(SqlInt64 e, SqlInt64 o) => SqlInt64.Mod(e, o);
+        internal static SqlInt64 yH1pyh10oU5mreAuTrB6(SqlInt64 e, SqlInt64 o) => SqlInt64.Mod(e, o);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SqlInt64 SqlDivide(SqlInt64 e, SqlInt64 o) => e / o;
+        internal static SqlInt64 pPCCXN10v7ySalmvllP4(SqlInt64 e, SqlInt64 o) => e / o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SqlBoolean SqlNotEqual(SqlInt64 e, SqlInt64 o) => e != o;
+        internal static SqlBoolean oqaGig10mrfwI5ilZyS1(SqlInt64 e, SqlInt64 o) => e != o;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsSqlTrue(SqlBoolean e) => e.IsTrue;
+        internal static bool WC59uR10EG8BwsvsbrTf(SqlBoolean e) => e.IsTrue;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static short SetTinyPlusData(object e, TINYLib.EnumTPlusData o, object w) => ((TINYLib.ITinyPlusCtrl)e).SetTPlusData(o, w);
+        internal static short PKU3mw10RsUPMKrYuo1D(object e, TINYLib.EnumTPlusData o, object w) => ((TINYLib.ITinyPlusCtrl)e).SetTPlusData(o, w);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InvokeExternalSetup() => sFi25keVp9hJxb2BuV.GwgCjEGtBf9jyZds5l.kxZAbnjz3OEq2();
+        internal static void ElYErM10u1mpCIBYUTSo() => sFi25keVp9hJxb2BuV.GwgCjEGtBf9jyZds5l.kxZAbnjz3OEq2();
     }
 }

@@ -15,7 +15,7 @@ namespace Zalvorix {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
+        public partial class RefVaziatDataTable : global::System.Data.TypedTableBase<RefVaziatRow> {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -25,7 +25,7 @@ namespace Zalvorix {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public RefZTypeDataTable() {
 
-                this.TableName = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(58860)));
+                this.TableName = "RefZType";
 
                 this.BeginInit();
                 this.InitClass();
@@ -164,19 +164,19 @@ namespace Zalvorix {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
 
-                this.columnRefZTypeID = base.Columns[global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(58516)))];
-                this.columnRefZTypeName = base.Columns[global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(58178)))];
+                this.columnRefZTypeID = base.Columns["RefZTypeID"];
+                this.columnRefZTypeName = base.Columns["RefZTypeName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
 
-                this.columnRefZTypeID = new global::System.Data.DataColumn(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(58516))), typeof(int), null, System.Data.MappingType.Element);
+                this.columnRefZTypeID = new global::System.Data.DataColumn("RefZTypeID", typeof(int), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRefZTypeID);
-                this.columnRefZTypeName = new global::System.Data.DataColumn(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(58178))), typeof(string), null, System.Data.MappingType.Element);
+                this.columnRefZTypeName = new global::System.Data.DataColumn("RefZTypeName", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRefZTypeName);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(44990))), new global::System.Data.DataColumn[] {
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(44990), new global::System.Data.DataColumn[] {
                                 this.columnRefZTypeID}, true));
                 this.columnRefZTypeID.AutoIncrement = true;
                 this.columnRefZTypeID.AllowDBNull = false;
@@ -256,23 +256,23 @@ namespace Zalvorix {
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
                 dsInsertZRef ds = new dsInsertZRef();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(45016)));
+                any1.Namespace = global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(45016);
                 any1.MinOccurs = new decimal(0);
                 any1.MaxOccurs = decimal.MaxValue;
                 any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any1);
                 global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(45084)));
+                any2.Namespace = global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(45084);
                 any2.MinOccurs = new decimal(1);
                 any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any2);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(45170)));
+                attribute1.Name = global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(45170);
                 attribute1.FixedValue = ds.Namespace;
                 type.Attributes.Add(attribute1);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(45192)));
-                attribute2.FixedValue = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(88088)));
+                attribute2.Name = global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(45192);
+                attribute2.FixedValue = "RefZTypeDataTable";
                 type.Attributes.Add(attribute2);
                 type.Particle = sequence;
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
@@ -359,7 +359,7 @@ namespace Zalvorix {
                         return ((string)(this[this.tableRefZType.RefZTypeNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((object)(88126))), e);
+                        throw new global::System.Data.StrongTypingException(global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(88126), e);
                     }
                 }
 

@@ -78,7 +78,7 @@ namespace Zalvorix
 						sourceLog.Insert(y.ToString(), AppSession.UserId.ToString());
 						dataRow.Delete();
 						ParentArchiveVeiwTF.SourceTBL.Rows.Remove(dataRow2);
-						ParentArchiveVeiwTF.olda_ArchiveViewTF.Fill(ParentArchiveVeiwTF.dsArchiveViewTF1);
+						ParentArchiveVeiwTF.olda_ArchiveViewTF.Update(ParentArchiveVeiwTF.dsArchiveViewTF1);
 						ParentArchiveVeiwTF.UpdateOKChecked();
 					}
 					catch (global::System.Exception ex)

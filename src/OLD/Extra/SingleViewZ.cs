@@ -13,7 +13,7 @@ namespace Zalvorix
             bool hasPrevious = index != 0;
             if (!hasPrevious)
             {
-                khw6oT6HhY.Visible = false;
+                khw6oT6HhY.Enabled = false;
                 return;
             }
             ParentVeiwZ.dgvZ.ClearSelection();
@@ -49,7 +49,7 @@ namespace Zalvorix
             TXpkUsoRZN.Text = ParentVeiwZ.dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8272)].Value.ToString();
             eSr6mMBSvy.Text = ParentVeiwZ.dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value.ToString();
             Q7K6K2QaYc.Text = ParentVeiwZ.dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString();
-            tsP6clmV4o.Visible = true;
+            tsP6clmV4o.Enabled = true;
         }
         private void Kn326O9Itl(object e, EventArgs o)
         {

@@ -32,9 +32,9 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetCollectionCount(object e) => ((BaseCollection) e).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResetPrimaryHelper(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).lyaWmSGGdAZ();
+        internal static void agw0LNx33v9P3XAU28nj(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).lyaWmSGGdAZ();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResetSecondaryHelper(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).fncWiXTQlvL();
+        internal static void WdY7ywx3yLVDSMNR4abX(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).fncWiXTQlvL();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetTableRows(object e) => ((DataTable) e).Rows;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -46,14 +46,14 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int UpdateDataSet(object e, object o) => ((System.Data.Common.DataAdapter) e).Update((DataSet) o);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void BeginGlobalOperation()
+        internal static void EDUS24x38xWOqKe4nZkF()
         {
             leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.xVIiQbtSoFL();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetMdiParent(object e) => ((Form) e).MdiParent;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ApplyFormSettings(object e, object o)
+        internal static void YfQGAZx3ADq9HF13V5xT(object e, object o)
         {
             B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.l0WWohhIAJo(e, o);
         }
@@ -62,22 +62,22 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void OpenConnection(object e) => ((System.Data.Common.DbConnection) e).Open();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetFirstSharedValue()
+        internal static object GetCurrentDate()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSecondSharedValue()
+        internal static object GetCurrentTime()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetThirdSharedValue()
+        internal static object GetUserName()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long GetSharedId()
+        internal static long GetYearNumber()
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa();
         }
@@ -91,22 +91,20 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ExecuteScalar(object e) => ((System.Data.Common.DbCommand) e).ExecuteScalar();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPrimaryHelperValue(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).RCtWmzXDSVM((string) o, (string) w);
+        internal static void PostToLedger(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).RCtWmzXDSVM((string) o, (string) w);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSecondaryHelperValue(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).IPqWiNoTKyQ((string) o, (string) w);
+        internal static void PostDetail(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).IPqWiNoTKyQ((string) o, (string) w);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void EndGlobalOperation()
+        internal static void AfterTransferDone()
         {
             leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CloseConnection(object e) => ((System.Data.Common.DbConnection) e).Close();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ReleaseResource(object e)
+        internal static void ExportToExcel(object e)
         {
             B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.MZYWocsdfa9(e);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object e) => ((Form) e).Close();
     }
 }

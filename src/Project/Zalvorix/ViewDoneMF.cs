@@ -3,6 +3,7 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace Zalvorix
 {
@@ -13,7 +14,7 @@ namespace Zalvorix
 
         private void DateConvOnChange(object e, EventArgs o)
         {
-            string text = Conversions.ToString(vyKNqpFf16.SelectedItem);
+            string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(Conversions.ToString(vyKNqpFf16.SelectedItem));
             if (text is null)
             {
                 return;
@@ -63,11 +64,6 @@ namespace Zalvorix
             doneSingleView.ParentVeiwDoneMF = this;
             doneSingleView.MdiParent = this.MdiParent;
             doneSingleView.Show();
-        }
-
-        private void ViewDoneMF_Load(object e, EventArgs o)
-        {
-            this.MyRefresh();
         }
 
         private void btnDoneExport_Click(object e, EventArgs o)

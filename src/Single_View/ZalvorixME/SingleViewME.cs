@@ -76,8 +76,7 @@ namespace Zalvorix
 
         private string ParentRowValue(int columnNameId)
         {
-            DataRow row = ((DataRowView)ParentVeiwME.dgvME.Rows[0].DataBoundItem).Row;
-            return row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(columnNameId)].ToString();
+            return ParentVeiwME.dgvME.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(columnNameId)].Value.ToString();
         }
     }
 }

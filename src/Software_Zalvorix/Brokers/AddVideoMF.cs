@@ -17,10 +17,10 @@ namespace Zalvorix
 
             try
             {
-                result = Convert.ToBoolean(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8580)].Value);
-                codeID = Convert.ToInt64(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(56242)].Value);
-                addID = Convert.ToInt64(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8794)].Value);
-                description = RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8686)].Value.ToString();
+                result = Convert.ToBoolean(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8580)].Value);
+                codeID = Convert.ToInt64(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(56242)].Value);
+                addID = Convert.ToInt64(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8794)].Value);
+                description = RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8686)].Value.ToString();
             }
             catch (Exception)
             {
@@ -81,10 +81,10 @@ namespace Zalvorix
 
             try
             {
-                result = Convert.ToBoolean(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8580)].Value);
-                codeID = Convert.ToInt64(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(56242)].Value);
-                addID = Convert.ToInt64(RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8794)].Value);
-                description = RQqEvXmDyd.Rows[0].Cells[EncodedText.Get(8686)].Value.ToString();
+                result = Convert.ToBoolean(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8580)].Value);
+                codeID = Convert.ToInt64(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(56242)].Value);
+                addID = Convert.ToInt64(RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8794)].Value);
+                description = RQqEvXmDyd.SelectedRows[0].Cells[EncodedText.Get(8686)].Value.ToString();
             }
             catch (Exception)
             {
@@ -112,11 +112,11 @@ namespace Zalvorix
 
         private void OnCodeIDTextChanged(object e, EventArgs o)
         {
-            string codeid = (string)txtCodeID.Text;
+            string codeid = (string)ResolveValue(GetControlText(txtCodeID));
             if (codeid == null)
                 return;
 
-            if (codeid.Equals(""))
+            if (codeid.Equals(EncodedText.Get(15020)))
             {
                 FilterCodeID = 0;
             }
@@ -124,7 +124,7 @@ namespace Zalvorix
             {
                 FilterCodeID = Convert.ToInt64(txtCodeID.Text);
             }
-            else if (codeid.Equals("*"))
+            else if (codeid.Equals(EncodedText.Get(15046)))
             {
                 ShowCodeList();
                 FilterCodeID = 0;

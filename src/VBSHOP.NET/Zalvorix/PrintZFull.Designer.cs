@@ -474,7 +474,7 @@ namespace Zalvorix
             this.lblMalekAddress.Name = "lblMalekAddress";
             this.lblMalekAddress.Size = new System.Drawing.Size(95, 30);
             this.lblMalekAddress.TabIndex = 40;
-            this.lblMalekAddress.Text = "تاریخ ثبت:";
+            this.lblMalekAddress.Text = "آدرس مالک";
             this.lblMalekAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtHNGmobile
@@ -494,7 +494,7 @@ namespace Zalvorix
             this.lblHNGmobile.Name = "lblHNGmobile";
             this.lblHNGmobile.Size = new System.Drawing.Size(95, 30);
             this.lblHNGmobile.TabIndex = 38;
-            this.lblHNGmobile.Text = "تلفن";
+            this.lblHNGmobile.Text = "موبایل هماهنگی";
             this.lblHNGmobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtHNGtel
@@ -514,7 +514,7 @@ namespace Zalvorix
             this.lblHNGtel.Name = "lblHNGtel";
             this.lblHNGtel.Size = new System.Drawing.Size(95, 30);
             this.lblHNGtel.TabIndex = 36;
-            this.lblHNGtel.Text = "تلفن:";
+            this.lblHNGtel.Text = "تلفن هماهنگی";
             this.lblHNGtel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtHNGname
@@ -534,7 +534,7 @@ namespace Zalvorix
             this.lblSaveDate.Name = "lblSaveDate";
             this.lblSaveDate.Size = new System.Drawing.Size(95, 30);
             this.lblSaveDate.TabIndex = 34;
-            this.lblSaveDate.Text = "تاریخ ثبت:";
+            this.lblSaveDate.Text = "تاریخ ثبت";
             this.lblSaveDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblHNGname
@@ -545,7 +545,7 @@ namespace Zalvorix
             this.lblHNGname.Name = "lblHNGname";
             this.lblHNGname.Size = new System.Drawing.Size(95, 30);
             this.lblHNGname.TabIndex = 34;
-            this.lblHNGname.Text = "اسم اصلی";
+            this.lblHNGname.Text = "هماهنگ کننده";
             this.lblHNGname.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtMalekMobile
@@ -565,7 +565,7 @@ namespace Zalvorix
             this.lblMalekMobile.Name = "lblMalekMobile";
             this.lblMalekMobile.Size = new System.Drawing.Size(95, 30);
             this.lblMalekMobile.TabIndex = 32;
-            this.lblMalekMobile.Text = "نام مالک:";
+            this.lblMalekMobile.Text = "موبایل مالک";
             this.lblMalekMobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtMalekTel
@@ -585,7 +585,7 @@ namespace Zalvorix
             this.lblMalekTel.Name = "lblMalekTel";
             this.lblMalekTel.Size = new System.Drawing.Size(95, 30);
             this.lblMalekTel.TabIndex = 30;
-            this.lblMalekTel.Text = "تلفن مالک:";
+            this.lblMalekTel.Text = "تلفن مالک";
             this.lblMalekTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtMalekName
@@ -605,7 +605,7 @@ namespace Zalvorix
             this.lblMalekName.Name = "lblMalekName";
             this.lblMalekName.Size = new System.Drawing.Size(95, 30);
             this.lblMalekName.TabIndex = 25;
-            this.lblMalekName.Text = "نام اصلی";
+            this.lblMalekName.Text = "مالک";
             this.lblMalekName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // textBox1

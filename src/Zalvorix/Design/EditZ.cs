@@ -124,7 +124,7 @@ namespace Zalvorix
 
         private void txtMetraj_TextChanged(object sender, EventArgs e)
         {
-            string text = r88QqaqqGD.Text;
+            string text = (string)ConvertValue(r88QqaqqGD.Text);
             if (text != null)
             {
                 if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
@@ -148,7 +148,7 @@ namespace Zalvorix
 
         private void txtGheymatMetri_TextChanged(object sender, EventArgs e)
         {
-            string text = arVQSTfN7N.Text;
+            string text = (string)ConvertValue(arVQSTfN7N.Text);
             if (text != null)
             {
                 if (text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))

@@ -122,7 +122,7 @@ namespace Zalvorix
 		
 		private void InsertZ_Load(object sender, EventArgs e)
 		{
-			this.oleDbDataAdapter1.SelectCommand.Connection.ConnectionString = Conversions.ToString(AppSettings.Default.ConnectionString);
+			this.oleDbDataAdapter1.SelectCommand.Connection.ConnectionString = Conversions.ToString(GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT));
 			try
 			{
 				this.oleDbDataAdapter1.Fill(this.dsInsertZRef1);
@@ -141,22 +141,22 @@ namespace Zalvorix
 			string text = (string)this.txtMetraj.Text.Clone();
 			if (text != null)
 			{
-				if (Regex.IsMatch(text, EncodedStrings.Table.Get(15020)))
+				if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15020))
 				{
 					this.Metraj = 0L;
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15032)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15032))
 				{
 					this.Metraj = Conversions.ToLong(this.txtMetraj.Text);
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15046)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15046))
 				{
 					Interaction.Beep();
 					this.Metraj = 0L;
 					this.txtMetraj.Text = "";
 				}
 			}
-			this.GheymatNahaei = CalculateFinalPrice(this.GheymatMetri, this.GheymatKol, this.Metraj);
+			this.GheymatNahaei = ComputeValue(this.GheymatMetri, this.GheymatKol, this.Metraj);
 			this.lblGheymatNahaei.Text = this.GheymatNahaei.ToString();
 		}
 		
@@ -167,15 +167,15 @@ namespace Zalvorix
 			{
 				return;
 			}
-			if (Regex.IsMatch(text, EncodedStrings.Table.Get(15020)))
+			if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15020))
 			{
 				this.Arz = 0L;
 			}
-			else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15032)))
+			else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15032))
 			{
 				this.Arz = Conversions.ToLong(this.txtArz.Text);
 			}
-			else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15046)))
+			else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15046))
 			{
 				Interaction.Beep();
 				this.Arz = 0L;
@@ -190,15 +190,15 @@ namespace Zalvorix
 			{
 				return;
 			}
-			if (Regex.IsMatch(text, EncodedStrings.Table.Get(15020)))
+			if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15020))
 			{
 				this.Tool = 0L;
 			}
-			else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15032)))
+			else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15032))
 			{
 				this.Tool = Conversions.ToLong(this.txtTool.Text);
 			}
-			else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15046)))
+			else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15046))
 			{
 				Interaction.Beep();
 				this.Tool = 0L;
@@ -211,17 +211,17 @@ namespace Zalvorix
 			string text = (string)this.txtGheymatMetri.Text.Clone();
 			if (text != null)
 			{
-				if (Regex.IsMatch(text, EncodedStrings.Table.Get(15020)))
+				if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15020))
 				{
 					this.GheymatMetri = 0L;
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15032)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15032))
 				{
 					this.GheymatMetri = Conversions.ToLong(this.txtGheymatMetri.Text);
 					this.txtGheymatKol.Text = "";
 					this.GheymatKol = 0L;
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15046)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15046))
 				{
 					Interaction.Beep();
 					this.GheymatMetri = 0L;
@@ -229,7 +229,7 @@ namespace Zalvorix
 				}
 			}
 			this.lblGheymatMetri.Text = this.GheymatMetri.ToString();
-			this.GheymatNahaei = CalculateFinalPrice(this.GheymatMetri, this.GheymatKol, this.Metraj);
+			this.GheymatNahaei = ComputeValue(this.GheymatMetri, this.GheymatKol, this.Metraj);
 			this.lblGheymatNahaei.Text = this.GheymatNahaei.ToString();
 		}
 		
@@ -238,17 +238,17 @@ namespace Zalvorix
 			string text = (string)this.txtGheymatKol.Text.Clone();
 			if (text != null)
 			{
-				if (Regex.IsMatch(text, EncodedStrings.Table.Get(15020)))
+				if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15020))
 				{
 					this.GheymatKol = 0L;
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15032)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15032))
 				{
 					this.GheymatKol = Conversions.ToLong(this.txtGheymatKol.Text);
 					this.txtGheymatMetri.Text = "";
 					this.GheymatMetri = 0L;
 				}
-				else if (Regex.IsMatch(text, EncodedStrings.Table.Get(15046)))
+				else if ((string)hD0KsohTKViHhZ4LT1Pb(text) == EncodedStrings.Table.Get(15046))
 				{
 					Interaction.Beep();
 					this.GheymatKol = 0L;
@@ -256,7 +256,7 @@ namespace Zalvorix
 				}
 			}
 			this.lblGheymatKol.Text = this.GheymatKol.ToString();
-			this.GheymatNahaei = CalculateFinalPrice(this.GheymatMetri, this.GheymatKol, this.Metraj);
+			this.GheymatNahaei = ComputeValue(this.GheymatMetri, this.GheymatKol, this.Metraj);
 			this.lblGheymatNahaei.Text = this.GheymatNahaei.ToString();
 		}
 	}

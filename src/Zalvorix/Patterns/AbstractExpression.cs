@@ -4,10 +4,11 @@ using System.Data.OleDb;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Zalvorix;
 
-namespace Zalvorix
+namespace xOyi78pCDv3Y6es7uH
 {
-	internal class Attachment
+	internal partial class xUCr6Maeh22GqclXr0
 	{
 		public object RecordId = "";
 
@@ -20,12 +21,12 @@ namespace Zalvorix
 		public bool HasFile = false;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Attachment()
+		public xUCr6Maeh22GqclXr0()
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Attachment(string recordId, string fieldName, string section, string extension, bool hasFile)
+		public xUCr6Maeh22GqclXr0(string recordId, string fieldName, string section, string extension, bool hasFile)
 		{
 			RecordId = recordId;
 			FieldName = fieldName;

@@ -14,15 +14,15 @@ namespace Zalvorix
                 return;
             }
 
-            if (state == UI.Language.Instance.Items[Contains(7129)])
+            if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
             {
                 MetrajBanaMin = 0;
             }
-            else if (state == UI.Language.Instance.Items[Contains(7144)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 MetrajBanaMin = Convert.ToInt64(vATiUi4j5u8.Text);
             }
-            else if (state == UI.Language.Instance.Items[Contains(7120)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
             {
                 Interaction.Beep();
                 MetrajBanaMin = 0;
@@ -38,15 +38,15 @@ namespace Zalvorix
                 return;
             }
 
-            if (state == UI.Language.Instance.Items[Contains(7129)])
+            if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
             {
                 MetrajBanaMax = 0;
             }
-            else if (state == UI.Language.Instance.Items[Contains(7144)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 MetrajBanaMax = Convert.ToInt64(g7TiUXNqwCc.Text);
             }
-            else if (state == UI.Language.Instance.Items[Contains(7120)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
             {
                 Interaction.Beep();
                 MetrajBanaMax = 0;
@@ -62,11 +62,11 @@ namespace Zalvorix
                 return;
             }
 
-            if (state == UI.Language.Instance.Items[Contains(7129)])
+            if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
             {
                 SalSakhtMin = 0;
             }
-            else if (state == UI.Language.Instance.Items[Contains(7144)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 SalSakhtMin = Convert.ToInt64(iH4iUN3ogsk.Text);
                 if (SalSakhtMin == 0)
@@ -74,7 +74,7 @@ namespace Zalvorix
                     SalSakhtMin = -1;
                 }
             }
-            else if (state == UI.Language.Instance.Items[Contains(7120)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
             {
                 Interaction.Beep();
                 SalSakhtMin = 0;
@@ -90,11 +90,11 @@ namespace Zalvorix
                 return;
             }
 
-            if (state == UI.Language.Instance.Items[Contains(7129)])
+            if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
             {
                 SalSakhtMax = 0;
             }
-            else if (state == UI.Language.Instance.Items[Contains(7144)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
                 SalSakhtMax = Convert.ToInt64(McNiUd5AQUH.Text);
                 if (SalSakhtMax == 0)
@@ -102,7 +102,7 @@ namespace Zalvorix
                     SalSakhtMax = -1;
                 }
             }
-            else if (state == UI.Language.Instance.Items[Contains(7120)])
+            else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
             {
                 Interaction.Beep();
                 SalSakhtMax = 0;
@@ -139,15 +139,15 @@ namespace Zalvorix
             string state = CheckNumber(PihiUwOdBrj.Text);
             if (state != null)
             {
-                if (state == UI.Language.Instance.Items[Contains(7129)])
+                if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
                 {
                     PolPishMin = 0;
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7144)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
                 {
                     PolPishMin = Convert.ToInt64(PihiUwOdBrj.Text);
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7120)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
                 {
                     Interaction.Beep();
                     PolPishMin = 0;
@@ -162,15 +162,15 @@ namespace Zalvorix
             string state = CheckNumber(RYSiGzHoSvj.Text);
             if (state != null)
             {
-                if (state == UI.Language.Instance.Items[Contains(7129)])
+                if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
                 {
                     PolPishMax = 0;
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7144)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
                 {
                     PolPishMax = Convert.ToInt64(RYSiGzHoSvj.Text);
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7120)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
                 {
                     Interaction.Beep();
                     PolPishMax = 0;
@@ -185,15 +185,15 @@ namespace Zalvorix
             string state = CheckNumber(gwyiGS9kh8Q.Text);
             if (state != null)
             {
-                if (state == UI.Language.Instance.Items[Contains(7129)])
+                if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
                 {
                     EjareMin = 0;
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7144)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
                 {
                     EjareMin = Convert.ToInt64(gwyiGS9kh8Q.Text);
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7120)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
                 {
                     Interaction.Beep();
                     EjareMin = 0;
@@ -208,15 +208,15 @@ namespace Zalvorix
             string state = CheckNumber(h4yiUT83o0A.Text);
             if (state != null)
             {
-                if (state == UI.Language.Instance.Items[Contains(7129)])
+                if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
                 {
                     EjareMax = 0;
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7144)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
                 {
                     EjareMax = Convert.ToInt64(h4yiUT83o0A.Text);
                 }
-                else if (state == UI.Language.Instance.Items[Contains(7120)])
+                else if (state == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046))
                 {
                     Interaction.Beep();
                     EjareMax = 0;

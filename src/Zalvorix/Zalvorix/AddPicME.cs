@@ -152,16 +152,6 @@ namespace Zalvorix
             Filtering();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddPicME_Load(object e, EventArgs o)
-        {
-            this.txtCodeID.Text = "";
-            Filtering();
-            if (MyViewME != null)
-            {
-                MyViewME = null;
-            }
-        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void dataGridView1_RowsAdded(object e, DataGridViewRowsAddedEventArgs o)
@@ -247,8 +237,6 @@ namespace Zalvorix
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetBackColor(object e, Color o) => ((Control)e).BackColor = o;
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControls(object e) => ((Control)e).Controls;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddControl(object e, object o) => ((Control.ControlCollection)e).Add((Control)o);
         [MethodImpl(MethodImplOptions.NoInlining)]

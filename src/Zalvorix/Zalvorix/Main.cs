@@ -166,7 +166,7 @@ namespace Zalvorix
 
         internal static void SetTabIndex(object target, int value) => ((Control)target).TabIndex = value;
 
-        internal static void SetControlText(object target, object value) => ((Control)target).Text = (string)value;
+        internal static void OhGZFartrxIj96iZU3wf(object target, object value) => ((Control)target).Text = (string)value;
 
         internal static object GetDropDownItems(object target) => ((ToolStripDropDownItem)target).DropDownItems;
 

@@ -15,9 +15,9 @@ namespace Zalvorix
             long MyCodeID = 0;
             try
             {
-                MyCount = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)]);
-                MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
-                MyJobYear = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)]);
+                MyCount = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+                MyCodeID = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
+                MyJobYear = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
             }
             catch (System.Exception)
             {
@@ -29,7 +29,7 @@ namespace Zalvorix
             if (MyCount != 0)
             {
                 var MyNewViewPic = new ViewPic();
-                MyNewViewPic.MdiParent = this.FindForm();
+                MyNewViewPic.MdiParent = this.MdiParent;
                 MyNewViewPic.MyType = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538);
                 MyNewViewPic.CodeID = MyCodeID.ToString();
                 MyNewViewPic.JobYear = MyJobYear.ToString();
@@ -39,90 +39,6 @@ namespace Zalvorix
             else
             {
                 NotifyNoPictures();
-            }
-        }
-
-        private void Delete_Click(object e, EventArgs o)
-        {
-            checked
-            {
-                long MyCodeID = default, MyJobYear = default, MyCount = default;
-                string MyNewCity = "";
-                bool MyNewIsActive = default;
-
-                //Get selected data from dgv
-                try
-                {
-                    MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
-                    MyJobYear = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)]);
-                    MyCount = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)]);
-                    MyNewCity = ((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].ToString();
-                    MyNewIsActive = Conversions.ToBoolean(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)]);
-                }
-                catch (System.Exception)
-                {
-                    MyCodeID = 0;
-                }
-                if (MyCodeID == 0) return;
-
-                //Prompt Confirmation
-                DialogResult Res;
-                Res = MessageBox.Show(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15074), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15154), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                if (Res != DialogResult.Yes) return;
-
-                try
-                {
-                    var Kos = new object[2];
-                    DataRow myDbRow;
-                    DataRow mySourceRow;
-                    var myPics = new PicFiles();
-                    var Wp = new MFHistory();
-                    long loopTo = dgvMF.SelectedRows.Count;
-                    var myWaitFlash = new WaitFlash();
-                    myWaitFlash.Show();
-                    for (int i = 0; i < loopTo; i++)
-                    {
-                        MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
-                        MyJobYear = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)]);
-                        MyCount = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)]);
-                        MyNewCity = ((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].ToString();
-                        MyNewIsActive = Conversions.ToBoolean(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)]);
-
-                        // remove pictures
-                        myPics.CodeID = MyCodeID.ToString();
-                        myPics.JobYear = MyJobYear.ToString();
-                        myPics.PicType = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538);
-                        myPics.PicCount = MyCount;
-                        myPics.DeleteAll();
-
-                        // write history
-                        Wp.CodeID = MyCodeID.ToString();
-                        Wp.JobYear = MyJobYear.ToString();
-                        Wp.Action = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56828);
-                        Wp.City = MyNewCity;
-                        Wp.IsActive = MyNewIsActive;
-                        Wp.Save();
-
-                        Kos[0] = MyCodeID;
-                        Kos[1] = MyJobYear;
-                        myDbRow = dsViewMF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(47686)].Rows.Find(Kos);
-                        mySourceRow = SourceTBL.Rows.Find(Kos);
-                        myDbRow.Delete();
-                        SourceTBL.Rows.Remove(mySourceRow);
-                    }
-
-                    // update DB
-                    olda_ViewMF.Update(dsViewMF1);
-                    myWaitFlash.Close();
-                    myWaitFlash.Dispose();
-                    AfterDelete();
-                }
-                catch (Exception ex)
-                {
-                    var ErrorToReport = ex;
-                    DeleteFailed();
-                    ReportError(ErrorToReport.Message);
-                }
             }
         }
 
@@ -136,8 +52,8 @@ namespace Zalvorix
                 myWaitFlash.Show();
                 try
                 {
-                    MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
-                    MyJobYear = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)]);
+                    MyCodeID = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
+                    MyJobYear = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
                 }
                 catch (System.Exception)
                 {
@@ -147,10 +63,10 @@ namespace Zalvorix
                 ThereWasError = (MyCodeID == 0);
                 if (ThereWasError == false)
                 {
-                    var objektToReport = (Main)this.FindForm();
+                    var objektToReport = (Main)this.MdiParent;
                     objektToReport.SetStatus(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80548));
                     var _myEditMF = new EditMF();
-                    _myEditMF.MdiParent = this.FindForm();
+                    _myEditMF.MdiParent = this.MdiParent;
                     _myEditMF.CodeID = MyCodeID;
                     _myEditMF.JobYear = MyJobYear;
                     _myEditMF.MyViewMF = this;
@@ -181,7 +97,7 @@ namespace Zalvorix
 
             try
             {
-                MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
+                MyCodeID = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
             }
             catch (System.Exception)
             {
@@ -190,11 +106,11 @@ namespace Zalvorix
             var ThereWasError = (MyCodeID == 0);
             if (ThereWasError) return;
 
-            var objektToReport = (Main)this.FindForm();
+            var objektToReport = (Main)this.MdiParent;
             objektToReport.SetStatus(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80564));
             var MySingleVMF = new SingleViewMF();
             MySingleVMF.ParentVeiwMF = this;
-            MySingleVMF.MdiParent = this.FindForm();
+            MySingleVMF.MdiParent = this.MdiParent;
             MySingleVMF.Show();
 
         }
@@ -206,7 +122,7 @@ namespace Zalvorix
 
             try
             {
-                MyCodeID = Conversions.ToLong(((DataRowView)dgvMF.SelectedRows[0].DataBoundItem).Row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)]);
+                MyCodeID = Conversions.ToLong(dgvMF.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
             }
             catch (System.Exception)
             {
@@ -215,11 +131,11 @@ namespace Zalvorix
             var ThereWasError = (MyCodeID == 0);
             if (ThereWasError) return;
 
-            var objektToReport = (Main)this.FindForm();
+            var objektToReport = (Main)this.MdiParent;
             objektToReport.SetStatus(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80564));
             var MySingleVMF = new SingleViewMF();
             MySingleVMF.ParentVeiwMF = this;
-            MySingleVMF.MdiParent = this.FindForm();
+            MySingleVMF.MdiParent = this.MdiParent;
             MySingleVMF.Show();
         }
 

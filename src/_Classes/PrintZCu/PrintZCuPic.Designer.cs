@@ -143,7 +143,7 @@ namespace Zalvorix
             this.lblVam.Name = "lblVam";
             this.lblVam.Size = new System.Drawing.Size(95, 60);
             this.lblVam.TabIndex = 9;
-            this.lblVam.Text = "وام";
+            this.lblVam.Text = "مبلغ وام";
             this.lblVam.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // PicBox4
@@ -323,7 +323,7 @@ namespace Zalvorix
             this.lblNaghdi.Name = "lblNaghdi";
             this.lblNaghdi.Size = new System.Drawing.Size(95, 40);
             this.lblNaghdi.TabIndex = 10;
-            this.lblNaghdi.Text = "نقدی";
+            this.lblNaghdi.Text = "مبلغ نقدی";
             this.lblNaghdi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblModat

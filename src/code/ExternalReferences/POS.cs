@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using TINYLib;
-using VRiFNCSpv64VejkFos.Forms;
-using VRiFNCSpv64VejkFos.My;
-using VRiFNCSpv64VejkFos.My.Resources;
 namespace VRiFNCSpv64VejkFos
 {
 	internal partial class gKsdmm6kgkQfPCWwRq

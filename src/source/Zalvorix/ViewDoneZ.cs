@@ -55,10 +55,10 @@ namespace Zalvorix
             txtTarafCodeMelli.Text = "";
             txtMoshaver.Text = "";
             nudStartDateYear.Text = "";
-            nudStartDateMonth.Value = 0;
+            nudStartDateMonth.SelectedIndex = 0;
             nudStartDateDay.Text = "";
             nudEndDateYear.Text = "";
-            nudEndDateMonth.Value = 0;
+            nudEndDateMonth.SelectedIndex = 0;
             nudEndDateDay.Text = "";
         }
 
@@ -153,25 +153,14 @@ namespace Zalvorix
         {
             try
             {
-                SearchResult = dsViewDoneZ1.Tables["Tbl_ViewDoneZ"].Select("" + "از (سال) " + @"شکل_منفی >= " + SearchStartDate +
-                    @"  AND " + "از (سال) " + @"شکل_منفی <= " + SearchEndDate + "" +
-                    @"AND ISNULL(شماره_موبایل,'')  LIKE '%" + EscapeFilterValue(MobayeNO) + "%'" +
-                    @"AND ISNULL(کد_رهگیری,'')  LIKE '%" + EscapeFilterValue(CodeRahgiri) + "%'" +
-                    @"AND ISNULL(کد_پستی,'')  LIKE '%" + CodeID + "%'" +
-                    @"AND ISNULL(نوع,'')  LIKE '%" + EscapeFilterValue(Type) + "%'" +
-                    @"AND ISNULL(نام_مالک,'')  LIKE '%" + EscapeFilterValue(MalekName) + "%'" +
-                    @"AND ISNULL(کد_ملی_مالک,'') LIKE '%" + EscapeFilterValue(MalekCodeMelli) + "%'" +
-                    @"AND ISNULL(نام_طرف,'')  LIKE '%" + EscapeFilterValue(TarafName) + "%'" +
-                    @"AND ISNULL(کد_ملی_طرف,'')  LIKE '%" + EscapeFilterValue(TarafCodeMelli) + "%'" +
-                    @"AND ISNULL(مشاور,'')  LIKE '%" + EscapeFilterValue(Moshaver) + "%'"
-                    , "");
+                SearchResult = dsViewDoneZ1.Tables["Done_Z"].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), MobayeNO, CodeRahgiri, CodeID, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver, SearchStartDate, SearchEndDate));
                 if (SearchResult.Length > 0)
                 {
                     SourceTBL = (DataTable)SearchResult.CopyToDataTable();
                 }
                 else
                 {
-                    SourceTBL = dsViewDoneZ1.Tables["Tbl_ViewDoneZ"].Clone();
+                    SourceTBL = dsViewDoneZ1.Tables["Done_Z"].Clone();
                 }
                 dgvViewDoneZ.DataSource = SourceTBL;
             }
@@ -193,7 +182,7 @@ namespace Zalvorix
             {
                 try
                 {
-                    c = Convert.ToInt64(SourceTBL.Rows[i]["قسط_اول"]);
+                    c = Convert.ToInt64(SourceTBL.Rows[i]["Komisiun"]);
                 }
                 catch (Exception)
                 {
@@ -225,14 +214,14 @@ namespace Zalvorix
             this.WindowState = FormWindowState.Maximized;
             WaitFlash wf = new WaitFlash();
             wf.Show();
-            adViewDoneZ1.SelectCommand.Connection.ConnectionString = Convert.ToString(AppSettings.Database.ConnectionString);
-            adLookup1.SelectCommand.Connection.ConnectionString = Convert.ToString(AppSettings.Database.ConnectionString);
+            adViewDoneZ1.SelectCommand.Connection.ConnectionString = Convert.ToString(((System.Data.Common.DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString);
+            adLookup1.SelectCommand.Connection.ConnectionString = Convert.ToString(((System.Data.Common.DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString);
             try
             {
                 adViewDoneZ1.Fill(dsViewDoneZ1);
                 adLookup1.Fill(dsLookup1);
                 ClearMethod();
-                SourceTBL = (DataTable)dsViewDoneZ1.Tables["Tbl_ViewDoneZ"].Copy();
+                SourceTBL = (DataTable)dsViewDoneZ1.Tables["Done_Z"].Copy();
                 dgvViewDoneZ.DataSource = SourceTBL;
             }
             catch (Exception ex)
@@ -257,21 +246,10 @@ namespace Zalvorix
 
         private void nudCodeID_ValueChanged(object sender, EventArgs e)
         {
-            string CodeIDText = (string)nudCodeID.Text.Trim();
-            switch (CodeIDText)
-            {
-                case "-":
-                    CodeID = 0;
-                    break;
-                case "0":
-                    CodeID = Convert.ToInt64(nudCodeID.Text);
-                    break;
-                case "-0":
-                    Interaction.Beep();
-                    CodeID = 0;
-                    nudCodeID.Text = "";
-                    break;
-            }
+            string CodeIDText = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(nudCodeID.Text.Trim());
+            if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) CodeID = 0;
+            else if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) CodeID = Convert.ToInt64(nudCodeID.Text);
+            else if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046)) { Interaction.Beep(); CodeID = 0; nudCodeID.Text = ""; }
         }
 
         private void cbxType_TextChanged(object sender, EventArgs e)

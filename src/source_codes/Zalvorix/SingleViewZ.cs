@@ -45,97 +45,97 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetSelectedRows(object e)
+		internal static object pCB7PuhxcNLsFP4f04pb(object e)
 		{
 			return ((DataGridView)e).SelectedRows;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetSelectedRowAt(object e, int o)
+		internal static object lpE779hxLTfZ8nfpL7tS(object e, int o)
 		{
 			return ((DataGridViewSelectedRowCollection)e)[o];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetRowCells(object e)
+		internal static object KFKyLPhxqHnlvYqOPkWd(object e)
 		{
 			return ((DataGridViewRow)e).Cells;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetCellByName(object e, object o)
+		internal static object WE7qcQhxO7PDJeGUnsbZ(object e, object o)
 		{
 			return ((DataGridViewCellCollection)e)[(string)o];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetCellValue(object e)
+		internal static object An6mkGhxKejTdB69NDpa(object e)
 		{
 			return ((DataGridViewCell)e).Value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetBandIndex(object e)
+		internal static int iNTVDyhxNoMl2wwlRbFv(object e)
 		{
 			return ((DataGridViewBand)e).Index;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetGridRows(object e)
+		internal static object r1KoXuhxC1hBHI2vcaYU(object e)
 		{
 			return ((DataGridView)e).Rows;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetRowCount(object e)
+		internal static int CDuFdZhxW2xpbWh2IR9D(object e)
 		{
 			return ((DataGridViewRowCollection)e).Count;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlEnabled(object e, bool o)
+		internal static void UQxKLShxMbwyI01McvjX(object e, bool o)
 		{
 			((Control)e).Enabled = o;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ClearGridSelection(object e)
+		internal static void JvVEmthx4fAsZu5QnJK8(object e)
 		{
 			((DataGridView)e).ClearSelection();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetRowAt(object e, int o)
+		internal static object VQoO4vhxzDJisCDrlLkl(object e, int o)
 		{
 			return ((DataGridViewRowCollection)e)[o];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetBandSelected(object e, bool o)
+		internal static void vZAlnGhBfXvIEDvGkmpq(object e, bool o)
 		{
 			((DataGridViewBand)e).Selected = o;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControlText(object e)
+		internal static object AiMgZshBhMHC7ULADyct(object e)
 		{
 			return ((Control)e).Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object ConvertObjectValue(object e)
+		internal static object f5ImqwhBrRhSUQfqgBYd(object e)
 		{
 			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool StringsEqual(object e, object o)
+		internal static bool RaTr8UhBY8NTtwwgBw9D(object e, object o)
 		{
 			return (string)e == (string)o;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static long ToInt64(object e)
+		internal static long Hj8HW4hBxYMFtCqL7Bik(object e)
 		{
 			return Convert.ToInt64((string)e);
 		}
@@ -147,97 +147,97 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeSessionHook1()
+		internal static void Q9AJgQhB19rMTjRgexDk()
 		{
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetMdiParent(object e)
+		internal static object zoZPkqhBd0GAwfj9T59t(object e)
 		{
 			return ((Form)e).MdiParent;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetMdiParent(object e, object o)
+		internal static void LxUs3UhBIykqZGhEaFsh(object e, object o)
 		{
 			((Form)e).MdiParent = (Form)o;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ShowControl(object e)
+		internal static void SlsCp7hBjtPS2OXaHcHw(object e)
 		{
 			((Control)e).Show();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool ToBoolean(object e)
+		internal static bool VDpJS9hBVjMqdTrOcaD1(object e)
 		{
 			return Convert.ToBoolean((string)e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeSessionHook2()
+		internal static void la7JUDhBSSpCY5Jsri8H()
 		{
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeInterfaceAction(object e)
+		internal static void UdsvhXhBGIqkEmsBsgwY(object e)
 		{
 			((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetDataSetTables(object e)
+		internal static object MqsZ2ehBedeHWSdBkCyK(object e)
 		{
 			return ((dsViewZ)e).Tables;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetTableByName(object e, object o)
+		internal static object wAtyvihBniMnaehnG5cw(object e, object o)
 		{
 			return ((DataTableCollection)e)[(string)o];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetTableRows(object e)
+		internal static object D22oOqhBtesIuimLxb3C(object e)
 		{
 			return ((DataTable)e).Rows;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object FindRow(object e, object o)
+		internal static object smSPwUhBlu6iaVkxl0Nd(object e, object o)
 		{
 			return ((DataRowCollection)e).Find((object[])o);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void HandleObjectA(object e)
+		internal static void oSVceyhBZ2kChXhRK570(object e)
 		{
 			VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.A8pikkxcYE0(e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeSessionHook3()
+		internal static void ntgp38hBDqeqtx2t7qkW()
 		{
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetExceptionMessage(object e)
+		internal static object g1SEEqhBi4N19yYQBDt9(object e)
 		{
 			return ((Exception)e).Message;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static DialogResult ShowMessage(object e)
+		internal static DialogResult atiBlChBsw9tDFHoOdy8(object e)
 		{
 			return MessageBox.Show((string)e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void HandleObjectB(object e)
+		internal static void OS05T9hB2ft7r0yqVZA3(object e)
 		{
 			VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.SNbik2avJhR(e);
 		}

@@ -154,7 +154,7 @@ namespace Zalvorix
 				int index = 0;
 				for (int i = 0; i < this.MyViewME.dgvME.Rows.Count; i++)
 				{
-					if (Convert.ToInt64(this.MyViewME.dgvME.Rows[i].Cells["Code"].Value) == this.FilterCodeID)
+					if (Convert.ToInt64(this.MyViewME.dgvME.Rows[i].Cells["MEIDDataGridViewTextBoxColumn"].Value) == this.FilterCodeID)
 					{
 						index = i;
 					}
@@ -171,8 +171,8 @@ namespace Zalvorix
 		{
 			try
 			{
-				this.SearchResult = this.dsAddVideoME1.Tables[0].Select(StandardModuleCode.GetFilterString("FilterClearing", this.FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
-				this.SourceTBL = StandardModuleCode.RowsToTable(this.SearchResult, this.SourceTBL);
+				this.SearchResult = this.dsAddVideoME1.Tables[0].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012), this.FilterCodeID, "", 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, 0L, false, "", ""));
+				this.SourceTBL = this.SearchResult.Length > 0 ? this.SearchResult.CopyToDataTable() : this.SourceTBL.Clone();
 				this.dgvAddVideoME.DataSource = this.SourceTBL;
 			}
 			catch (Exception ex)
@@ -188,7 +188,7 @@ namespace Zalvorix
 			this.WindowState = FormWindowState.Maximized;
 			WaitFlash waitFlash = new WaitFlash();
 			waitFlash.Show();
-			this.daAddVideoME.SelectCommand.Connection.ConnectionString = StandardModuleCode.ConnectionString;
+			this.daAddVideoME.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
 			try
 			{
 				this.daAddVideoME.Fill(this.dsAddVideoME1);

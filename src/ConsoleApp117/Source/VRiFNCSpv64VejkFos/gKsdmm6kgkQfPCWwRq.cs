@@ -12,7 +12,7 @@ internal partial class gKsdmm6kgkQfPCWwRq
 	{
 		long checkValue = 0L;
 		long codeValue = 0L;
-		oymep8Yx0VH9DFybsv8h();
+		oymep8Yx0VE9DFybsv8h();
 		checkValue = Conversions.ToLong(NewLateBinding.LateIndexGet(e, new object[1] { Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(47792) }, null));
 		codeValue = Conversions.ToLong(NewLateBinding.LateIndexGet(e, new object[1] { Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476) }, null));
 		Zalvorix.PrintMFFull frmPrintMFFull = new Zalvorix.PrintMFFull();

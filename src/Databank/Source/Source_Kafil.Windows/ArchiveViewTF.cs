@@ -1,4 +1,3 @@
-using Zalvorix.Class;
 using Microsoft.VisualBasic;
 using System;
 using System.Data;

@@ -53,11 +53,5 @@ namespace Zalvorix
 
             tokwkyowJR.Enabled = true;
         }
-
-        private string SelectedCellText(int columnKey)
-        {
-            string columnName = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(columnKey);
-            return ParentArchiveVeiwZ.dgvZ.SelectedRows[0].Cells[columnName].Value.ToString();
-        }
     }
 }

@@ -13,7 +13,7 @@ namespace Zalvorix {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class RefMTypeDataTable : global::System.Data.TypedTableBase<RefMTypeRow> {
+        public partial class RefMTypeDataTable : global::System.Data.TypedTableBase<RefMTypeRow> {
             
             private global::System.Data.DataColumn columnRefMTypeID;
             

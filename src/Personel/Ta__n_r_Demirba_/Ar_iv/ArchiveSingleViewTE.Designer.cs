@@ -205,19 +205,19 @@ namespace Zalvorix
 		internal static object GetText(object e) => ((Control)e).Text;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object CallValueHelper(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static object ConvertText(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool StringEquals(object e, object o) => (string)e == (string)o;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int GetStringLength(object e) => ((string)e).Length;
+		internal static int GetTextSize(object e) => ((string)e).Length;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static long StringToInt64(object e) => Convert.ToInt64((string)e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object CallInt64Helper(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		internal static object FormatValue(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetBaseCollectionCount(object e) => ((BaseCollection)e).Count;

@@ -108,8 +108,7 @@ namespace Zalvorix
         {            
             try
             {
-                SearchResult = this.dsViewDoneTF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77394)].Select(
-                    $"((Convert(isnull(MobayeNO,-1),'System.String') like '{EscapeFilterValue(MobayeNO)}') and ((Convert(isnull(Tarikh,0),'System.Int64')  not in ({0})) or (Tarikh>= {SearchStartDate} and Tarikh< {SearchEndDate}) )  and (IsNull(CodeRahgiri,-1)=-1 or CodeRahgiri like '{EscapeFilterValue(this.CodeRahgiri)}') and ({CodeID}=0 or IsNull(CodeID,-1)={CodeID}) and (Type like '{EscapeFilterValue(Type)}' or '' = '{EscapeFilterValue(Type)}') and (MalekName like '{EscapeFilterValue(MalekName)}') and (MalekCodeMelli like '{EscapeFilterValue(MalekCodeMelli)}') and (TarafName like '{EscapeFilterValue(TarafName)}') and (TarafCodeMelli like '{EscapeFilterValue(TarafCodeMelli)}' or '' = '{EscapeFilterValue(TarafCodeMelli)}') and (Moshaver like '{EscapeFilterValue(Moshaver)}' or '' ='{EscapeFilterValue(Moshaver)}') )");
+                SearchResult = this.dsViewDoneTF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77394)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186), MobayeNO, CodeRahgiri, CodeID, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver, SearchStartDate, SearchEndDate));
                 this.SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : this.SourceTBL.Clone();
                 this.dgvViewDoneTF.DataSource = this.SourceTBL;
             }
@@ -182,7 +181,7 @@ namespace Zalvorix
 
         private void CodeID_TextChanged(object sender, EventArgs e)
         { // متد کشف کد ردیف
-            var Jaee = this.FJLi5u6Hc77.Text.Trim();
+            var Jaee = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.FJLi5u6Hc77.Text.Trim());
             if (Jaee == null)
                 return;
             if (Jaee == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))

@@ -84,11 +84,11 @@ namespace Zalvorix
 			
 			try
 			{
-				PostID = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
-				Ian = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
-				IDdgv = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
-				Kharid0Forosh1 = (string)(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString());
-				CallOffer = boolB(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
+				PostID = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
+				Ian = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
+				IDdgv = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+				Kharid0Forosh1 = (string)(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString());
+				CallOffer = boolB(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
 			}
 			catch (System.Exception)
 			{
@@ -118,18 +118,18 @@ namespace Zalvorix
 				ArchiveHistorySQL HistoryRow = new ArchiveHistorySQL();
 				SingleWithShopSQL SingleRow = new SingleWithShopSQL();
 				
-				int RowsCount = dgvZ.Rows.Count;
+				int RowsCount = dgvZ.SelectedRows.Count;
 				
 				WaitFlash WaitForm = new WaitFlash();
 				WaitForm.Show();
 				
 				for (int CountNewArchive = 0; CountNewArchive < RowsCount; CountNewArchive++)
 				{
-					PostID = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
-					Ian = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
-					IDdgv = longN(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
-					Kharid0Forosh1 = (string)(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString());
-					CallOffer = boolB(dgvZ.Rows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
+					PostID = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(58880)].Value);
+					Ian = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
+					IDdgv = longN(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+					Kharid0Forosh1 = (string)(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8686)].Value.ToString());
+					CallOffer = boolB(dgvZ.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
 					
 					HistoryRow.PostID = PostID.ToString();
 					HistoryRow.Ian = Ian.ToString();
@@ -201,10 +201,10 @@ namespace Zalvorix
 				return;
 			}
 			
-			Main.waitFormClose((Main)(this.Owner), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
+			B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.l0WWohhIAJo(this.MdiParent, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
 			x = new ArchiveSingleViewZ();
 			x.ParentArchiveVeiwZ = this;
-			x.Owner = this.Owner;
+			x.MdiParent = this.MdiParent;
 			x.Show();
 		}
 
@@ -228,17 +228,17 @@ namespace Zalvorix
 				return;
 			}
 			
-			Main.waitFormClose((Main)(this.Owner), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
+			B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.l0WWohhIAJo(this.MdiParent, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
 			x = new ArchiveSingleViewZ();
 			x.ParentArchiveVeiwZ = this;
-			x.Owner = this.Owner;
+			x.MdiParent = this.MdiParent;
 			x.Show();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ArchiveViewZ_FormClosed(System.Object e, System.Windows.Forms.FormClosedEventArgs o)
 		{
-			Main.waitFormClose((Main)(this.Owner), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
+			B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.l0WWohhIAJo(this.MdiParent, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(67688));
 		}
 
 	}

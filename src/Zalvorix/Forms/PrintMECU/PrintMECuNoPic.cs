@@ -180,7 +180,7 @@ namespace Zalvorix
             this.lblMahdode.Name = "lblMahdode";
             this.lblMahdode.Size = new System.Drawing.Size(95, 90);
             this.lblMahdode.TabIndex = 6;
-            this.lblMahdode.Text = "";
+            this.lblMahdode.Text = "محدوده آدرس";
             this.lblMahdode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtEjare
@@ -202,7 +202,7 @@ namespace Zalvorix
             this.lblGachBori.Name = "lblGachBori";
             this.lblGachBori.Size = new System.Drawing.Size(95, 20);
             this.lblGachBori.TabIndex = 60;
-            this.lblGachBori.Text = "";
+            this.lblGachBori.Text = "گچ بری";
             this.lblGachBori.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblEjare
@@ -213,7 +213,7 @@ namespace Zalvorix
             this.lblEjare.Name = "lblEjare";
             this.lblEjare.Size = new System.Drawing.Size(95, 68);
             this.lblEjare.TabIndex = 13;
-            this.lblEjare.Text = "";
+            this.lblEjare.Text = "اجاره";
             this.lblEjare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtCodeID
@@ -246,7 +246,7 @@ namespace Zalvorix
             this.lblPolPish.Name = "lblPolPish";
             this.lblPolPish.Size = new System.Drawing.Size(95, 68);
             this.lblPolPish.TabIndex = 1;
-            this.lblPolPish.Text = "";
+            this.lblPolPish.Text = "ودیعه";
             this.lblPolPish.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblNaghashi
@@ -257,7 +257,7 @@ namespace Zalvorix
             this.lblNaghashi.Name = "lblNaghashi";
             this.lblNaghashi.Size = new System.Drawing.Size(95, 20);
             this.lblNaghashi.TabIndex = 59;
-            this.lblNaghashi.Text = "";
+            this.lblNaghashi.Text = "نقاشی";
             this.lblNaghashi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtParking
@@ -278,7 +278,7 @@ namespace Zalvorix
             this.lblAnbari.Name = "lblAnbari";
             this.lblAnbari.Size = new System.Drawing.Size(95, 20);
             this.lblAnbari.TabIndex = 58;
-            this.lblAnbari.Text = "";
+            this.lblAnbari.Text = "انباری";
             this.lblAnbari.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtHeader
@@ -310,7 +310,7 @@ namespace Zalvorix
             this.lblParking.Name = "lblParking";
             this.lblParking.Size = new System.Drawing.Size(95, 45);
             this.lblParking.TabIndex = 26;
-            this.lblParking.Text = "";
+            this.lblParking.Text = "پارکینگ";
             this.lblParking.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // chkNaghashi
@@ -360,7 +360,7 @@ namespace Zalvorix
             this.lblAnten.Name = "lblAnten";
             this.lblAnten.Size = new System.Drawing.Size(95, 20);
             this.lblAnten.TabIndex = 54;
-            this.lblAnten.Text = "";
+            this.lblAnten.Text = "آنتن مرکزی";
             this.lblAnten.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblIfon
@@ -371,7 +371,7 @@ namespace Zalvorix
             this.lblIfon.Name = "lblIfon";
             this.lblIfon.Size = new System.Drawing.Size(95, 20);
             this.lblIfon.TabIndex = 53;
-            this.lblIfon.Text = "";
+            this.lblIfon.Text = "آیفون تصویری";
             this.lblIfon.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblSalSakht
@@ -382,7 +382,7 @@ namespace Zalvorix
             this.lblSalSakht.Name = "lblSalSakht";
             this.lblSalSakht.Size = new System.Drawing.Size(95, 45);
             this.lblSalSakht.TabIndex = 24;
-            this.lblSalSakht.Text = "";
+            this.lblSalSakht.Text = "سال ساخت";
             this.lblSalSakht.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblShomine
@@ -393,7 +393,7 @@ namespace Zalvorix
             this.lblShomine.Name = "lblShomine";
             this.lblShomine.Size = new System.Drawing.Size(95, 20);
             this.lblShomine.TabIndex = 52;
-            this.lblShomine.Text = "";
+            this.lblShomine.Text = "شومینه";
             this.lblShomine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblMetrajBana
@@ -404,7 +404,7 @@ namespace Zalvorix
             this.lblMetrajBana.Name = "lblMetrajBana";
             this.lblMetrajBana.Size = new System.Drawing.Size(95, 45);
             this.lblMetrajBana.TabIndex = 17;
-            this.lblMetrajBana.Text = "";
+            this.lblMetrajBana.Text = "متراژ بنا";
             this.lblMetrajBana.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // chkAnten
@@ -443,7 +443,7 @@ namespace Zalvorix
             this.lblTabaghe.Name = "lblTabaghe";
             this.lblTabaghe.Size = new System.Drawing.Size(95, 45);
             this.lblTabaghe.TabIndex = 18;
-            this.lblTabaghe.Text = "";
+            this.lblTabaghe.Text = "طبقه";
             this.lblTabaghe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // chkShomine
@@ -473,7 +473,7 @@ namespace Zalvorix
             this.lblTras.Name = "lblTras";
             this.lblTras.Size = new System.Drawing.Size(95, 20);
             this.lblTras.TabIndex = 48;
-            this.lblTras.Text = "";
+            this.lblTras.Text = "تراس";
             this.lblTras.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblOtaghKhab
@@ -484,7 +484,7 @@ namespace Zalvorix
             this.lblOtaghKhab.Name = "lblOtaghKhab";
             this.lblOtaghKhab.Size = new System.Drawing.Size(95, 45);
             this.lblOtaghKhab.TabIndex = 19;
-            this.lblOtaghKhab.Text = "";
+            this.lblOtaghKhab.Text = "اتاق خواب";
             this.lblOtaghKhab.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblKomodDivari
@@ -495,7 +495,7 @@ namespace Zalvorix
             this.lblKomodDivari.Name = "lblKomodDivari";
             this.lblKomodDivari.Size = new System.Drawing.Size(95, 20);
             this.lblKomodDivari.TabIndex = 47;
-            this.lblKomodDivari.Text = "";
+            this.lblKomodDivari.Text = "کمد دیواری";
             this.lblKomodDivari.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtMetrajBana
@@ -516,7 +516,7 @@ namespace Zalvorix
             this.lblRemote.Name = "lblRemote";
             this.lblRemote.Size = new System.Drawing.Size(95, 20);
             this.lblRemote.TabIndex = 46;
-            this.lblRemote.Text = "";
+            this.lblRemote.Text = "درب ریموت";
             this.lblRemote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblEstakhr
@@ -527,7 +527,7 @@ namespace Zalvorix
             this.lblEstakhr.Name = "lblEstakhr";
             this.lblEstakhr.Size = new System.Drawing.Size(95, 20);
             this.lblEstakhr.TabIndex = 28;
-            this.lblEstakhr.Text = "";
+            this.lblEstakhr.Text = "استخر";
             this.lblEstakhr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // chkTras
@@ -592,7 +592,7 @@ namespace Zalvorix
             this.lblHoud.Name = "lblHoud";
             this.lblHoud.Size = new System.Drawing.Size(95, 20);
             this.lblHoud.TabIndex = 42;
-            this.lblHoud.Text = "";
+            this.lblHoud.Text = "هود";
             this.lblHoud.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblSona
@@ -603,7 +603,7 @@ namespace Zalvorix
             this.lblSona.Name = "lblSona";
             this.lblSona.Size = new System.Drawing.Size(95, 20);
             this.lblSona.TabIndex = 29;
-            this.lblSona.Text = "";
+            this.lblSona.Text = "سونا";
             this.lblSona.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblAsansor
@@ -614,7 +614,7 @@ namespace Zalvorix
             this.lblAsansor.Name = "lblAsansor";
             this.lblAsansor.Size = new System.Drawing.Size(95, 20);
             this.lblAsansor.TabIndex = 41;
-            this.lblAsansor.Text = "";
+            this.lblAsansor.Text = "آسانسور";
             this.lblAsansor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblJakozi
@@ -625,7 +625,7 @@ namespace Zalvorix
             this.lblJakozi.Name = "lblJakozi";
             this.lblJakozi.Size = new System.Drawing.Size(95, 20);
             this.lblJakozi.TabIndex = 30;
-            this.lblJakozi.Text = "";
+            this.lblJakozi.Text = "جکوزی";
             this.lblJakozi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblTel
@@ -636,7 +636,7 @@ namespace Zalvorix
             this.lblTel.Name = "lblTel";
             this.lblTel.Size = new System.Drawing.Size(95, 20);
             this.lblTel.TabIndex = 40;
-            this.lblTel.Text = "";
+            this.lblTel.Text = "تلفن";
             this.lblTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // chkNoorMakhfi
@@ -701,7 +701,7 @@ namespace Zalvorix
             this.lblNoorMakhfi.Name = "lblNoorMakhfi";
             this.lblNoorMakhfi.Size = new System.Drawing.Size(95, 20);
             this.lblNoorMakhfi.TabIndex = 34;
-            this.lblNoorMakhfi.Text = "";
+            this.lblNoorMakhfi.Text = "نور مخفی";
             this.lblNoorMakhfi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblServiceFarangi
@@ -712,7 +712,7 @@ namespace Zalvorix
             this.lblServiceFarangi.Name = "lblServiceFarangi";
             this.lblServiceFarangi.Size = new System.Drawing.Size(95, 20);
             this.lblServiceFarangi.TabIndex = 36;
-            this.lblServiceFarangi.Text = "";
+            this.lblServiceFarangi.Text = "سرویس فرنگی";
             this.lblServiceFarangi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblHalojen
@@ -723,7 +723,7 @@ namespace Zalvorix
             this.lblHalojen.Name = "lblHalojen";
             this.lblHalojen.Size = new System.Drawing.Size(95, 20);
             this.lblHalojen.TabIndex = 35;
-            this.lblHalojen.Text = "";
+            this.lblHalojen.Text = "هالوژن بندی";
             this.lblHalojen.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblDaftarTel

@@ -21,10 +21,10 @@ namespace Zalvorix
 
 			try
 			{
-				confirmed = Convert.ToBoolean(qPPi6AQ2fqR.SelectedRows[0].Cells["ConfermAdd"].Value);
-				codeID = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells["CodeID"].Value);
+				confirmed = Convert.ToBoolean(qPPi6AQ2fqR.SelectedRows[0].Cells["VideoDataGridViewCheckBoxColumn"].Value);
+				codeID = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
 				rowID = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells[StringTable.Items[8794]].Value);
-				format = qPPi6AQ2fqR.SelectedRows[0].Cells["VideoFormat"].Value.ToString();
+				format = qPPi6AQ2fqR.SelectedRows[0].Cells["VideoEXTDataGridViewTextBoxColumn"].Value.ToString();
 			}
 			catch (Exception)
 			{
@@ -87,10 +87,10 @@ namespace Zalvorix
 
 			try
 			{
-				i = Convert.ToBoolean(qPPi6AQ2fqR.SelectedRows[0].Cells["ConfermAdd"].Value);
-				t = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells["CodeID"].Value);
+				i = Convert.ToBoolean(qPPi6AQ2fqR.SelectedRows[0].Cells["VideoDataGridViewCheckBoxColumn"].Value);
+				t = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells["TFIDDataGridViewTextBoxColumn"].Value);
 				u = Convert.ToInt64(qPPi6AQ2fqR.SelectedRows[0].Cells[StringTable.Items[8794]].Value);
-				v = qPPi6AQ2fqR.SelectedRows[0].Cells["VideoFormat"].Value.ToString();
+				v = qPPi6AQ2fqR.SelectedRows[0].Cells["VideoEXTDataGridViewTextBoxColumn"].Value.ToString();
 			}
 			catch (Exception)
 			{
@@ -123,7 +123,7 @@ namespace Zalvorix
 		/// </summary>
 		void filterBtn_Click(object e, EventArgs o)
 		{
-			string i = (string)(txtCodeID.Text);
+			string i = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(txtCodeID.Text);
 			if (i == null)
 				return;
 			if (i == StringTable.Items[15020])

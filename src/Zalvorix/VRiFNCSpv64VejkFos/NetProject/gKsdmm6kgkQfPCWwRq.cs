@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic.CompilerServices;
 
-using VRiFNCSpv64VejkFos.My;
 
 namespace VRiFNCSpv64VejkFos
 {

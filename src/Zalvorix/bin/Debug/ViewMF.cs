@@ -1,9 +1,7 @@
 using Zalvorix;
-using Shared2;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Tester;
 
 namespace Zalvorix
 {

@@ -97,8 +97,7 @@ namespace Zalvorix
         {
             try
             {
-                this.SearchResult = this.dsViewTE1.Tables[VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55056)].Select(string.Format(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042), new object[]
-                {
+                this.SearchResult = this.dsViewTE1.Tables[VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55056)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BNOWoLlAx5O(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042),
                     this.FilterCodeID,
                     this.Type,
                     this.MetrajBanaMin,
@@ -116,7 +115,7 @@ namespace Zalvorix
                     this.Parking,
                     this.Address,
                     this.MalekName
-                }));
+                ));
                 this.SourceTBL = (DataTable)JVcZlmr74tysq8INrbUH(this.SearchResult, this.SourceTBL);
                 this.dgvTE.DataSource = this.SourceTBL;
             }

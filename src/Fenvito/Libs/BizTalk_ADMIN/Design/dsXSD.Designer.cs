@@ -2,13 +2,6 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsEditMERef")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsEditMERef : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -16,7 +9,7 @@ namespace Zalvorix {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.Serializable()]
-        public class RefMTypeDataTable : global::System.Data.TypedTableBase<RefMTypeRow> {
+        public partial class RefMTypeDataTable : global::System.Data.TypedTableBase<RefMTypeRow> {
             
             private global::System.Data.DataColumn columnRefMTypeID;
             

@@ -15,33 +15,33 @@ namespace Zalvorix {
             long codeId = 0L;
             long jobYear = 0L;
             try {
-                picCount = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
-                codeId = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
-                jobYear = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
+                picCount = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+                codeId = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
+                jobYear = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
             }
             catch (Exception) {
                 codeId = 0L;
             }
             if (codeId == 0L) return;
-            DialogResult dr = MessageBox.Show("رمز اصلی : ", "تکرار کپی عکس داده های ", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult dr = MessageBox.Show(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15074), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15154), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (dr != DialogResult.Yes) return;
             if (picCount == 0L) {
                 OMFmrQY4cm3b7PfMfYma();
                 return;
             }
             try {
-                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ copy = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), "نظارت", picCount);
+                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ copy = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538), picCount);
                 X6MudmY45IrXQwcaYkbB(copy);
                 if (copy.nQ4W7W1d9xU != 0L) return;
                 object[] keys = new object[2];
-                DataRow row = GYHizmaXARd.Tables[""].NewRow();
+                DataRow row = GYHizmaXARd.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(47686)].NewRow();
                 DataRow sourceRow = SourceTBL.NewRow();
                 keys[0] = codeId;
                 keys[1] = jobYear;
-                row = GYHizmaXARd.Tables[""].Rows.Find(keys);
+                row = GYHizmaXARd.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(47686)].Rows.Find(keys);
                 sourceRow = SourceTBL.Rows.Find(keys);
-                row["رمز"] = copy.nQ4W7W1d9xU;
-                sourceRow["رمز"] = copy.nQ4W7W1d9xU;
+                row[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = copy.nQ4W7W1d9xU;
+                sourceRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = copy.nQ4W7W1d9xU;
                 jQtizEVJbt9.Update(GYHizmaXARd);
                 UpdateParent();
                 e7aQ4pY4Jn49XVCu32YH();
@@ -61,9 +61,9 @@ namespace Zalvorix {
             long codeId = 0L;
             long jobYear = 0L;
             try {
-                picCount = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
-                codeId = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
-                jobYear = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[""].Value);
+                picCount = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8496)].Value);
+                codeId = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56242)].Value);
+                jobYear = Convert.ToInt64(ctAiSzKvf2v.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8794)].Value);
             }
             catch (Exception) {
                 codeId = 0L;
@@ -75,7 +75,7 @@ namespace Zalvorix {
             }
             ViewPic vp = new ViewPic();
             gAtuWIY4Kp5GNHHt6MYk(vp, ifrcvlY4OO4gjNb4lsYi(this));
-            vp.MyType = "نظارت";
+            vp.MyType = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538);
             vp.CodeID = codeId.ToString();
             vp.JobYear = jobYear.ToString();
             vp.PicCount = picCount;
@@ -85,15 +85,15 @@ namespace Zalvorix {
         private void txtCodeID_TextChanged(object sender, EventArgs e) {
             string tag = (string)Iy3Tx0Y4CoN0LilBFor9(Ucu9wLY4NtMZZlFG9br6(txtCodeID));
             if (tag == null) return;
-            if (tag == "") {
+            if (tag == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) {
                 FilterCodeID = 0L;
                 return;
             }
-            if (tag == "") {
+            if (tag == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) {
                 FilterCodeID = MA043QY4Mnah9MWrd4sc(Ucu9wLY4NtMZZlFG9br6(txtCodeID));
                 return;
             }
-            if (tag == "") {
+            if (tag == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046)) {
                 r8CHlsY44HulpIB0nBJ1();
                 FilterCodeID = 0L;
                 txtCodeID.Text = "";

@@ -65,7 +65,7 @@ namespace Zalvorix
             return obj.Value;
         }
 
-        internal static void SetText(object e, object o)
+        internal static void Jmtif7xfBTHEBAgGtNw2(object e, object o)
         {
             Control obj = (Control)e;
             obj.Text = (string)o;
@@ -113,18 +113,18 @@ namespace Zalvorix
             obj.Selected = o;
         }
 
-        internal static object GetText(object e)
+        internal static object w6KqWRxfe3TrSygDbRse(object e)
         {
             Control obj = (Control)e;
             return obj.Text;
         }
 
-        internal static object ConvertText(object e)
+        internal static object dH09ENxfnENmZCH0uted(object e)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
         }
 
-        internal static bool StringEquals(object e, object o)
+        internal static bool TfvAI5xftTbge2QRi2OA(object e, object o)
         {
             return (string)e == (string)o;
         }
@@ -141,12 +141,12 @@ namespace Zalvorix
             obj.BackColor = o;
         }
 
-        internal static long ParseInt64(object e)
+        internal static long VsQP6qxfD5S5I95CVCrc(object e)
         {
             return Convert.ToInt64((string)e);
         }
 
-        internal static object ConvertFromInt64(long e)
+        internal static object Ei6l2cxfi2akdDFnyEsE(long e)
         {
             return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
         }

@@ -113,7 +113,7 @@ namespace Zalvorix
             //
             this.lblSalSakht.Size = new System.Drawing.Size(95, 30);
             this.lblSalSakht.Location = new System.Drawing.Point(637, 388);
-            this.lblSalSakht.Text = "کف پوش";
+            this.lblSalSakht.Text = "سال ساخت";
             this.lblSalSakht.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSalSakht.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSalSakht.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -124,7 +124,7 @@ namespace Zalvorix
             //
             this.lblVaziat.Size = new System.Drawing.Size(95, 30);
             this.lblVaziat.Location = new System.Drawing.Point(397, 388);
-            this.lblVaziat.Text = "...";
+            this.lblVaziat.Text = "وضعیت";
             this.lblVaziat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblVaziat.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblVaziat.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -135,7 +135,7 @@ namespace Zalvorix
             //
             this.lblSabegheShoghli.Size = new System.Drawing.Size(95, 30);
             this.lblSabegheShoghli.Location = new System.Drawing.Point(157, 388);
-            this.lblSabegheShoghli.Text = "...";
+            this.lblSabegheShoghli.Text = "سابقه شغلی";
             this.lblSabegheShoghli.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSabegheShoghli.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSabegheShoghli.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -146,7 +146,7 @@ namespace Zalvorix
             //
             this.lblAddress.Size = new System.Drawing.Size(95, 30);
             this.lblAddress.Location = new System.Drawing.Point(637, 298);
-            this.lblAddress.Text = "متراژ بنا";
+            this.lblAddress.Text = "آدرس کامل";
             this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblAddress.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblAddress.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -157,7 +157,7 @@ namespace Zalvorix
             //
             this.lblLavazem.Size = new System.Drawing.Size(95, 30);
             this.lblLavazem.Location = new System.Drawing.Point(637, 328);
-            this.lblLavazem.Text = "...";
+            this.lblLavazem.Text = "وسایل و امکانات";
             this.lblLavazem.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblLavazem.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblLavazem.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -168,7 +168,7 @@ namespace Zalvorix
             //
             this.lblComment.Size = new System.Drawing.Size(95, 30);
             this.lblComment.Location = new System.Drawing.Point(637, 358);
-            this.lblComment.Text = "آدرس مستاجر";
+            this.lblComment.Text = "توضیحات";
             this.lblComment.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblComment.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblComment.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -179,7 +179,7 @@ namespace Zalvorix
             //
             this.lblTabdil.Size = new System.Drawing.Size(95, 30);
             this.lblTabdil.Location = new System.Drawing.Point(637, 268);
-            this.lblTabdil.Text = "...";
+            this.lblTabdil.Text = "شرایط تبدیل";
             this.lblTabdil.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTabdil.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTabdil.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -190,7 +190,7 @@ namespace Zalvorix
             //
             this.lblPolPish.Size = new System.Drawing.Size(95, 60);
             this.lblPolPish.Location = new System.Drawing.Point(637, 208);
-            this.lblPolPish.Text = "کد واحد";
+            this.lblPolPish.Text = "ودیعه";
             this.lblPolPish.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblPolPish.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblPolPish.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -201,7 +201,7 @@ namespace Zalvorix
             //
             this.lblEjare.Size = new System.Drawing.Size(95, 60);
             this.lblEjare.Location = new System.Drawing.Point(277, 208);
-            this.lblEjare.Text = "...";
+            this.lblEjare.Text = "اجاره";
             this.lblEjare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblEjare.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblEjare.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -212,7 +212,7 @@ namespace Zalvorix
             //
             this.lblKerkere.Size = new System.Drawing.Size(95, 20);
             this.lblKerkere.Location = new System.Drawing.Point(637, 188);
-            this.lblKerkere.Text = "...";
+            this.lblKerkere.Text = "کرکره برقی";
             this.lblKerkere.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblKerkere.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblKerkere.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -223,7 +223,7 @@ namespace Zalvorix
             //
             this.lblVitrin.Size = new System.Drawing.Size(95, 20);
             this.lblVitrin.Location = new System.Drawing.Point(637, 168);
-            this.lblVitrin.Text = "...";
+            this.lblVitrin.Text = "ویترین";
             this.lblVitrin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblVitrin.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblVitrin.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -234,7 +234,7 @@ namespace Zalvorix
             //
             this.lblGavSandogh.Size = new System.Drawing.Size(95, 20);
             this.lblGavSandogh.Location = new System.Drawing.Point(517, 188);
-            this.lblGavSandogh.Text = "آدرس";
+            this.lblGavSandogh.Text = "گاوصندوق";
             this.lblGavSandogh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblGavSandogh.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblGavSandogh.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -245,7 +245,7 @@ namespace Zalvorix
             //
             this.lblDozdGir.Size = new System.Drawing.Size(95, 20);
             this.lblDozdGir.Location = new System.Drawing.Point(517, 168);
-            this.lblDozdGir.Text = "...";
+            this.lblDozdGir.Text = "دزدگیر";
             this.lblDozdGir.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblDozdGir.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblDozdGir.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -256,7 +256,7 @@ namespace Zalvorix
             //
             this.lblGachBori.Size = new System.Drawing.Size(95, 20);
             this.lblGachBori.Location = new System.Drawing.Point(397, 188);
-            this.lblGachBori.Text = "ذکر ملک(کامنت)";
+            this.lblGachBori.Text = "گچ بری";
             this.lblGachBori.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblGachBori.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblGachBori.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -267,7 +267,7 @@ namespace Zalvorix
             //
             this.lblNaghashi.Size = new System.Drawing.Size(95, 20);
             this.lblNaghashi.Location = new System.Drawing.Point(397, 168);
-            this.lblNaghashi.Text = "ارتفاع طبقه";
+            this.lblNaghashi.Text = "نقاشی";
             this.lblNaghashi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblNaghashi.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblNaghashi.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -278,7 +278,7 @@ namespace Zalvorix
             //
             this.lblHalojen.Size = new System.Drawing.Size(95, 20);
             this.lblHalojen.Location = new System.Drawing.Point(277, 188);
-            this.lblHalojen.Text = "کد دخل";
+            this.lblHalojen.Text = "هالوژن بندی";
             this.lblHalojen.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHalojen.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblHalojen.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -289,7 +289,7 @@ namespace Zalvorix
             //
             this.lblNoorMakhfi.Size = new System.Drawing.Size(95, 20);
             this.lblNoorMakhfi.Location = new System.Drawing.Point(277, 168);
-            this.lblNoorMakhfi.Text = "اجاره";
+            this.lblNoorMakhfi.Text = "نور مخفی";
             this.lblNoorMakhfi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblNoorMakhfi.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblNoorMakhfi.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -300,7 +300,7 @@ namespace Zalvorix
             //
             this.lblAnbari.Size = new System.Drawing.Size(95, 20);
             this.lblAnbari.Location = new System.Drawing.Point(157, 188);
-            this.lblAnbari.Text = "نوع حالت";
+            this.lblAnbari.Text = "انباری";
             this.lblAnbari.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblAnbari.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblAnbari.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -311,7 +311,7 @@ namespace Zalvorix
             //
             this.lblAsansor.Size = new System.Drawing.Size(95, 20);
             this.lblAsansor.Location = new System.Drawing.Point(157, 168);
-            this.lblAsansor.Text = "...";
+            this.lblAsansor.Text = "آسانسور";
             this.lblAsansor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblAsansor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblAsansor.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -322,7 +322,7 @@ namespace Zalvorix
             //
             this.lblDastshoei.Size = new System.Drawing.Size(95, 20);
             this.lblDastshoei.Location = new System.Drawing.Point(37, 188);
-            this.lblDastshoei.Text = "...";
+            this.lblDastshoei.Text = "سرویس بهداشتی";
             this.lblDastshoei.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblDastshoei.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblDastshoei.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -333,7 +333,7 @@ namespace Zalvorix
             //
             this.lblAbdarKhane.Size = new System.Drawing.Size(95, 20);
             this.lblAbdarKhane.Location = new System.Drawing.Point(37, 168);
-            this.lblAbdarKhane.Text = "کد دفترچه ملک";
+            this.lblAbdarKhane.Text = "آبدارخانه";
             this.lblAbdarKhane.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblAbdarKhane.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblAbdarKhane.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -344,7 +344,7 @@ namespace Zalvorix
             //
             this.lblErtefa.Size = new System.Drawing.Size(80, 30);
             this.lblErtefa.Location = new System.Drawing.Point(652, 138);
-            this.lblErtefa.Text = "تعداد تلفن";
+            this.lblErtefa.Text = "ارتفاع سقف";
             this.lblErtefa.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblErtefa.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblErtefa.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -355,7 +355,7 @@ namespace Zalvorix
             //
             this.lblArz.Size = new System.Drawing.Size(80, 30);
             this.lblArz.Location = new System.Drawing.Point(652, 108);
-            this.lblArz.Text = "...";
+            this.lblArz.Text = "عرض";
             this.lblArz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblArz.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblArz.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -366,7 +366,7 @@ namespace Zalvorix
             //
             this.lblMetrajBana.Size = new System.Drawing.Size(80, 30);
             this.lblMetrajBana.Location = new System.Drawing.Point(652, 78);
-            this.lblMetrajBana.Text = "نام صاحب خانه";
+            this.lblMetrajBana.Text = "متراژ بنا";
             this.lblMetrajBana.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMetrajBana.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMetrajBana.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -377,7 +377,7 @@ namespace Zalvorix
             //
             this.lblType.Size = new System.Drawing.Size(80, 30);
             this.lblType.Location = new System.Drawing.Point(652, 48);
-            this.lblType.Text = "تاریخ ذخیره";
+            this.lblType.Text = "نوع";
             this.lblType.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblType.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblType.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -388,7 +388,7 @@ namespace Zalvorix
             //
             this.lblTedadOtagh.Size = new System.Drawing.Size(80, 30);
             this.lblTedadOtagh.Location = new System.Drawing.Point(472, 138);
-            this.lblTedadOtagh.Text = "...";
+            this.lblTedadOtagh.Text = "تعداد اتاق";
             this.lblTedadOtagh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTedadOtagh.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTedadOtagh.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -399,7 +399,7 @@ namespace Zalvorix
             //
             this.lblTedadVahed.Size = new System.Drawing.Size(80, 30);
             this.lblTedadVahed.Location = new System.Drawing.Point(472, 108);
-            this.lblTedadVahed.Text = "تعداد پارکینگ";
+            this.lblTedadVahed.Text = "تعداد واحد";
             this.lblTedadVahed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTedadVahed.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTedadVahed.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -410,7 +410,7 @@ namespace Zalvorix
             //
             this.lblTedadTabaghe.Size = new System.Drawing.Size(80, 30);
             this.lblTedadTabaghe.Location = new System.Drawing.Point(472, 78);
-            this.lblTedadTabaghe.Text = "نام مالک";
+            this.lblTedadTabaghe.Text = "تعداد طبقات";
             this.lblTedadTabaghe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTedadTabaghe.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTedadTabaghe.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -421,7 +421,7 @@ namespace Zalvorix
             //
             this.lblTabaghe.Size = new System.Drawing.Size(80, 30);
             this.lblTabaghe.Location = new System.Drawing.Point(472, 48);
-            this.lblTabaghe.Text = "...";
+            this.lblTabaghe.Text = "طبقه";
             this.lblTabaghe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTabaghe.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTabaghe.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -432,7 +432,7 @@ namespace Zalvorix
             //
             this.lblKaf.Size = new System.Drawing.Size(80, 30);
             this.lblKaf.Location = new System.Drawing.Point(292, 138);
-            this.lblKaf.Text = "تعداد طبقه";
+            this.lblKaf.Text = "کف";
             this.lblKaf.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblKaf.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblKaf.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -443,7 +443,7 @@ namespace Zalvorix
             //
             this.lblNamaDakhel.Size = new System.Drawing.Size(80, 30);
             this.lblNamaDakhel.Location = new System.Drawing.Point(292, 108);
-            this.lblNamaDakhel.Text = "تلفن مستاجر";
+            this.lblNamaDakhel.Text = "نمای داخل";
             this.lblNamaDakhel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblNamaDakhel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblNamaDakhel.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -454,7 +454,7 @@ namespace Zalvorix
             //
             this.lblMetrajBalkon.Size = new System.Drawing.Size(80, 30);
             this.lblMetrajBalkon.Location = new System.Drawing.Point(292, 78);
-            this.lblMetrajBalkon.Text = "حوضه آپ.کدخل";
+            this.lblMetrajBalkon.Text = "بالکن";
             this.lblMetrajBalkon.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMetrajBalkon.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMetrajBalkon.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -465,7 +465,7 @@ namespace Zalvorix
             //
             this.lblMetrajZirZamin.Size = new System.Drawing.Size(80, 30);
             this.lblMetrajZirZamin.Location = new System.Drawing.Point(292, 48);
-            this.lblMetrajZirZamin.Text = "...";
+            this.lblMetrajZirZamin.Text = "زیرزمین";
             this.lblMetrajZirZamin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMetrajZirZamin.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMetrajZirZamin.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -476,7 +476,7 @@ namespace Zalvorix
             //
             this.lblParking.Size = new System.Drawing.Size(80, 30);
             this.lblParking.Location = new System.Drawing.Point(112, 138);
-            this.lblParking.Text = "درب گاراژ";
+            this.lblParking.Text = "پارکینگ";
             this.lblParking.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblParking.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblParking.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -487,7 +487,7 @@ namespace Zalvorix
             //
             this.lblTedadTel.Size = new System.Drawing.Size(80, 30);
             this.lblTedadTel.Location = new System.Drawing.Point(112, 108);
-            this.lblTedadTel.Text = "تلفن آپارتمان";
+            this.lblTedadTel.Text = "تعداد تلفن";
             this.lblTedadTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTedadTel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblTedadTel.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -498,7 +498,7 @@ namespace Zalvorix
             //
             this.lblSarmayesh.Size = new System.Drawing.Size(80, 30);
             this.lblSarmayesh.Location = new System.Drawing.Point(112, 78);
-            this.lblSarmayesh.Text = "تلفن منشی";
+            this.lblSarmayesh.Text = "سرمایش";
             this.lblSarmayesh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSarmayesh.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSarmayesh.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -509,7 +509,7 @@ namespace Zalvorix
             //
             this.lblGarmayesh.Size = new System.Drawing.Size(80, 30);
             this.lblGarmayesh.Location = new System.Drawing.Point(112, 48);
-            this.lblGarmayesh.Text = "...";
+            this.lblGarmayesh.Text = "گرمایش";
             this.lblGarmayesh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblGarmayesh.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblGarmayesh.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1027,7 +1027,7 @@ namespace Zalvorix
             //
             this.lblMalekAddress.Size = new System.Drawing.Size(95, 30);
             this.lblMalekAddress.Location = new System.Drawing.Point(637, 478);
-            this.lblMalekAddress.Text = "تماس دفترچه";
+            this.lblMalekAddress.Text = "آدرس مالک";
             this.lblMalekAddress.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMalekAddress.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMalekAddress.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1047,7 +1047,7 @@ namespace Zalvorix
             //
             this.lblHNGmobile.Size = new System.Drawing.Size(95, 30);
             this.lblHNGmobile.Location = new System.Drawing.Point(157, 448);
-            this.lblHNGmobile.Text = "...";
+            this.lblHNGmobile.Text = "موبایل هماهنگی";
             this.lblHNGmobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHNGmobile.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblHNGmobile.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1067,7 +1067,7 @@ namespace Zalvorix
             //
             this.lblHNGtel.Size = new System.Drawing.Size(95, 30);
             this.lblHNGtel.Location = new System.Drawing.Point(397, 448);
-            this.lblHNGtel.Text = "تلفن همراه";
+            this.lblHNGtel.Text = "تلفن هماهنگی";
             this.lblHNGtel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHNGtel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblHNGtel.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1087,7 +1087,7 @@ namespace Zalvorix
             //
             this.lblSaveDate.Size = new System.Drawing.Size(95, 30);
             this.lblSaveDate.Location = new System.Drawing.Point(157, 478);
-            this.lblSaveDate.Text = "گاو صندوق";
+            this.lblSaveDate.Text = "تاریخ ثبت";
             this.lblSaveDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSaveDate.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSaveDate.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1098,7 +1098,7 @@ namespace Zalvorix
             //
             this.lblHNGname.Size = new System.Drawing.Size(95, 30);
             this.lblHNGname.Location = new System.Drawing.Point(637, 448);
-            this.lblHNGname.Text = "وضعیت آپارتمان";
+            this.lblHNGname.Text = "هماهنگ کننده";
             this.lblHNGname.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHNGname.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblHNGname.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1118,7 +1118,7 @@ namespace Zalvorix
             //
             this.lblMalekMobile.Size = new System.Drawing.Size(95, 30);
             this.lblMalekMobile.Location = new System.Drawing.Point(157, 418);
-            this.lblMalekMobile.Text = "متراژ زیر زمین";
+            this.lblMalekMobile.Text = "موبایل مالک";
             this.lblMalekMobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMalekMobile.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMalekMobile.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1138,7 +1138,7 @@ namespace Zalvorix
             //
             this.lblMalekTel.Size = new System.Drawing.Size(95, 30);
             this.lblMalekTel.Location = new System.Drawing.Point(397, 418);
-            this.lblMalekTel.Text = "...";
+            this.lblMalekTel.Text = "تلفن مالک";
             this.lblMalekTel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMalekTel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMalekTel.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1170,7 +1170,7 @@ namespace Zalvorix
             //
             this.lblMalekName.Size = new System.Drawing.Size(95, 30);
             this.lblMalekName.Location = new System.Drawing.Point(637, 418);
-            this.lblMalekName.Text = "کارت خانه";
+            this.lblMalekName.Text = "مالک";
             this.lblMalekName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblMalekName.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMalekName.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1238,105 +1238,11 @@ namespace Zalvorix
             this.ResumeLayout(false);
         }
         #region Arguments
-        private System.Windows.Forms.Label lblSalSakht;
-        private System.Windows.Forms.Label lblVaziat;
-        private System.Windows.Forms.Label lblSabegheShoghli;
-        private System.Windows.Forms.Label lblAddress;
-        private System.Windows.Forms.Label lblLavazem;
-        private System.Windows.Forms.Label lblComment;
-        private System.Windows.Forms.Label lblTabdil;
-        private System.Windows.Forms.Label lblPolPish;
-        private System.Windows.Forms.Label lblEjare;
-        private System.Windows.Forms.Label lblKerkere;
-        private System.Windows.Forms.Label lblVitrin;
-        private System.Windows.Forms.Label lblGavSandogh;
-        private System.Windows.Forms.Label lblDozdGir;
-        private System.Windows.Forms.Label lblGachBori;
-        private System.Windows.Forms.Label lblNaghashi;
-        private System.Windows.Forms.Label lblHalojen;
-        private System.Windows.Forms.Label lblNoorMakhfi;
-        private System.Windows.Forms.Label lblAnbari;
-        private System.Windows.Forms.Label lblAsansor;
-        private System.Windows.Forms.Label lblDastshoei;
         private System.Windows.Forms.Label lblAbdarKhane;
-        private System.Windows.Forms.Label lblErtefa;
-        private System.Windows.Forms.Label lblArz;
-        private System.Windows.Forms.Label lblMetrajBana;
-        private System.Windows.Forms.Label lblType;
-        private System.Windows.Forms.Label lblTedadOtagh;
         private System.Windows.Forms.Label lblTedadVahed;
-        private System.Windows.Forms.Label lblTedadTabaghe;
-        private System.Windows.Forms.Label lblTabaghe;
-        private System.Windows.Forms.Label lblKaf;
-        private System.Windows.Forms.Label lblNamaDakhel;
-        private System.Windows.Forms.Label lblMetrajBalkon;
-        private System.Windows.Forms.Label lblMetrajZirZamin;
-        private System.Windows.Forms.Label lblParking;
-        private System.Windows.Forms.Label lblTedadTel;
-        private System.Windows.Forms.Label lblSarmayesh;
-        private System.Windows.Forms.Label lblGarmayesh;
-        private System.Windows.Forms.TextBox txtSalSakht;
-        private System.Windows.Forms.TextBox txtVaziat;
-        private System.Windows.Forms.TextBox txtSabegheShoghli;
-        private System.Windows.Forms.TextBox txtComment;
-        private System.Windows.Forms.TextBox txtLavazem;
-        private System.Windows.Forms.TextBox txtAddress;
-        private System.Windows.Forms.TextBox txtTabdil;
-        private System.Windows.Forms.TextBox txtPolPish;
-        private System.Windows.Forms.TextBox txtEjare;
-        private System.Windows.Forms.TextBox txtErtefa;
-        private System.Windows.Forms.TextBox txtArz;
-        private System.Windows.Forms.TextBox txtMetrajBana;
-        private System.Windows.Forms.TextBox txtType;
-        private System.Windows.Forms.TextBox txtTedadOtagh;
-        private System.Windows.Forms.TextBox txtTedadVahed;
-        private System.Windows.Forms.TextBox txtTedadTabaghe;
-        private System.Windows.Forms.TextBox txtTabaghe;
-        private System.Windows.Forms.TextBox txtKaf;
-        private System.Windows.Forms.TextBox txtNamaDakhel;
-        private System.Windows.Forms.TextBox txtMetrajBalkon;
-        private System.Windows.Forms.TextBox txtMetrajZirZamin;
-        private System.Windows.Forms.TextBox txtParking;
-        private System.Windows.Forms.TextBox txtTedadTel;
-        private System.Windows.Forms.TextBox txtSarmayesh;
-        private System.Windows.Forms.TextBox txtGarmayesh;
-        private System.Windows.Forms.TextBox txtCodeID;
-        private System.Windows.Forms.TextBox txtEF;
-        private System.Windows.Forms.TextBox txtTitleType;
-        private System.Windows.Forms.CheckBox chkKerkere;
-        private System.Windows.Forms.CheckBox chkVitrin;
-        private System.Windows.Forms.CheckBox chkGavSandogh;
-        private System.Windows.Forms.CheckBox chkDozdGir;
-        private System.Windows.Forms.CheckBox chkGachBori;
-        private System.Windows.Forms.CheckBox chkNaghashi;
-        private System.Windows.Forms.CheckBox chkHalojen;
-        private System.Windows.Forms.CheckBox chkNoorMakhfi;
-        private System.Windows.Forms.CheckBox chkAnbari;
-        private System.Windows.Forms.CheckBox chkAsansor;
-        private System.Windows.Forms.CheckBox chkDastshoei;
-        private System.Windows.Forms.CheckBox chkAbdarKhane;
         private System.Windows.Forms.GroupBox grpMain;
-        private System.Windows.Forms.TextBox txtSaveDate;
-        private System.Windows.Forms.TextBox txtMalekAddress;
-        private System.Windows.Forms.Label lblMalekAddress;
-        private System.Windows.Forms.TextBox txtHNGmobile;
-        private System.Windows.Forms.Label lblHNGmobile;
-        private System.Windows.Forms.TextBox txtHNGtel;
-        private System.Windows.Forms.Label lblHNGtel;
-        private System.Windows.Forms.TextBox txtHNGname;
         private System.Windows.Forms.Label lblSaveDate;
-        private System.Windows.Forms.Label lblHNGname;
-        private System.Windows.Forms.TextBox txtMalekMobile;
-        private System.Windows.Forms.Label lblMalekMobile;
-        private System.Windows.Forms.TextBox txtMalekTel;
-        private System.Windows.Forms.Label lblMalekTel;
         private System.Windows.Forms.TextBox txtCodeTitle;
-        private System.Windows.Forms.TextBox txtMalekName;
-        private System.Windows.Forms.Label lblMalekName;
-        private System.Windows.Forms.Label lblDaftarTel;
-        private System.Windows.Forms.Label lblDaftarAddress;
-        private System.Windows.Forms.Label lblDaftarMobile;
-        private System.Windows.Forms.Label lblDaftarName;
         #endregion
     }
 }

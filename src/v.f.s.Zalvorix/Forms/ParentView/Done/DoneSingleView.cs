@@ -1,21 +1,3 @@
-using Zalvorix.Components;
-using Zalvorix.Components.XtraGrid.Column;
-using Zalvorix.Core;
-using Zalvorix.Core.Controllers.Admin.Admin;
-using Zalvorix.Core.Controllers.Admin.LogController;
-using Zalvorix.Core.Controllers.Admin.PrintingStaffController;
-using Zalvorix.Core.Controllers.Messaging;
-using Zalvorix.Core.Controllers.PlanController;
-using Zalvorix.Core.Controllers.VacationController;
-using Zalvorix.Core.Controllers.WorkshopController;
-using Zalvorix.Core.Repositories;
-using Zalvorix.Core.Repositories.Done;
-using Zalvorix.Core.Repositories.Plan;
-using Zalvorix.Core.Security;
-using Zalvorix.Forms.Addition;
-using Zalvorix.Forms.ParentView.Print.Location;
-using Zalvorix.Forms.ParentView.Theory;
-using Zalvorix.Forms.ParentView.Theory.OrderingRM.Single;
 using System;
 using System.Windows.Forms;
 

@@ -4,13 +4,6 @@ namespace Zalvorix {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInsertMFRef")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 public partial class dsInsertMFRef : global::System.Data.DataSet {
         
         /// <summary>
@@ -19,7 +12,7 @@ public partial class dsInsertMFRef : global::System.Data.DataSet {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-public class RefCabinetDataTable : global::System.Data.TypedTableBase<RefCabinetRow> {
+public partial class RefCabinetDataTable : global::System.Data.TypedTableBase<RefCabinetRow> {
             
             private global::System.Data.DataColumn columnRefCabinetID;
             
@@ -205,7 +198,7 @@ public class RefCabinetDataTable : global::System.Data.TypedTableBase<RefCabinet
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-public class RefSarmayeshDataTable : global::System.Data.TypedTableBase<RefSarmayeshRow> {
+public partial class RefSarmayeshDataTable : global::System.Data.TypedTableBase<RefSarmayeshRow> {
         }
     }
 }

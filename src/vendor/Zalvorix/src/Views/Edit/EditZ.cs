@@ -120,7 +120,7 @@ namespace Zalvorix
                     R[StringTable.Get(7766)] = txtField12.Text;
                     R[StringTable.Get(7374)] = txtField13.Text;
                     R[StringTable.Get(7912)] = txtField14.Text;
-                    R[StringTable.Get(8016)] = AppState.CurrentUser;
+                    R[StringTable.Get(8016)] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
                     R[StringTable.Get(8128)] = GetEditDate();
                     R[StringTable.Get(2804)] = GetEditTime();
                     R[StringTable.Get(8232)] = GetEditDay();
@@ -139,7 +139,7 @@ namespace Zalvorix
                     {
                         MyViewZ.dsViewZ1.Clear();
                         MyViewZ.olda_ViewZ.Fill(MyViewZ.dsViewZ1);
-                        MyViewZ.Refresh();
+                        MyViewZ.Filtering();
                         MyViewZ.dgvZ.Select();
                         int selIndex = 0;
                         for (int ri = 0; ri < MyViewZ.dgvZ.Rows.Count; ri++)
@@ -162,10 +162,6 @@ namespace Zalvorix
         private void btnCancel_Click(object e, EventArgs o)
         {
             this.Close();
-        }
-
-        private void EditZ_Load(object e, EventArgs o)
-        {
         }
 
     }

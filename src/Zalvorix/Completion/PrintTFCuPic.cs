@@ -1,0 +1,7 @@
+namespace Zalvorix
+{
+	public partial class PrintTFCuPic
+	{
+		internal static void QNWgemBRnWYrKZagy0Zw(object e) { }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Zalvorix.Properties
+{
+	// The typed-DataSet generator's resource text that dsDoneView's rows read (src/Zalvorix/dsDoneView.3.Designer.cs).
+	internal static partial class Resources
+	{
+		internal const string CannotGetStronglyTypedValue = "Cannot get value because it is DBNull.";
+	}
+}
