@@ -24,11 +24,7 @@ internal static class EncodedStrings
 
 internal static class StringStore { internal static string Get(int id) => lO4W7K53Qvi(id); }
 internal static class StringResources { internal static readonly Reader Table = new Reader(); }
-internal static class TextResources
-{
-	internal static readonly Reader Instance = new Reader();
-	internal static readonly Reader StringTable = new Reader();
-}
+internal static class TextResources { internal static readonly Reader Instance = new Reader(); }
 internal static class StringDecoder { internal static string Get(int id) => lO4W7K53Qvi(id); }
 internal static class AppStrings { internal static readonly Reader Store = new Reader(); }
 internal static class EncryptedStrings { internal static string Get(int id) => lO4W7K53Qvi(id); }
@@ -36,7 +32,6 @@ internal static class EncodedText { internal static string Get(int id) => lO4W7K
 internal static class ProtectedStrings { internal static string Get(int id) => lO4W7K53Qvi(id); }
 internal static class ProtectedText { internal static string Get(int id) => lO4W7K53Qvi(id); }
 internal static class mhATSII { internal static string ns(int id) => lO4W7K53Qvi(id); }
-internal static class DictionaryService { internal static string StringOf(int id) => lO4W7K53Qvi(id); }
 
 namespace StringProtection
 {
