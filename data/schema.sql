@@ -25,7 +25,7 @@ CREATE TABLE T_ME (
   TedadVahed VARCHAR(255), ZirZamin VARCHAR(255), MetrajZamin VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), UNIQUE (MEID, JobYear)
 );
 CREATE TABLE T_MF (
@@ -41,7 +41,7 @@ CREATE TABLE T_MF (
   ZirZamin VARCHAR(255), MetrajZamin VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50), MalekTel VARCHAR(50),
   MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50), HamahangTel VARCHAR(50),
   HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50),
-  SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50),
+  SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50),
   UNIQUE (MFID, JobYear)
 );
 CREATE TABLE T_TE (
@@ -56,7 +56,7 @@ CREATE TABLE T_TE (
   Vaziat VARCHAR(255), MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), UNIQUE (TEID, JobYear)
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), UNIQUE (TEID, JobYear)
 );
 CREATE TABLE T_TF (
   TFID INTEGER PRIMARY KEY AUTOINCREMENT, JobYear DOUBLE NOT NULL, Type VARCHAR(50), MetrajBana DOUBLE, Arz DOUBLE,
@@ -70,7 +70,7 @@ CREATE TABLE T_TF (
   TedadTabaghe VARCHAR(255), TedadVahed VARCHAR(255), Lavazem VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), UNIQUE (TFID, JobYear)
 );
 CREATE TABLE T_Z (
@@ -80,7 +80,7 @@ CREATE TABLE T_Z (
   MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), UNIQUE (ZID, JobYear)
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), UNIQUE (ZID, JobYear)
 );
 CREATE TABLE Archive_ME (
   MEID DOUBLE NOT NULL, JobYear DOUBLE NOT NULL, Type VARCHAR(50), MetrajBana DOUBLE, Tabaghe VARCHAR(255),
@@ -94,7 +94,7 @@ CREATE TABLE Archive_ME (
   TedadVahed VARCHAR(255), ZirZamin VARCHAR(255), MetrajZamin VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), PRIMARY KEY (MEID, JobYear)
 );
 CREATE TABLE Archive_MF (
@@ -110,7 +110,7 @@ CREATE TABLE Archive_MF (
   Vaziat VARCHAR(255), MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), PRIMARY KEY (MFID, JobYear)
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), PRIMARY KEY (MFID, JobYear)
 );
 CREATE TABLE Archive_TE (
   TEID DOUBLE NOT NULL, JobYear DOUBLE NOT NULL, Type VARCHAR(50), MetrajBana DOUBLE, Arz DOUBLE, Ertefa DOUBLE,
@@ -124,7 +124,7 @@ CREATE TABLE Archive_TE (
   MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), PRIMARY KEY (TEID, JobYear)
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), PRIMARY KEY (TEID, JobYear)
 );
 CREATE TABLE Archive_TF (
   TFID DOUBLE NOT NULL, JobYear DOUBLE NOT NULL, Type VARCHAR(50), MetrajBana DOUBLE, Arz DOUBLE, Ertefa DOUBLE,
@@ -138,7 +138,7 @@ CREATE TABLE Archive_TF (
   TedadTabaghe VARCHAR(255), TedadVahed VARCHAR(255), Lavazem VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), PRIMARY KEY (TFID, JobYear)
 );
 CREATE TABLE Archive_Z (
@@ -148,7 +148,7 @@ CREATE TABLE Archive_Z (
   MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), PRIMARY KEY (ZID, JobYear)
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), PRIMARY KEY (ZID, JobYear)
 );
 CREATE TABLE Done_ME (
   MEID DOUBLE NOT NULL, JobYear DOUBLE NOT NULL, Type VARCHAR(50), MetrajBana DOUBLE, Tabaghe VARCHAR(255),
@@ -162,7 +162,7 @@ CREATE TABLE Done_ME (
   TedadVahed VARCHAR(255), ZirZamin VARCHAR(255), MetrajZamin VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255), TarafName VARCHAR(255),
   TarafTel VARCHAR(255), TarafMobile VARCHAR(255), TarafAddress VARCHAR(255), TarafCodeMelli VARCHAR(255),
   CodeRahgiri VARCHAR(255), Place VARCHAR(255), Moshaver VARCHAR(255), Komisiun DOUBLE, DoneDay VARCHAR(255),
@@ -182,7 +182,7 @@ CREATE TABLE Done_MF (
   Vaziat VARCHAR(255), MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255),
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255),
   TarafName VARCHAR(255), TarafTel VARCHAR(255), TarafMobile VARCHAR(255), TarafAddress VARCHAR(255),
   TarafCodeMelli VARCHAR(255), CodeRahgiri VARCHAR(255), Place VARCHAR(255), Moshaver VARCHAR(255), Komisiun DOUBLE,
   DoneDay VARCHAR(255), DoneDate VARCHAR(255), DoneTime VARCHAR(255), DoneComment VARCHAR(255), DoneDateCode DOUBLE,
@@ -200,7 +200,7 @@ CREATE TABLE Done_TE (
   MalekName VARCHAR(50), MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100),
   HamahangName VARCHAR(50), HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100),
   SaveUser VARCHAR(50), SaveDay VARCHAR(50), SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE,
-  PicCount DOUBLE, Video BOOLEAN, VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255),
+  PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0, VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255),
   TarafName VARCHAR(255), TarafTel VARCHAR(255), TarafMobile VARCHAR(255), TarafAddress VARCHAR(255),
   TarafCodeMelli VARCHAR(255), CodeRahgiri VARCHAR(255), Place VARCHAR(255), Moshaver VARCHAR(255), Komisiun DOUBLE,
   DoneDay VARCHAR(255), DoneDate VARCHAR(255), DoneTime VARCHAR(255), DoneComment VARCHAR(255), DoneDateCode DOUBLE,
@@ -218,7 +218,7 @@ CREATE TABLE Done_TF (
   TedadTabaghe VARCHAR(255), TedadVahed VARCHAR(255), Lavazem VARCHAR(255), Vaziat VARCHAR(255), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255), TarafName VARCHAR(255),
   TarafTel VARCHAR(255), TarafMobile VARCHAR(255), TarafAddress VARCHAR(255), TarafCodeMelli VARCHAR(255),
   CodeRahgiri VARCHAR(255), Place VARCHAR(255), Moshaver VARCHAR(255), Komisiun DOUBLE, DoneDay VARCHAR(255),
@@ -231,7 +231,7 @@ CREATE TABLE Done_Z (
   Address VARCHAR(100), Javaz VARCHAR(50), Eslahi VARCHAR(50), Tarakom VARCHAR(50), MalekName VARCHAR(50),
   MalekTel VARCHAR(50), MalekMobile VARCHAR(50), MalekAddress VARCHAR(100), HamahangName VARCHAR(50),
   HamahangTel VARCHAR(50), HamahangMobile VARCHAR(50), Comment VARCHAR(100), SaveUser VARCHAR(50), SaveDay VARCHAR(50),
-  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE, Video BOOLEAN,
+  SaveDate VARCHAR(50), SaveTime VARCHAR(50), SaveDateCode DOUBLE, PicCount DOUBLE DEFAULT 0, Video BOOLEAN DEFAULT 0,
   VideoEXT VARCHAR(50), MalekCodeMelli VARCHAR(255), MobayeNameNo VARCHAR(255), TarafName VARCHAR(255),
   TarafTel VARCHAR(255), TarafMobile VARCHAR(255), TarafAddress VARCHAR(255), TarafCodeMelli VARCHAR(255),
   CodeRahgiri VARCHAR(255), Place VARCHAR(255), Moshaver VARCHAR(255), Komisiun DOUBLE, DoneDay VARCHAR(255),

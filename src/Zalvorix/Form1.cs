@@ -81,7 +81,6 @@ namespace Zalvorix
 						flgZalvorixDBExist = false;
 
 
-						Close();
 					}
 
 

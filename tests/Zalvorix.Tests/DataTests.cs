@@ -2,7 +2,9 @@ extern alias app;
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using B0M2bIjc5HrDXsD1py;
 using Xunit;
 using OleDbCommand = app::System.Data.OleDb.OleDbCommand;
@@ -40,11 +42,21 @@ namespace Zalvorix.Tests
 				File.WriteAllText(Core.Setting.Main.path_ZalvorixDB, cs + Environment.NewLine);
 				Core.Utilities.CentralClass.AccessConnection.ConnectionString = "";
 
-				// First start: Form1's steps up to GenerateDBZalvorix (after it Form1 shows a message and closes).
+				// First start, in a message loop as Program runs it: Form1 creates the database, says so and closes,
+				// which ends the loop (the guard ends a loop that would wait for ever).
 				Assert.True(File.Exists(Core.Setting.Main.path_ZalvorixDB));
 				Assert.False(File.Exists(Core.Setting.Main.path_accdb));
-				Core.DB.Server.DC.GenerateDBZalvorix();
+				MessageBoxes.Clear();
+				var first = new Form1 { Opacity = 1 };
+				using (var guard = new Timer { Interval = 10000 })
+				{
+					guard.Tick += (s, e) => { guard.Stop(); throw new TimeoutException("the first start did not end"); };
+					guard.Start();
+					Application.Run(first);
+				}
 				Assert.True(File.Exists(file));
+				Assert.Contains("اتصال به پایگاه داده برقرار نشد. برنامه را دوباره اجرا کنید", MessageBoxes.Seen);
+				Assert.True(first.IsDisposed);
 				Assert.Equal("", Core.Utilities.CentralClass.AccessConnection.ConnectionString);
 
 				// Second start: Form1 itself opens the database and points the shared connection at it.
@@ -59,6 +71,32 @@ namespace Zalvorix.Tests
 			finally
 			{
 				Directory.SetCurrentDirectory(old);
+			}
+		}
+
+		[Fact]
+		public void ShopListingSavedByInsertTEPrintsFull()
+		{
+			using (var db = TestDatabase.Create())
+			using (var main = new Main { CloseFlag = true })
+			{
+				PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = 1402;
+				MessageBoxes.Answer = DialogResult.Yes;
+				main.Show();
+				var menus = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToList();
+				menus[0].DropDownItems[2].PerformClick();
+				var insert = main.MdiChildren.OfType<InsertTE>().Single();
+				insert.txtMetrajBana.Text = "45";
+				insert.btnSave.PerformClick();
+
+				menus[1].DropDownItems[2].PerformClick();
+				var view = main.MdiChildren.OfType<ViewTE>().Single();
+				for (int i = 0; i < 500 && view.dgvTE.DataSource == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+				view.dgvTE.Rows[0].Selected = true;
+				view.btnShow.PerformClick();
+				A0RP6chfcFrGfAgGQv.FormPrinter.LastFile = null;
+				main.MdiChildren.OfType<SingleViewTE>().Single().btnPrint.PerformClick();
+				Assert.True(File.Exists(A0RP6chfcFrGfAgGQv.FormPrinter.LastFile));
 			}
 		}
 

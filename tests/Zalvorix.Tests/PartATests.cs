@@ -133,9 +133,8 @@ namespace Zalvorix.Tests.PartA
 					var insert = Open<InsertME>();
 					Assert.Contains(AllCombos(insert), c => ComboHas(c, "Roof garage"));
 					insert.Dispose();
-					form.Dispose();
 
-					form = Open<SettingReference>();
+					// deleted in the same session as it was added
 					var grid = Get<DataGridView>(form, "OvviFo9T6qR");
 					SelectRow(grid, r => Convert.ToString(r.Cells[1].Value) == "Roof garage");
 					Call(form, "btnDelete2_Click");

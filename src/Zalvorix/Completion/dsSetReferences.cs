@@ -65,8 +65,8 @@ namespace Zalvorix
 				this.columnRefCabinetName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefCabinetID }, true));
 				this.columnRefCabinetID.AutoIncrement = true;
-				this.columnRefCabinetID.AutoIncrementSeed = -1;
-				this.columnRefCabinetID.AutoIncrementStep = -1;
+				this.columnRefCabinetID.AutoIncrementSeed = 1;
+				this.columnRefCabinetID.AutoIncrementStep = 1;
 				this.columnRefCabinetID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefCabinetRow(builder);
@@ -152,8 +152,8 @@ namespace Zalvorix
 				this.columnRefGarmayeshName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefGarmayeshID }, true));
 				this.columnRefGarmayeshID.AutoIncrement = true;
-				this.columnRefGarmayeshID.AutoIncrementSeed = -1;
-				this.columnRefGarmayeshID.AutoIncrementStep = -1;
+				this.columnRefGarmayeshID.AutoIncrementSeed = 1;
+				this.columnRefGarmayeshID.AutoIncrementStep = 1;
 				this.columnRefGarmayeshID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefGarmayeshRow(builder);
@@ -239,8 +239,8 @@ namespace Zalvorix
 				this.columnRefKafName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefKafID }, true));
 				this.columnRefKafID.AutoIncrement = true;
-				this.columnRefKafID.AutoIncrementSeed = -1;
-				this.columnRefKafID.AutoIncrementStep = -1;
+				this.columnRefKafID.AutoIncrementSeed = 1;
+				this.columnRefKafID.AutoIncrementStep = 1;
 				this.columnRefKafID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefKafRow(builder);
@@ -326,8 +326,8 @@ namespace Zalvorix
 				this.columnRefMTypeName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefMTypeID }, true));
 				this.columnRefMTypeID.AutoIncrement = true;
-				this.columnRefMTypeID.AutoIncrementSeed = -1;
-				this.columnRefMTypeID.AutoIncrementStep = -1;
+				this.columnRefMTypeID.AutoIncrementSeed = 1;
+				this.columnRefMTypeID.AutoIncrementStep = 1;
 				this.columnRefMTypeID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefMTypeRow(builder);
@@ -413,8 +413,8 @@ namespace Zalvorix
 				this.columnRefNamaName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefNamaID }, true));
 				this.columnRefNamaID.AutoIncrement = true;
-				this.columnRefNamaID.AutoIncrementSeed = -1;
-				this.columnRefNamaID.AutoIncrementStep = -1;
+				this.columnRefNamaID.AutoIncrementSeed = 1;
+				this.columnRefNamaID.AutoIncrementStep = 1;
 				this.columnRefNamaID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefNamaRow(builder);
@@ -500,8 +500,8 @@ namespace Zalvorix
 				this.columnRefParkingName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefParkingID }, true));
 				this.columnRefParkingID.AutoIncrement = true;
-				this.columnRefParkingID.AutoIncrementSeed = -1;
-				this.columnRefParkingID.AutoIncrementStep = -1;
+				this.columnRefParkingID.AutoIncrementSeed = 1;
+				this.columnRefParkingID.AutoIncrementStep = 1;
 				this.columnRefParkingID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefParkingRow(builder);
@@ -587,8 +587,8 @@ namespace Zalvorix
 				this.columnRefSarmayeshName.MaxLength = 50;
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnRefSarmayeshID }, true));
 				this.columnRefSarmayeshID.AutoIncrement = true;
-				this.columnRefSarmayeshID.AutoIncrementSeed = -1;
-				this.columnRefSarmayeshID.AutoIncrementStep = -1;
+				this.columnRefSarmayeshID.AutoIncrementSeed = 1;
+				this.columnRefSarmayeshID.AutoIncrementStep = 1;
 				this.columnRefSarmayeshID.AllowDBNull = false;
 			}
 			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new RefSarmayeshRow(builder);
