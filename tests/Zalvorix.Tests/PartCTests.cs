@@ -71,6 +71,20 @@ namespace Zalvorix.Tests.PartC
 			return view;
 		}
 
+		// Many searches: the search area keeps its height and the grid stays in sight.
+		static void SearchMany(Form form, string button, DataGridView grid)
+		{
+			var search = grid.Parent.Controls.OfType<GroupBox>().Single();
+			int height = search.Height;
+			for (int i = 0; i < 6; i++)
+			{
+				Click(form, button);
+				Application.DoEvents();
+			}
+			Assert.Equal(height, search.Height);
+			Assert.True(grid.Height > 100, "grid height " + grid.Height);
+		}
+
 		static void Select(DataGridView grid, int row)
 		{
 			grid.ClearSelection();
@@ -84,11 +98,11 @@ namespace Zalvorix.Tests.PartC
 			{
 				try
 				{
-					db.Execute("INSERT INTO RefMType (RefMTypeName) VALUES ('آپارتمان')");
+					db.Execute("INSERT INTO RefMType (RefMTypeName) VALUES ('ویلایی'), ('آپارتمان')");
 					var form = FromMenu<InsertMF>(0);
-					Pump(() => form.cmbType.Items.Count > 0);
-					Assert.Equal(1, form.cmbType.Items.Count);
-					form.cmbType.Text = "آپارتمان";
+					Pump(() => form.cmbType.Items.Count > 1);
+					Assert.Equal(new[] { "ویلایی", "آپارتمان" }, form.cmbType.Items.Cast<object>().Select(form.cmbType.GetItemText));
+					form.cmbType.SelectedIndex = 1;
 					form.txtMetrajBana.Text = "100";
 					form.gM9tG7SllB3.Text = "20000000";
 					form.prhtGIFxBvs.Text = "500000000";
@@ -104,6 +118,7 @@ namespace Zalvorix.Tests.PartC
 					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_MF")));
 					Assert.Equal("tester", db.Scalar("SELECT SaveUser FROM T_MF"));
 					Assert.Equal("انباری", db.Scalar("SELECT Anbari FROM T_MF"));
+					Assert.Equal("آپارتمان", db.Scalar("SELECT Type FROM T_MF"));
 				}
 				finally { CloseAll(); }
 			}
@@ -140,7 +155,10 @@ namespace Zalvorix.Tests.PartC
 				{
 					Seed(db, "T_MF", "Saadi 1", 100);
 					long second = Seed(db, "T_MF", "Saadi 2", 150);
+					db.Execute("INSERT INTO RefMType (RefMTypeName) VALUES ('ویلایی')");
 					var view = OpenList();
+					Assert.Equal(2, view.dgvMF.Rows.Count);
+					SearchMany(view, "Button10", view.dgvMF);
 					Assert.Equal(2, view.dgvMF.Rows.Count);
 					Field<TextBox>(view, "txtAshk").Text = second.ToString();
 					Click(view, "Button10");
@@ -171,6 +189,9 @@ namespace Zalvorix.Tests.PartC
 					Assert.Equal("Saadi 2", single.txtAddress.Text);
 					single.btnPrevious.PerformClick();
 					Assert.Equal("Saadi 1", single.txtAddress.Text);
+					A0RP6chfcFrGfAgGQv.FormPrinter.LastFile = null;
+					single.btnPrintFull.PerformClick();
+					Assert.True(System.IO.File.Exists(A0RP6chfcFrGfAgGQv.FormPrinter.LastFile), string.Join(" | ", MessageBoxes.Seen));
 				}
 				finally { CloseAll(); }
 			}
@@ -255,6 +276,7 @@ namespace Zalvorix.Tests.PartC
 					var archive = new ArchiveViewMF { MdiParent = view.MdiParent };
 					archive.Show();
 					Pump(() => archive.dgvMF.DataSource != null);
+					SearchMany(archive, "btnFiltering", archive.dgvMF);
 					Assert.Equal(1, archive.dgvMF.Rows.Count);
 					Select(archive.dgvMF, 0);
 					Click(archive, "btnView");
@@ -285,8 +307,10 @@ namespace Zalvorix.Tests.PartC
 					Seed(db, "Done_MF", "Saadi 1", 100);
 					Seed(db, "Done_MF", "Saadi 2", 150);
 					db.Execute("UPDATE Done_MF SET TarafName = 'Ahmadi', Komisiun = 2000000, DoneDateCode = 14020505, MobayeNameNo = '', CodeRahgiri = '', MalekCodeMelli = '', TarafCodeMelli = '', Moshaver = ''");
+					db.Execute("INSERT INTO RefMType (RefMTypeName) VALUES ('ویلایی')");
 					var view = FromMenu<ViewDoneMF>(5);
 					Pump(() => view.dgvViewDoneMF.DataSource != null);
+					SearchMany(view, "Button1", view.dgvViewDoneMF);
 					Assert.Equal(2, view.dgvViewDoneMF.Rows.Count);
 					Assert.Equal("4000000", Field<Label>(view, "Label15").Text);
 					var details = new DoneSingleViewMF { ParentVeiwDoneMF = view, MdiParent = view.MdiParent };

@@ -45,7 +45,7 @@ namespace Zalvorix
 		{
 			this.HZsiQQ2ceKj = new Container();
 			this.dsArchiveViewMF1 = new dsArchiveViewMF();
-			this.g6Xiv6ylHl7 = new DataSet("RefMType");
+			this.g6Xiv6ylHl7 = new dsViewMFRef();
 			this.olda_ArchiveViewMF = MFForms.Adapter("Archive_MF", "MFID," + MFForms.ListingColumns, "MFID,JobYear", false, false, true, "MFID");
 			this.NfXivjypohm = MFForms.Adapter("RefMType", "RefMTypeID,RefMTypeName", "RefMTypeID", false, false, false);
 			this.dneivFhRnHY = new Timer(this.HZsiQQ2ceKj) { Interval = 100 };
@@ -58,14 +58,13 @@ namespace Zalvorix
 			this.dgvMF.DoubleClick += this.dgvMF_DoubleClick;
 			this.dgvMF.RowsAdded += this.dgvMF_RowsAdded;
 			this.dgvMF.RowsRemoved += this.dgvMF_RowsRemoved;
-			this.grpSearch = new GroupBox { Text = "Search", Dock = DockStyle.Top, AutoSize = true };
+			this.grpSearch = new GroupBox { Text = "Search", Dock = DockStyle.Top, Height = 176 };
 			this.Controls.Add(this.grpSearch);
-			FlowLayoutPanel f = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, RightToLeft = RightToLeft.Yes };
-			this.grpSearch.Controls.Add(f);
+			Control f = this.grpSearch;
 			this.UZgivVQivZO = MFForms.Field(f, "Code", new TextBox());
 			this.XrTivHIYrKT = MFForms.Field(f, "Type", new ComboBox());
-			this.XrTivHIYrKT.DataSource = this.g6Xiv6ylHl7;
-			this.XrTivHIYrKT.DisplayMember = "RefMType.RefMTypeName";
+			this.XrTivHIYrKT.DataSource = this.g6Xiv6ylHl7.Tables["RefMType"];
+			this.XrTivHIYrKT.DisplayMember = "RefMTypeName";
 			this.PMMivdDQ0oR = MFForms.Field(f, "Bedrooms", new ComboBox());
 			this.cDtividbIs8 = MFForms.Field(f, "Area from", new TextBox());
 			this.xoGivN01H9N = MFForms.Field(f, "Area to", new TextBox());

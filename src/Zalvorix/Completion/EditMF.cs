@@ -121,8 +121,8 @@ namespace Zalvorix
 			ComboBox[] combos = { KWMSoalItx, nWcS7Tn5RW, wOQSP6aB3Y, YC4ShqZtmI, DgUSKjOJqU, TXcSndG99X, nJjSIsVx1o, A0YSxDrUi7 };
 			for (int i = 0; i < combos.Length; i++)
 			{
-				combos[i].DataSource = this.DataSetBase;
-				combos[i].DisplayMember = refs[i] + "." + refs[i] + "Name";
+				combos[i].DataSource = this.DataSetBase.Tables[refs[i]];
+				combos[i].DisplayMember = refs[i] + "Name";
 			}
 			this.cC3SZkFsVO.TextChanged += this.qW8v2kHnb8;
 			this.hHaSmbat2a.TextChanged += this.JjZv6HR47k;

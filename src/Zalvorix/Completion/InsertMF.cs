@@ -105,8 +105,8 @@ namespace Zalvorix
 			ComboBox[] combos = { cmbType, cmbNama, cmbKaf, cmbGarmayesh, cmbSarmayesh, cmbCabinet, cmbParking, cmbVaziat };
 			for (int i = 0; i < combos.Length; i++)
 			{
-				SetDataSource(combos[i], this.dsInsertMFRef1);
-				SetDisplayMember(combos[i], refs[i] + "." + refs[i] + "Name");
+				SetDataSource(combos[i], this.dsInsertMFRef1.Tables[refs[i]]);
+				SetDisplayMember(combos[i], refs[i] + "Name");
 			}
 			this.txtMetrajBana.TextChanged += this.MetrajBanaInput_Changed;
 			this.cxFtBBYGwVE.TextChanged += this.KhabInput_Changed;

@@ -74,6 +74,16 @@ namespace Zalvorix
 			FlowLayoutPanel pair = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(2) };
 			Label label = new Label { Text = caption, AutoSize = false, Width = 90, TextAlign = ContentAlignment.MiddleRight };
 			input.Width = width;
+			// in a list form's search GroupBox the caption and its input go straight in, four to a row, as the ME lists place them
+			if (panel is GroupBox)
+			{
+				int n = panel.Controls.Count / 2;
+				label.Location = new Point(10 + n % 4 * 232, 20 + n / 4 * 38);
+				input.Location = new Point(label.Right + 2, label.Top);
+				panel.Controls.Add(label);
+				panel.Controls.Add(input);
+				return input;
+			}
 			pair.Controls.Add(label);
 			pair.Controls.Add(input);
 			panel.Controls.Add(pair);

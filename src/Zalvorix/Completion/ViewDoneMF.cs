@@ -37,14 +37,13 @@ namespace Zalvorix
 			this.dgvViewDoneMF.DoubleClick += this.btnViewDoneSingle_Click;
 			this.dgvViewDoneMF.RowsAdded += this.dgvViewDoneMF_RowsAdded;
 			this.dgvViewDoneMF.RowsRemoved += this.dgvViewDoneMF_RowsRemoved;
-			this.GroupBox1 = new GroupBox { Text = "Search", Dock = DockStyle.Top, AutoSize = true };
+			this.GroupBox1 = new GroupBox { Text = "Search", Dock = DockStyle.Top, Height = 176 };
 			this.Controls.Add(this.GroupBox1);
-			FlowLayoutPanel f = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, RightToLeft = RightToLeft.Yes };
-			this.GroupBox1.Controls.Add(f);
+			Control f = this.GroupBox1;
 			this.F9QNTRpux5 = this.TextBox3 = MFForms.Field(f, "Code", new TextBox());
 			this.NsaNkKOgVh = this.ComboBox1 = MFForms.Field(f, "Type", new ComboBox());
-			this.NsaNkKOgVh.DataSource = this.dsViewDoneMFRef1;
-			this.NsaNkKOgVh.DisplayMember = "RefMType.RefMTypeName";
+			this.NsaNkKOgVh.DataSource = this.dsViewDoneMFRef1.Tables["RefMType"];
+			this.NsaNkKOgVh.DisplayMember = "RefMTypeName";
 			this.PoANOyilOI = this.TextBox1 = MFForms.Field(f, "Contract no.", new TextBox());
 			this.igvN0jePdv = this.TextBox2 = MFForms.Field(f, "Tracking code", new TextBox());
 			this.FK4NwnpK7q = this.TextBox4 = MFForms.Field(f, "Owner", new TextBox());
@@ -69,7 +68,7 @@ namespace Zalvorix
 			this.PoANOyilOI.TextChanged += this.MobayeNO_TextChanged;
 			this.igvN0jePdv.TextChanged += this.CodeRahgiri_TextChanged;
 			this.F9QNTRpux5.TextChanged += this.CodeID_TextChanged;
-			this.NsaNkKOgVh.SelectedIndexChanged += this.Type_SelectedIndexChanged;
+			this.NsaNkKOgVh.TextChanged += this.Type_SelectedIndexChanged;
 			this.FK4NwnpK7q.TextChanged += this.MalekName_TextChanged;
 			this.nkVN2S47dJ.TextChanged += this.TarafName_TextChanged;
 			this.glXN6LV7Si.TextChanged += this.Moshaver_TextChanged;

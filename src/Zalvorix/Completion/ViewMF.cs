@@ -59,14 +59,13 @@ namespace Zalvorix
 			this.dgvMF.RowsAdded += this.dgvMF_RowsAdded;
 			this.dgvMF.RowsRemoved += this.dgvMF_RowsRemoved;
 
-			this.GroupBox1 = new GroupBox { Text = "Search", Dock = DockStyle.Top, AutoSize = true };
+			this.GroupBox1 = new GroupBox { Text = "Search", Dock = DockStyle.Top, Height = 176 };
 			this.Controls.Add(this.GroupBox1);
-			FlowLayoutPanel filters = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, RightToLeft = RightToLeft.Yes };
-			this.GroupBox1.Controls.Add(filters);
+			Control filters = this.GroupBox1;
 			this.XRduSTAPlR = this.txtAshk = MFForms.Field(filters, "Code", new TextBox());
 			this.l6xuvkOInL = this.cmbEslahiatGeneral = MFForms.Field(filters, "Type", new ComboBox());
-			this.l6xuvkOInL.DataSource = this.dsViewMFRef1;
-			this.l6xuvkOInL.DisplayMember = "RefMType.RefMTypeName";
+			this.l6xuvkOInL.DataSource = this.dsViewMFRef1.Tables["RefMType"];
+			this.l6xuvkOInL.DisplayMember = "RefMTypeName";
 			this.Vs8uxJa6gT = this.cmbKhab = MFForms.Field(filters, "Bedrooms", new ComboBox());
 			this.wRJuuuHPtR = this.txtMetraj = MFForms.Field(filters, "Area from", new TextBox());
 			this.pimpKr1HVJ = this.txtMetrajax = MFForms.Field(filters, "Area to", new TextBox());
