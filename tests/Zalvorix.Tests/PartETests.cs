@@ -172,7 +172,7 @@ namespace Zalvorix.Tests.PartE
 		}
 
 		[Fact]
-		public void ShowOpensOneListingAndNextPagesToTheNextRow()
+		public void ShowOpensOneListingNextPagesToTheNextRowAndPrintPrintsIt()
 		{
 			using (var db = Database())
 			{
@@ -192,6 +192,11 @@ namespace Zalvorix.Tests.PartE
 					Click(single, "btnNext");
 					Assert.Equal(second.ToString(), F<TextBox>(single, "wxIlaHhRTB").Text);
 					Assert.Equal("Second street", F<TextBox>(single, "lblField32").Text);
+
+					MessageBoxes.Clear();
+					A0RP6chfcFrGfAgGQv.FormPrinter.LastFile = null;
+					Click(single, "btnPrint");
+					Assert.True(System.IO.File.Exists(A0RP6chfcFrGfAgGQv.FormPrinter.LastFile), string.Join(" | ", MessageBoxes.Seen));
 				}
 				finally { CloseAll(); }
 			}

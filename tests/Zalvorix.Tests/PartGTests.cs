@@ -169,6 +169,64 @@ namespace Zalvorix.Tests.PartG
 			}
 		}
 
+		// View Done > kind from Main's menu, the deal opened by the list's show handler, printed from its DoneSingleView:
+		// the deal's page with its listing's (portrait), written to the program's Print folder.
+		static void PrintTheDoneDeal<T>(string menuItem, string grid, string show) where T : Form
+		{
+			var main = new Main { CloseFlag = true };
+			main.Show();
+			Application.DoEvents();
+			var menu = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "View Done");
+			menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == menuItem).PerformClick();
+			var list = main.MdiChildren.OfType<T>().Single();
+			var rows = Field<DataGridView>(list, grid);
+			Pump(() => rows.Rows.Count == 1, 3000);
+			rows.Rows[0].Selected = true;
+			Click(list, show);
+			var view = Application.OpenForms.OfType<DoneSingleView>().Single();
+			Application.DoEvents();
+			MessageBoxes.Clear();
+			A0RP6chfcFrGfAgGQv.FormPrinter.LastFile = null;
+			Field<Button>(view, "btnPrint").PerformClick();
+			Assert.True(File.Exists(A0RP6chfcFrGfAgGQv.FormPrinter.LastFile), string.Join(" | ", MessageBoxes.Seen));
+			using (var page = new Bitmap(A0RP6chfcFrGfAgGQv.FormPrinter.LastFile))
+				Assert.True(page.Height > page.Width);
+			CloseAll();
+		}
+
+		[Fact]
+		public void PartG_DoneSingleView_PrintsAnMFDeal()
+		{
+			using (var db = Database())
+			{
+				db.Execute("INSERT INTO Done_MF (MFID, JobYear, Type, MetrajBana, GheymatMetri, GheymatKol, GheymatNahaei, Vam, Rahni, Naghdi, Address, MalekName, Anbari, TarafName, Komisiun, DoneDateCode, PicCount, Video) " +
+					"VALUES (3, ?, 'Flat', 90, 5000000, 0, 450000000, 0, 0, 450000000, 'Pasdaran 5', 'Nouri', 'انباری', 'Sadeghi', 4500000, 14020105, 0, 0)", Year);
+				PrintTheDoneDeal<ViewDoneMF>("MF", "dgvViewDoneMF", "btnViewDoneSingle_Click");
+			}
+		}
+
+		[Fact]
+		public void PartG_DoneSingleView_PrintsATFDeal()
+		{
+			using (var db = Database())
+			{
+				db.Execute("INSERT INTO Done_TF (TFID, JobYear, Type, MetrajBana, Arz, Ertefa, GheymatMetri, GheymatKol, GheymatNahaei, Vam, Rahni, Naghdi, Address, MalekName, TarafName, Komisiun, DoneDateCode, PicCount, Video) " +
+					"VALUES (7, ?, 'مغازه', 75, 0, 0, 2000000, 0, 150000000, 0, 0, 150000000, 'Valiasr 77', 'Karimi', 'Ahmadi', 3000000, 14020105, 0, 0)", Year);
+				PrintTheDoneDeal<ViewDoneTF>("TF", "dgvViewDoneTF", "ViewSelected_Click");
+			}
+		}
+
+		[Fact]
+		public void PartG_DoneSingleView_PrintsAZDeal()
+		{
+			using (var db = Database())
+			{
+				db.Execute("INSERT INTO Done_Z (ZID, JobYear, Type, Metraj, Arz, Tool, GheymatMetri, GheymatKol, GheymatNahaei, Vam, Naghdi, Address, MalekName, TarafName, Komisiun, DoneDateCode, PicCount, Video) " +
+					"VALUES (4, ?, 'Garden', 500, 20, 25, 1000000, 0, 500000000, 0, 500000000, 'Karaj road 3', 'Rahimi', 'Mousavi', 8000000, 14020105, 0, 0)", Year);
+				PrintTheDoneDeal<ViewDoneZ>("Other", "dgvViewDoneZ", "OpenSelectedDone");
+			}
+		}
+
 		[Fact]
 		public void PartG_ViewPic_ExtractsThePicturesAndShowsThemOneByOne()
 		{

@@ -25,6 +25,7 @@ namespace Zalvorix
 		private Button btnDelete;
 		private Button btnDetails;
 		private Button btnClose;
+		private Button btnPrint;
 		internal TextBox A4tjUXITNQ;
 		internal TextBox niRjsjsJXf;
 		internal TextBox GiZjBtyMnp;
@@ -153,6 +154,7 @@ namespace Zalvorix
 			btnDetails = NewButton("جزئیات", 212, ShowDetailsButton_Click);
 			btnDelete = NewButton("حذف", 312, DeleteButton_Click);
 			btnClose = NewButton("بستن", 412, (sender, e) => Close());
+			btnPrint = NewButton("چاپ", 512, PrintButton_Click);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new Size(780, 410);
 			RightToLeft = RightToLeft.Yes;
@@ -221,6 +223,30 @@ namespace Zalvorix
 			grid.Rows[selectedIndex - 1].Selected = true;
 			FillFields(grid, firstColumn);
 			HqXjkwBjI4.Enabled = true;
+		}
+
+		// Print: the deal's page with its listing's (the print module's done prints of MF, TF and Z), the row found by
+		// its key as DeleteButton_Click finds it.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void PrintButton_Click(object sender, EventArgs e)
+		{
+			object[] key = new object[2];
+			try
+			{
+				key[0] = Convert.ToInt64(A4tjUXITNQ.Text);
+				key[1] = Convert.ToInt64(AmTj6PsZJk.Text);
+				if (MethodType == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56820))
+					Printing.PrintHelper.PrintFullFile(ParentVeiwDoneMF.dsViewDoneMF1.Tables["Done_MF"].Rows.Find(key));
+				else if (MethodType == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186))
+					VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.kkuikJaVwZC(ParentVeiwDoneTF.dsViewDoneTF1.Tables["Done_TF"].Rows.Find(key));
+				else if (MethodType == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438))
+					VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.W0Sik52F7iH(ParentVeiwDoneZ.dsViewDoneZ1.Tables["Done_Z"].Rows.Find(key));
+			}
+			catch (Exception ex)
+			{
+				kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
+				MessageBox.Show(ex.Message);
+			}
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace Zalvorix
 		private Label ilbRAaISfo, X95lrTXsc5, zrOlRaJsX0, URulQxnXuU, AXmleY9bM3, Wm5lSrsndq, T6TlvvrE7R, EYNRdNDO8w,
 			T1Mlz5X2l7, fJdRt6DKkD, IlwRiaRPr1, coER4tW0qA, os4RWiav0s, P6Bl1HhBvB, S2BllBfkjU, AuglpvrFWt, VdBlqKpl65,
 			FcyRMO1Kmg;
-		private Button btnNext, btnPrevious, btnPictures;
+		private Button btnNext, btnPrevious, btnPictures, btnPrint;
 
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void tV3KNvhE3Xg9UnXCSqU1(object e, object o) => ((Control)e).Text = (string)o;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static Color KsE41ahEZ3DSsckQLk4U() => Color.LightGreen;
@@ -148,6 +148,7 @@ namespace Zalvorix
 			TFParts.Button(buttons, "قبلی", btnPrevious = new Button(), btnPrevious_Click);
 			TFParts.Button(buttons, "بعدی", btnNext = new Button(), btnNext_Click);
 			TFParts.Button(buttons, "تصاویر", btnPictures = new Button(), btnPictures_Click);
+			TFParts.Button(buttons, "چاپ", btnPrint = new Button(), btnPrint_Click);
 			Load += SingleViewTF_Load;
 			ResumeLayout(false);
 		}
@@ -193,6 +194,23 @@ namespace Zalvorix
 			viewPic.JobYear = x5KRbmmwAI.Text;
 			viewPic.PicCount = picCount;
 			viewPic.Show();
+		}
+
+		// Print: the listing's full page (the print module's y85ikTH7HwE), found by its key as SingleViewME/TE/Z find theirs.
+		private void btnPrint_Click(object sender, EventArgs e)
+		{
+			object[] key = new object[2];
+			try
+			{
+				key[0] = Convert.ToInt64(wxIlaHhRTB.Text);
+				key[1] = Convert.ToInt64(x5KRbmmwAI.Text);
+				VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.y85ikTH7HwE(ParentVeiwTF.dsViewTF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(82400)].Rows.Find(key));
+			}
+			catch (Exception ex)
+			{
+				kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.lWbWo533PGR();
+				MessageBox.Show(ex.Message);
+			}
 		}
 	}
 }
