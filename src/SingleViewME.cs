@@ -55,7 +55,7 @@ namespace Zalvorix
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void lbetqSklUhT(object e, global::System.EventArgs o)
         {
-            bool isEmpty = !(sV6trVsbJxh.Text != Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65328));
+            bool isEmpty = !(sV6trVsbJxh.Text == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65328));
             if (isEmpty)
             {
                 ssXtrmPWmvD.Text = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(35144);

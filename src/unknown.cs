@@ -112,10 +112,10 @@ namespace Zalvorix
             this.groupBox1.Controls.Add(this.textBox2);
             this.groupBox1.Controls.Add(this.comboBox1);
             this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.comboBox2);
             this.groupBox1.Controls.Add(this.textBox3);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Controls.Add(this.comboBox2);
             this.groupBox1.Location = new Point(10, 0);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new Size(792, 47);
@@ -173,7 +173,7 @@ namespace Zalvorix
             this.label1.Name = "label1";
             this.label1.Size = new Size(89, 26);
             this.label1.TabIndex = 28;
-            this.label1.Text = "Job year";
+            this.label1.Text = "Code";
             this.label1.TextAlign = ContentAlignment.MiddleCenter;
             //
             // textBox3
@@ -199,7 +199,7 @@ namespace Zalvorix
             this.label2.Name = "label2";
             this.label2.Size = new Size(89, 26);
             this.label2.TabIndex = 29;
-            this.label2.Text = "";
+            this.label2.Text = "Job year";
             this.label2.TextAlign = ContentAlignment.MiddleCenter;
             //
             // label3
@@ -218,9 +218,9 @@ namespace Zalvorix
             this.comboBox2.Anchor = AnchorStyles.Top;
             this.comboBox2.DropDownStyle = ComboBoxStyle.Simple;
             this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new Point(118, 15);
+            this.comboBox2.Location = new Point(270, 15);
             this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new Size(63, 21);
+            this.comboBox2.Size = new Size(163, 21);
             this.comboBox2.TabIndex = 11;
             this.comboBox2.TabStop = false;
             //

@@ -158,7 +158,7 @@ namespace Zalvorix.Tests.PartB
 				try
 				{
 					long first = Seed(db, "First street", 80);
-					long second = Seed(db, "Second street", 120);
+					long second = Seed(db, "Second street", 120, video: true);
 					var view = OpenList();
 					Select(view.dgvME, 0);
 					view.btnShow.PerformClick();
@@ -166,10 +166,12 @@ namespace Zalvorix.Tests.PartB
 					Assert.NotNull(single);
 					Assert.Equal(first.ToString(), single.cdwtRfM6qye.Text);
 					Assert.Equal("First street", single.dxftr7qmhrh.Text);
+					Assert.Equal("ندارد", single.ssXtrmPWmvD.Text);
 
 					single.btnNext.PerformClick();
 					Assert.Equal(second.ToString(), single.cdwtRfM6qye.Text);
 					Assert.Equal("Second street", single.dxftr7qmhrh.Text);
+					Assert.Equal("دارد", single.ssXtrmPWmvD.Text);
 				}
 				finally { CloseAll(); }
 			}
@@ -270,6 +272,10 @@ namespace Zalvorix.Tests.PartB
 					Select(archive.dgvME, 0);
 					archive.btnShow.PerformClick();
 					var one = Opened<ArchiveSingleViewME>();
+					Assert.Equal(first.ToString(), one.Cv5iBD9t0xl.Text);
+					one.btnNext.PerformClick();
+					Assert.Equal(second.ToString(), one.Cv5iBD9t0xl.Text);
+					one.btnPrevious.PerformClick();
 					Assert.Equal(first.ToString(), one.Cv5iBD9t0xl.Text);
 					one.Close();
 

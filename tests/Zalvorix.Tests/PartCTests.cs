@@ -214,6 +214,7 @@ namespace Zalvorix.Tests.PartC
 					Select(form.ctAiSzKvf2v, 0);
 					Click(form, "btnDeletePictures");
 					Assert.Equal(0.0, Convert.ToDouble(db.Scalar("SELECT PicCount FROM T_MF")));
+					Assert.Equal("تصاویر با موفقیت حذف شد", MessageBoxes.Seen.Last());
 				}
 				finally { CloseAll(); }
 			}

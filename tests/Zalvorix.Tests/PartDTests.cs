@@ -227,6 +227,7 @@ namespace Zalvorix.Tests.PartD
 					edit.eo6iuoFnUvr.Checked = true;
 					edit.btnSave.PerformClick();
 
+					Assert.Equal("اطلاعات با موفقیت ثبت شد", MessageBoxes.Seen.Last());
 					Assert.Equal("New address", db.Scalar("SELECT Address FROM T_TE WHERE TEID = ?", code));
 					Assert.Equal(55.0, Convert.ToDouble(db.Scalar("SELECT MetrajBana FROM T_TE WHERE TEID = ?", code)));
 					Assert.Equal("دزدگیر", db.Scalar("SELECT DozdGir FROM T_TE WHERE TEID = ?", code));

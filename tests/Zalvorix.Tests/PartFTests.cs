@@ -77,6 +77,14 @@ namespace Zalvorix.Tests
 			}) { IsBackground = true }.Start();
 		}
 
+		// What a user sees of a box: the box itself at its place (not another box over it) and its caption beside it.
+		static void Captioned(Form form, string box, string caption)
+		{
+			var c = (Control)Get(form, box);
+			Assert.Same(c, c.Parent.GetChildAtPoint(new System.Drawing.Point(c.Left + 5, c.Top + 5)));
+			Assert.Equal(caption, c.Parent.GetChildAtPoint(new System.Drawing.Point(c.Right + 5, c.Top + 5)).Text);
+		}
+
 		static void Select(DataGridView grid, int row)
 		{
 			grid.ClearSelection();
@@ -178,6 +186,8 @@ namespace Zalvorix.Tests
 				var single = main.MdiChildren.OfType<SingleViewZ>().Single();
 				Assert.Equal(view.dgvZ.Rows[0].Cells["ZIDDataGridViewTextBoxColumn"].Value.ToString(), ((Control)Get(single, "fx9kRc2QqR")).Text);
 				Assert.Equal("Ahmadi", ((Control)Get(single, "cEZk6aMZZs")).Text);
+				Captioned(single, "aBu6AfBcPy", "Code");
+				Captioned(single, "cd36nkdnPh", "Job year");
 
 				Call(single, "NextButton_Click");
 				Assert.Equal("Karimi", ((Control)Get(single, "cEZk6aMZZs")).Text);
@@ -294,6 +304,8 @@ namespace Zalvorix.Tests
 				Call(archive, "ShowSingleView_Click");
 				var single = main.MdiChildren.OfType<ArchiveSingleViewZ>().Single();
 				Assert.Equal(archive.dgvZ.Rows[0].Cells["MalekNameDataGridViewTextBoxColumn"].Value.ToString(), ((Control)Get(single, "ComboBox11")).Text);
+				Captioned(single, "TextBox1", "Code");
+				Captioned(single, "ComboBox30", "Job year");
 				string restored = ((Control)Get(single, "ComboBox11")).Text;
 				Call(single, "button3_Click");
 				Assert.Equal(restored, db.Scalar("SELECT MalekName FROM T_Z"));

@@ -276,7 +276,7 @@ namespace Zalvorix
 					bRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picAdder.nQ4W7W1d9xU;
 					mIuS3588qQtuksLfFXp(vIkhjP035J, xEjh8sh01v);
 					this.UpdateParent();
-					leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.CAoiQfEVdfk();
+					leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
 				}
 			}
 			catch (Exception ex)

@@ -245,7 +245,7 @@ namespace Zalvorix
 				return;
 			if (picId != 0L)
 			{
-				XYChWMYGkdkJNuvbeYFD();
+				RunSupportRoutine5();
 				return;
 			}
 			try

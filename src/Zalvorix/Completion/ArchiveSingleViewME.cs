@@ -554,6 +554,24 @@ namespace Zalvorix
 			this.Mv8iBfR4qSn.TextChanged += new EventHandler(this.OnFifthSelectionChanged);
 			this.ODEiBKvOWBl.TextChanged += new EventHandler(this.OnCountSelectionChanged);
 			this.MrIiGWTBnEO.TextChanged += new EventHandler(this.OnStatusSelectionChanged);
+			this.btnPrevious.Click += (s, e) => this.Page(this.btnPrevious, this.btnNext, -1);
+			this.btnNext.Click += (s, e) => this.Page(this.btnNext, this.btnPrevious, 1);
+		}
+
+		// Previous / Next, as the other kinds' archive views page: select the neighbouring row of the archive list and
+		// show it as the Load does; at either end the pressed button is disabled.
+		private void Page(Button pressed, Button other, int step)
+		{
+			int index = ParentArchiveVeiwME.dgvME.SelectedRows[0].Index + step;
+			if (index < 0 || index == ParentArchiveVeiwME.dgvME.Rows.Count)
+			{
+				pressed.Enabled = false;
+				return;
+			}
+			ParentArchiveVeiwME.dgvME.ClearSelection();
+			ParentArchiveVeiwME.dgvME.Rows[index].Selected = true;
+			DX9i3so6Q8g(this, EventArgs.Empty);
+			other.Enabled = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -387,7 +387,7 @@ namespace Zalvorix
 		private static object PVjbFGYiulUVEqNn51iD() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51();
 		private static long aCugJXYiUx4gOLRJDeuJ() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa();
 		private static int rTmukoYiTwFrAN1GPnS9(object adapter, object dataSet) => ((global::System.Data.Common.DbDataAdapter)adapter).Update((global::System.Data.DataSet)dataSet);
-		private static void yrIaGuYi7nxwQuTeDNEn() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.ShowInformation1();
+		private static void yrIaGuYi7nxwQuTeDNEn() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.ShowInformation2();
 		private static void ilaABYYitawapTSwUlOC() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
 		private static global::System.Windows.Forms.DialogResult LJbiTQYiZYUL5G11KTox(object text) => global::System.Windows.Forms.MessageBox.Show((string)text);
 		private static object HwvKaAYilaMp8GZkwIMW(object exception) => ((global::System.Exception)exception).Message;

@@ -59,7 +59,7 @@ namespace Zalvorix
 		internal static long DTvgJCYZcwRyfYvNerxn(object e) => Convert.ToInt64(e);
 		internal static object TbdpmwYZLLnL8Re1SRuc(object e, long o) => ((DataRowCollection)e).Find(o);
 		internal static void JnNNtCYZqRHZpSnKVWVV(object e) => ((DataRow)e).Delete();
-		internal static void wRpno6YZO9gOqIKEUsyu() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.CAoiQfEVdfk();
+		internal static void wRpno6YZO9gOqIKEUsyu() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.xVIiQbtSoFL();
 
 		// an adapter on one reference table (its ID is an AutoNumber)
 		private OleDbDataAdapter RefAdapter(string table)

@@ -115,8 +115,11 @@ namespace Zalvorix
 			SJw6EtADi5.Text = "Video";
 			ITB6LOIpsO.Text = "Print";
 			// the labels' captions are empty or another program's ("OperKoli", "DueDate", ...): each names the field beside it
-			Pk1k9Mdchh.Text = "Job year";
-			fb3kfIVdFm.Text = "";
+			Pk1k9Mdchh.Text = "Code";
+			fb3kfIVdFm.Text = "Job year";
+			// the job-year box lies under the code box: it takes the place of the unused box beside its caption
+			cd36nkdnPh.Bounds = q83647WcQN.Bounds;
+			cd36nkdnPh.BringToFront();
 			veZk3rCDSX.Text = "";
 			Nx9kba9XD3.Text = "Length";
 			GbDkNBRIK6.Text = "Width";
