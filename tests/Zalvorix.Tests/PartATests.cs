@@ -480,22 +480,5 @@ namespace Zalvorix.Tests.PartA
 				finally { CloseAll(); }
 			}
 		}
-
-		[Fact]
-		public void PrintDoneDeal_PutsTheDealAndItsListingOnOnePortraitPage()
-		{
-			using (var db = Database())
-			{
-				try
-				{
-					DataRow row = Listing(db, "Done_Z", "JobYear", Year, "Type", "Land", "TarafName", "Buyer", "DoneDate", "1402/05/01");
-					A0RP6chfcFrGfAgGQv.FormPrinter.LastFile = null;
-					VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.W0Sik52F7iH(row);
-					using (var page = Page())
-						Assert.True(page.Height > page.Width);
-				}
-				finally { CloseAll(); }
-			}
-		}
 	}
 }

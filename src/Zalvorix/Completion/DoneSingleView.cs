@@ -161,6 +161,8 @@ namespace Zalvorix
 			Name = "DoneSingleView";
 			Text = "DoneSingleView";
 			Load += DoneSingleView_Load;
+			// the first commit has a done print for MF, TF and Z only
+			Load += (sender, e) => btnPrint.Visible = MethodType != Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15012) && MethodType != Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042);
 			ResumeLayout(false);
 			PerformLayout();
 		}
