@@ -218,6 +218,18 @@ namespace System.Data.OleDb
 		IDbCommand IDbDataAdapter.InsertCommand { get { return insert; } set { insert = (OleDbCommand)value; } }
 		IDbCommand IDbDataAdapter.UpdateCommand { get { return update; } set { update = (OleDbCommand)value; } }
 		IDbCommand IDbDataAdapter.DeleteCommand { get { return delete; } set { delete = (OleDbCommand)value; } }
+
+		// Raised after each row's command, as OleDb does (the program reads an inserted row's AutoNumber there).
+		public event OleDbRowUpdatedEventHandler RowUpdated;
+		protected override RowUpdatedEventArgs CreateRowUpdatedEvent(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping) { return new OleDbRowUpdatedEventArgs(dataRow, command, statementType, tableMapping); }
+		protected override void OnRowUpdated(RowUpdatedEventArgs value) { if (RowUpdated != null) RowUpdated(this, (OleDbRowUpdatedEventArgs)value); }
+	}
+
+	public delegate void OleDbRowUpdatedEventHandler(object sender, OleDbRowUpdatedEventArgs e);
+
+	public sealed class OleDbRowUpdatedEventArgs : RowUpdatedEventArgs
+	{
+		public OleDbRowUpdatedEventArgs(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping) : base(dataRow, command, statementType, tableMapping) { }
 	}
 
 	public sealed class OleDbParameter : DbParameter

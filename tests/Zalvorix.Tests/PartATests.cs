@@ -139,6 +139,18 @@ namespace Zalvorix.Tests.PartA
 					SelectRow(grid, r => Convert.ToString(r.Cells[1].Value) == "Roof garage");
 					Call(form, "btnDelete2_Click");
 					Assert.Equal(0L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM RefParking")));
+
+					// after a delete, new entries show the database's ids and a delete removes the one selected
+					foreach (string name in new[] { "Lot B", "Street C" })
+					{
+						Get<TextBox>(form, "oV1ijRjiIB7").Text = name;
+						Call(form, "btnAdd2_Click");
+					}
+					foreach (DataGridViewRow row in grid.Rows)
+						Assert.Equal(Convert.ToInt64(db.Scalar("SELECT RefParkingID FROM RefParking WHERE RefParkingName = ?", row.Cells[1].Value)), Convert.ToInt64(row.Cells[0].Value));
+					SelectRow(grid, r => Convert.ToString(r.Cells[1].Value) == "Street C");
+					Call(form, "btnDelete2_Click");
+					Assert.Equal("Lot B", db.Scalar("SELECT RefParkingName FROM RefParking"));
 				}
 				finally { CloseAll(); }
 			}

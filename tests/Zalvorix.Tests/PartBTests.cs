@@ -287,6 +287,7 @@ namespace Zalvorix.Tests.PartB
 					Select(archive.dgvME, 0);
 					archive.btnDelete.PerformClick();
 					Assert.Equal(0L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM Archive_ME")));
+					Assert.Equal("اطلاعات با موفقیت حذف شد", MessageBoxes.Seen.Last());
 					Assert.Equal(1L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM T_ME")));
 				}
 				finally { CloseAll(); }

@@ -269,6 +269,7 @@ namespace Zalvorix.Tests.PartD
 					form.btnDelete.PerformClick();
 					Assert.Equal(0L, Convert.ToInt64(db.Scalar("SELECT Video FROM T_TE WHERE TEID = ?", code)));
 					Assert.Equal("", db.Scalar("SELECT VideoEXT FROM T_TE WHERE TEID = ?", code));
+					Assert.Equal("فیلم با موفقیت حذف شد", MessageBoxes.Seen.Last());
 				}
 				finally { CloseAll(); }
 			}

@@ -245,6 +245,7 @@ namespace Zalvorix.Tests.PartE
 					Select(grid, 0);
 					Click(pics, "btnDelete");
 					Assert.Equal(0.0, Convert.ToDouble(db.Scalar("SELECT PicCount FROM T_TF WHERE TFID = ?", code)));
+					Assert.Equal("تصاویر با موفقیت حذف شد", MessageBoxes.Seen.Last());
 
 					var video = FromMenu<AddVideoTF>(3);
 					var videos = F<DataGridView>(video, "qPPi6AQ2fqR");

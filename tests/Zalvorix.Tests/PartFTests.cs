@@ -97,10 +97,11 @@ namespace Zalvorix.Tests
 			using (var db = TestDatabase.Create())
 			using (var main = NewMain())
 			{
-				db.Execute("INSERT INTO RefZType (RefZTypeName) VALUES ('مسکونی')");
+				db.Execute("INSERT INTO RefZType (RefZTypeName) VALUES ('باغ'), ('مسکونی')");
 				var insert = Menu<InsertZ>(main, "Insert");
-				Assert.Equal(1, ((dsInsertZRef)Get(insert, "dsInsertZRef1")).RefZType.Count);
-				Enter(insert, "comboBox1", "مسکونی");
+				var type = (ComboBox)Get(insert, "comboBox1");
+				Assert.Equal(new[] { "باغ", "مسکونی" }, type.Items.Cast<object>().Select(type.GetItemText));
+				type.SelectedIndex = 1;
 				Enter(insert, "txtMetraj", "250");
 				Enter(insert, "txtArz", "10");
 				Enter(insert, "txtTool", "25");
@@ -249,6 +250,10 @@ namespace Zalvorix.Tests
 				Call(addPic, "btnDelete_Click");
 				Assert.Equal(0L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM Picture")));
 				Assert.Equal(0.0, Convert.ToDouble(db.Scalar("SELECT PicCount FROM T_Z")));
+				Assert.Equal("تصاویر با موفقیت حذف شد", MessageBoxes.Seen.Last());
+				Select(grid, 0);
+				Call(addPic, "btnDelete_Click");
+				Assert.Equal("این پرونده تصویری ندارد", MessageBoxes.Seen.Last());
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace Zalvorix
 			internal static class JobMetodes
 			{
 				internal static void Warning() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
-				internal static void DoneMessage() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
+				internal static void DoneMessage() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();
 				internal static void Write_To_Debug() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
 				internal static string ShowError(Exception e) => e.Message;
 				internal static void InvalidNumberWarning() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();

@@ -94,7 +94,7 @@ namespace Zalvorix
 				return;
 			if (picCount == 0L)
 			{
-				ResourceStepTwo();
+				ResourceStepOne();
 				return;
 			}
 			try
@@ -108,6 +108,7 @@ namespace Zalvorix
 				SetRowField(sourceRow, S(8476), pictures.ImageCount);
 				UpdateDataSet(oleDbDataAdapter1, dsAddPicZ1);
 				UpdateParent();
+				ResourceStepTwo();
 			}
 			catch (Exception ex)
 			{

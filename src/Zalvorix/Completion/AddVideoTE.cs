@@ -150,7 +150,7 @@ namespace Zalvorix
 		private static object PcbqXhQGmDw5tpcGLO6(object rows, object keys) => ((global::System.Data.DataRowCollection)rows).Find((object[])keys);
 		private static void HLR4D3QepThsUksKvrt(object row, object column, object value) => ((global::System.Data.DataRow)row)[(string)column] = value;
 		private static int hy9Hd1Qnfe0d05GPfNy(object adapter, object dataSet) => ((global::System.Data.Common.DbDataAdapter)adapter).Update((global::System.Data.DataSet)dataSet);
-		private static void hpj7DvQiNG7fa5JpR4v() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
+		private static void hpj7DvQiNG7fa5JpR4v() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.EtHiQBddOZK();
 		private static void vLIwWZyumZ9Y8aoa3QI() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		private static global::System.Windows.Forms.DialogResult htpJDPyThpo0KekJAVB(object text) => global::System.Windows.Forms.MessageBox.Show((string)text);
 		private static object YRMtyOyU3bgG9PUOG7v(object exception) => ((global::System.Exception)exception).Message;
@@ -283,6 +283,7 @@ namespace Zalvorix
 				this.U5bKuWUoAG.Update(this.NdkKaltsAi);
 				this.FilterCodeID = codeId;
 				this.UpdateParent();
+				leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.snXiQsjTdtX();
 			}
 			catch (global::System.Exception ex)
 			{

@@ -452,7 +452,7 @@ namespace Zalvorix
 				olda_ArchiveViewME.Update(dsArchiveViewME1);
 				waitFlash.Close();
 				waitFlash.Dispose();
-				aY3Ub4hXE7J9xF8qeswk();
+				leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.xVIiQbtSoFL();
 			}
 			catch (Exception ex)
 			{

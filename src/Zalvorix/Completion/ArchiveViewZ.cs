@@ -49,7 +49,7 @@ namespace Zalvorix
 			SuspendLayout();
 			XwDtJZLLdq4 = new GroupBox { Location = new Point(10, 0), Size = new Size(1000, 150), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Text = "" };
 			WgutJn5a7lw = new TextBox { MaxLength = 10 };
-			zWhtJm91Xmp = new ComboBox { DataSource = ClutJF1x1GP, DisplayMember = "RefZType.RefZTypeName" };
+			zWhtJm91Xmp = new ComboBox { DataSource = ClutJF1x1GP.Tables["RefZType"], DisplayMember = "RefZTypeName" };
 			dC5tJ7xIXKh = new ComboBox { MaxLength = 10 };
 			dEhtJsywMTW = new ComboBox { MaxLength = 10 };
 			HLWtJD74kfA = new TextBox { MaxLength = 50 };

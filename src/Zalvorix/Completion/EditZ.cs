@@ -73,7 +73,7 @@ namespace Zalvorix
 			m4hv0W6wcU = ZForms.Adapter("RefZType", new[] { "RefZTypeID:int", "RefZTypeName:string" }, new[] { "RefZTypeID" }, false);
 			SuspendLayout();
 			KTxvHISStf = new Label { BorderStyle = BorderStyle.Fixed3D };
-			doeQ1Cjk2L = new ComboBox { DataSource = cy1vwLh00G, DisplayMember = "RefZType.RefZTypeName", MaxLength = 50 };
+			doeQ1Cjk2L = new ComboBox { DataSource = cy1vwLh00G.Tables["RefZType"], DisplayMember = "RefZTypeName", MaxLength = 50 };
 			r88QqaqqGD = new TextBox { MaxLength = 10 };
 			WkwQl5OGtJ = new TextBox { MaxLength = 10 };
 			UZiQRFih6m = new TextBox { MaxLength = 10 };

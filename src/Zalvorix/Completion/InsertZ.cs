@@ -124,8 +124,8 @@ namespace Zalvorix
             this.comboBox1.Anchor = global::System.Windows.Forms.AnchorStyles.Top;
             this.comboBox1.AutoCompleteMode = global::System.Windows.Forms.AutoCompleteMode.Suggest;
             this.comboBox1.AutoCompleteSource = global::System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.comboBox1.DataSource = this.dsInsertZRef1;
-            this.comboBox1.DisplayMember = "RefZType.RefZTypeName";
+            this.comboBox1.DataSource = this.dsInsertZRef1.Tables["RefZType"];
+            this.comboBox1.DisplayMember = "RefZTypeName";
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Location = new global::System.Drawing.Point(585, 16);
             this.comboBox1.MaxLength = 10;

@@ -74,6 +74,8 @@ namespace Zalvorix
 			adapter.DeleteCommand = new OleDbCommand("DELETE FROM " + table + " WHERE " + table + "ID = ?", oleDbConnection1);
 			adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_" + table + "ID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, table + "ID", DataRowVersion.Original, null));
 			adapter.TableMappings.Add("Table", table);
+			// an added entry takes the AutoNumber the database gave it
+			adapter.RowUpdated += (sender, e) => { if (e.StatementType == StatementType.Insert) e.Row[table + "ID"] = new OleDbCommand("SELECT @@IDENTITY", oleDbConnection1).ExecuteScalar(); };
 			return adapter;
 		}
 

@@ -49,7 +49,7 @@ namespace Zalvorix
 			txtMobayeNO = new TextBox();
 			txtCodeRahgiri = new TextBox();
 			nudCodeID = new TextBox { MaxLength = 10 };
-			cbxType = new ComboBox { DataSource = dsLookup1, DisplayMember = "RefZType.RefZTypeName" };
+			cbxType = new ComboBox { DataSource = dsLookup1.Tables["RefZType"], DisplayMember = "RefZTypeName" };
 			txtMalekName = new TextBox();
 			txtMalekCodeMelli = new TextBox { MaxLength = 11 };
 			txtTarafName = new TextBox();

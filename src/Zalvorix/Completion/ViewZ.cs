@@ -35,7 +35,7 @@ namespace Zalvorix
 			SuspendLayout();
 			grbSearch = new GroupBox { Location = new Point(10, 0), Size = new Size(1000, 176), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Text = "" };
 			textBox1 = new TextBox { MaxLength = 10 };
-			comboBox1 = new ComboBox { DataSource = dsViewZRef1, DisplayMember = "RefZType.RefZTypeName", AutoCompleteMode = AutoCompleteMode.Suggest, AutoCompleteSource = AutoCompleteSource.ListItems };
+			comboBox1 = new ComboBox { DataSource = dsViewZRef1.Tables["RefZType"], DisplayMember = "RefZTypeName", AutoCompleteMode = AutoCompleteMode.Suggest, AutoCompleteSource = AutoCompleteSource.ListItems };
 			comboBox2 = new ComboBox { MaxLength = 10 };
 			comboBox3 = new ComboBox { MaxLength = 10 };
 			textBox2 = new TextBox { MaxLength = 50 };
