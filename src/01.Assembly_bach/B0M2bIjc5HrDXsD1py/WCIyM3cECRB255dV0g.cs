@@ -144,7 +144,7 @@ namespace B0M2bIjc5HrDXsD1py
             cmd = new OleDbCommand();
             cmd.Connection = conn;
 
-            cmd.CommandText = "SELECT [DocDesc],[DocID],[ExecTime],[RecLetterType],[FollowedBy],[CurrentResult] FROM [Subject] WHERE (([DocDesc] Like '%???%') AND ([DocDate]<=" + Convert.ToString(num4);
+            cmd.CommandText = "SELECT [DocDesc],[DocID],[ExecTime],[RecLetterType],[FollowedBy],[CurrentResult] FROM [Subject] WHERE (([DocDesc] Like '%???%') AND ([DocDate]<=" + Convert.ToString(num4) + "))";
             try
             {
                 conn.Open();
@@ -217,7 +217,7 @@ namespace B0M2bIjc5HrDXsD1py
             cmd = new OleDbCommand();
             cmd.Connection = conn;
 
-            cmd.CommandText = "SELECT [DocDesc],[DocID],[ExecTime],[RecLetterType],[FollowedBy],[CurrentResult] FROM [Subject] WHERE (([DocDesc] Like '%واگذار به مسئول های رای گیری می باشد.%') AND ([DocDate]<="+num4;
+            cmd.CommandText = "SELECT [DocDesc],[DocID],[ExecTime],[RecLetterType],[FollowedBy],[CurrentResult] FROM [Subject] WHERE (([DocDesc] Like '%واگذار به مسئول های رای گیری می باشد.%') AND ([DocDate]<="+num4 + "))";
             try
             {
                 conn.Open();
@@ -351,7 +351,7 @@ namespace B0M2bIjc5HrDXsD1py
                             for (num5 = 1; num5 <= ((DataGridView)sender).ColumnCount; num5++)
                             {
                                 range = (Microsoft.Office.Interop.Excel.Range)wsr.Cells[num2, num5];
-                                range.Value = current.Cells[num5 - 1].Value.ToString();
+                                range.Value = Convert.ToString(current.Cells[num5 - 1].Value);
                             }
                         }
                         num2 += 1.0;
