@@ -108,7 +108,7 @@ namespace Zalvorix
             try
             {
                 SearchResult = xEjh8sh01v.Tables[0].Select("[MEID]=" + FilterCodeID);
-                SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : SourceTBL;
+                SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : FilterCodeID == 0L ? xEjh8sh01v.Tables[0].Copy() : xEjh8sh01v.Tables[0].Clone();
                 r35hsdAtur.DataSource = SourceTBL;
             }
             catch (Exception ex)
