@@ -151,7 +151,7 @@ namespace Zalvorix
 				return;
 			}
 			
-			if (w == " เจ้าขวัญ")
+			if (w == "เจ้าขวัญ")
 			{
 				FilterCodeID = GetTagID(txtCodeID.Tag);
 				return;
