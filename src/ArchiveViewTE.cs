@@ -48,6 +48,7 @@ namespace Zalvorix
             connection = new OleDbConnection();
             SetConnectionString(connection, Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString);
             AccountSQL = new OleDbCommand("", connection);
+            WaitFlash wait = null;
             try
             {
                 try
@@ -59,7 +60,7 @@ namespace Zalvorix
                     xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 detail = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
                     int rowCount = dgvTE.SelectedRows.Count;
                     OpenConnection(GetConnection(AccountSQL));
-                    WaitFlash wait = new WaitFlash();
+                    wait = new WaitFlash();
                     ShowWait(wait);
                     for (int index = 0; index < rowCount; index++)
                     {
@@ -112,10 +113,16 @@ namespace Zalvorix
                     UpdateDataSet(olda_ArchiveViewTE, dsArchiveViewTE1);
                     CloseWait(wait);
                     DisposeWait(wait);
+                    wait = null;
                     AfterTransferDone();
                 }
                 catch (Exception ex)
                 {
+                    if (wait != null)
+                    {
+                        CloseWait(wait);
+                        DisposeWait(wait);
+                    }
                     AfterTransferFailed();
                     ShowError(GetExceptionMessage(ex));
                 }
