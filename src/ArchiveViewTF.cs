@@ -97,7 +97,7 @@ namespace Zalvorix
                             sendToTblTfSubmissionMgmt.ConfirmSent = confirmSent;
                             sendToTblTfSubmissionMgmt.ExecYear(newId.ToString(), global::Zalvorix.Settings.Default.ProEFIN.ToString());
                             dataRow.EndEdit();
-                            SourceTBL.Rows.Add(dataRow2);
+                            dataRow2.EndEdit();
                             rowIndex++;
                         }
                         olda_ArchiveViewTF.Update(dsArchiveViewTF1);
