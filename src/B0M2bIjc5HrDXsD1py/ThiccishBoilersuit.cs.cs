@@ -158,9 +158,18 @@ namespace Zalvorix
                         }));
                         byte[] data = (byte[])ExecuteScalar(command);
                         FileStream stream = (FileStream)CreateFile(filePath);
-                        WriteBytes(stream, data, 0, data.Length);
-                        SetFileAttributes(filePath, FileAttributes.Normal);
-                        FlushStream(stream);
+                        try
+                        {
+                            WriteBytes(stream, data, 0, data.Length);
+                            SetFileAttributes(filePath, FileAttributes.Normal);
+                            FlushStream(stream);
+                        }
+                        catch
+                        {
+                            CloseStream(stream);
+                            DeleteFile(filePath);
+                            throw;
+                        }
                         CloseStream(stream);
                     }
                 }
