@@ -302,7 +302,7 @@ namespace Zalvorix
                     Export_to_excel_cell_KIT(tb, i, ws);
                     int o = 1;
                     ws.Range["A" + size.ToString()].Value = i + 1;
-                    draw_border(ws, o, size, 1, i + 1);
+                    draw_border(ws, o, 1, size, i + 1);
 
                     foreach (DataRow row in tb.Rows)
                     {
@@ -324,7 +324,7 @@ namespace Zalvorix
                                 Convert_index_to_string_of_number(u);
                                 ws.Range[Size_of_collumn + size.ToString()].Value = tb.Rows[i].ItemArray[j];
                                 WipeColor(ws.Range[Size_of_collumn + size.ToString()]);
-                                draw_border(ws, o, size, u, i + 1);
+                                draw_border(ws, o, u, size, i + 1);
                                 ++u;
 
                             }
