@@ -15,13 +15,19 @@ namespace Zalvorix
             this.Close();
         }
 
+        private static long ParseOrZero(string s)
+        {
+            long v;
+            return long.TryParse(s, out v) ? v : 0;
+        }
+
         private void txtMelliMalek_TextChanged(object sender, EventArgs e)
         {
             string Text;
 
             Text = BX4M0ohC6u.Text;
 
-            if (Text == "")
+            if (Text.Length < 10)
             {
                 MalekCodeMelli = "";
             }
@@ -46,7 +52,7 @@ namespace Zalvorix
 
             Text = zFsMwnjP2E.Text;
 
-            if (Text == "")
+            if (Text.Length < 10)
             {
                 TarafCodeMelli = "";
             }
@@ -89,7 +95,7 @@ namespace Zalvorix
             {
                 if (Contents.Length == 4)
                 {
-                    StartYear = Convert.ToInt64(whOM8YJkwT.Text);
+                    StartYear = ParseOrZero(whOM8YJkwT.Text);
                 }
                 else if (Contents.Length > 4)
                 {
@@ -124,7 +130,7 @@ namespace Zalvorix
             {
                 if (Contents.Length == 2)
                 {
-                    EndDay = Convert.ToInt64(MQxMyBdldH.Text);
+                    EndDay = ParseOrZero(MQxMyBdldH.Text);
                 }
                 else if (Contents.Length > 2)
                 {
@@ -149,7 +155,7 @@ namespace Zalvorix
             {
                 if (Contents.Length == 2)
                 {
-                    StartDay = Convert.ToInt64(VJaMj0Hn62.Text);
+                    StartDay = ParseOrZero(VJaMj0Hn62.Text);
                 }
                 else if (Contents.Length > 2)
                 {
