@@ -278,7 +278,7 @@ namespace Zalvorix
             }
             catch (Exception exm)
             {
-
+                MessageBox.Show(exm.Message, "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
