@@ -40,7 +40,7 @@ namespace Zalvorix
 					StartDay = 0;
 					break;
 				case "Selected":
-					StartDay = Conversions.ToLong(cmbStartDay.SelectedValue);
+					StartDay = cmbStartDay.SelectedIndex;
 					break;
 				case "Reset":
 					Interaction.Beep();
@@ -65,7 +65,7 @@ namespace Zalvorix
 					StartYear = 0;
 					break;
 				case "Selected":
-					StartYear = Conversions.ToLong(cmbStartYear.SelectedValue);
+					StartYear = cmbStartYear.SelectedIndex;
 					break;
 				case "Reset":
 					Interaction.Beep();
@@ -85,7 +85,7 @@ namespace Zalvorix
 					EndDay = 0;
 					break;
 				case "Selected":
-					EndDay = Conversions.ToLong(cmbEndDay.SelectedValue);
+					EndDay = cmbEndDay.SelectedIndex;
 					break;
 				case "Reset":
 					Interaction.Beep();
@@ -110,7 +110,7 @@ namespace Zalvorix
 					EndYear = 0;
 					break;
 				case "Selected":
-					EndYear = Conversions.ToLong(cmbEndYear.SelectedValue);
+					EndYear = cmbEndYear.SelectedIndex;
 					break;
 				case "Reset":
 					Interaction.Beep();
