@@ -20,7 +20,7 @@ namespace Zalvorix
                 FilterCodeID = 0;
                 return;
             }
-            else if (EditedString == "کوچک تر از")
+            else
             {
                 FilterCodeID = Val(E58T96yb3g.Text + "");
                 return;
@@ -45,7 +45,7 @@ namespace Zalvorix
                 MetrajMin = 0;
                 return;
             }
-            else if (EditedString == "کوچک تر از")
+            else
             {
                 MetrajMin = Val(U5yTXCnD6X.Text + "");
                 return;
@@ -68,7 +68,7 @@ namespace Zalvorix
                     MetrajMax = 0;
                     return;
                 }
-                else if (EditedString == "کوچک تر از")
+                else
                 {
                     MetrajMax = Val(o7BTyLuYk3.Text + "");
                     return;
@@ -96,7 +96,7 @@ namespace Zalvorix
             {
                 GheymatNahaeiMin = 0;
             }
-            else if (EditedString == "کوچک تر از")
+            else
             {
                 GheymatNahaeiMin = Val(i7ATFf9huc.Text + "");
             }
@@ -115,7 +115,7 @@ namespace Zalvorix
             {
                 GheymatNahaeiMax = 0;
             }
-            else if (EditedString == "کوچک تر از")
+            else
             {
                 GheymatNahaeiMax = Val(gweTgi5SQm.Text + "");
             }
