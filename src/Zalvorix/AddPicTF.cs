@@ -39,6 +39,7 @@ namespace Zalvorix
             {
                 dgvGrid.ClearSelection();
                 MessageBox.Show(" Œÿ√ ??!");
+                dgvGrid.DataSource = null;
                 dgvGrid.Rows.Clear();
                 DvEmployee.RowFilter = "paty like '%" + pp.Replace("'", "''") + "%'";
                 dgvGrid.DataSource = DvEmployee;
