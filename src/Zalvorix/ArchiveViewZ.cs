@@ -81,7 +81,7 @@ namespace Zalvorix
                             + " AND No = ?"
                             + " AND neoNasb = " + CurrentDayNumber()
                             + ") AND ((ارزش = " + value.ToString()
-                            + " AND مبلغ = " + amount.ToString();
+                            + " AND مبلغ = " + amount.ToString() + "))))";
                         command.Parameters.Clear();
                         command.Parameters.AddWithValue("@exp", UserInfo.UserName);
                         command.Parameters.AddWithValue("@No1", CurrentShamsiDate());
@@ -89,7 +89,7 @@ namespace Zalvorix
                         command.Parameters.AddWithValue("@No3", CurrentTime());
                         command.ExecuteNonQuery();
                         command.Parameters.Clear();
-                        command.CommandText = ("SELECT count(*) from zz_ArchiveViewZ WHERE ((ارزش = " + value + " And مبلغ = " + amount) + ") ";
+                        command.CommandText = ("SELECT count(*) from zz_ArchiveViewZ WHERE ((ارزش = " + value + " And مبلغ = " + amount) + ")) ";
                         logId = Conversions.ToLong(command.ExecuteScalar());
                         deleteLog.Value = value.ToString();
                         deleteLog.Amount = amount.ToString();
