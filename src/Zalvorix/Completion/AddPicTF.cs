@@ -156,7 +156,7 @@ namespace Zalvorix
 			long count = 0L, code = 0L, year = 0L;
 			try
 			{
-				count = Convert.ToInt64(cvsiYwtaUr0.SelectedRows[0].Cells[mhATSII.ns(8496)].Value);
+				count = cvsiYwtaUr0.SelectedRows[0].Cells[mhATSII.ns(8496)].Value is DBNull ? 0L : Convert.ToInt64(cvsiYwtaUr0.SelectedRows[0].Cells[mhATSII.ns(8496)].Value);
 				code = Convert.ToInt64(cvsiYwtaUr0.SelectedRows[0].Cells[mhATSII.ns(77314)].Value);
 				year = Convert.ToInt64(cvsiYwtaUr0.SelectedRows[0].Cells[mhATSII.ns(8794)].Value);
 			}
