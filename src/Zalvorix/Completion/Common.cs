@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Zalvorix
@@ -8,7 +9,7 @@ namespace Zalvorix
 	// and the error and message boxes.
 	internal static class Common
 	{
-		internal static string ConnectionString => Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+		internal static string ConnectionString => ((IDbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;
 
 		internal static string CheckNumber(string text)
 		{
