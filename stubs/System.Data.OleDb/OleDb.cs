@@ -100,6 +100,17 @@ namespace System.Data.OleDb
 		}
 	}
 
+	public sealed class OleDbConnectionStringBuilder : DbConnectionStringBuilder
+	{
+		public OleDbConnectionStringBuilder(string connectionString) { ConnectionString = connectionString; }
+
+		public string DataSource
+		{
+			get { return OleDbConnection.DataSourceOf(ConnectionString); }
+			set { this["Data Source"] = value; }
+		}
+	}
+
 	public sealed class OleDbCommand : DbCommand
 	{
 		string commandText = "";

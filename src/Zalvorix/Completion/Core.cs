@@ -55,7 +55,7 @@ namespace Zalvorix.Core.Setting
 
 		public static string path_accdb
 		{
-			get { return Path.Combine(Utilities.CentralClass.PathApplication, OleDbConnection.DataSourceOf(ConnectionString)); }
+			get { return Path.Combine(Utilities.CentralClass.PathApplication, new OleDbConnectionStringBuilder(ConnectionString).DataSource); }
 		}
 	}
 }
@@ -67,7 +67,7 @@ namespace Zalvorix.Core.DB.Server
 		public static void GenerateDBZalvorix()
 		{
 			string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
-			using (var con = new OleDbConnection("Data Source=" + Setting.Main.path_accdb))
+			using (var con = new OleDbConnection(new OleDbConnectionStringBuilder(Setting.Main.ConnectionString) { DataSource = Setting.Main.path_accdb }.ConnectionString))
 			{
 				con.Open();
 				new OleDbCommand(schema, con).ExecuteNonQuery();
