@@ -89,7 +89,8 @@ namespace System.Data.OleDb
 		public override string DataSource { get { return DataSourceOf(connectionString); } }
 		public override string ServerVersion { get { return Inner == null ? "" : Inner.ServerVersion; } }
 		public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
-		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }
+		public new OleDbTransaction BeginTransaction() { return (OleDbTransaction)BeginDbTransaction(IsolationLevel.Unspecified); }
+		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new OleDbTransaction(this, Inner.BeginTransaction()); }
 		protected override DbCommand CreateDbCommand() { return new OleDbCommand("", this); }
 
 		protected override void Dispose(bool disposing)
@@ -109,6 +110,20 @@ namespace System.Data.OleDb
 			get { return OleDbConnection.DataSourceOf(ConnectionString); }
 			set { this["Data Source"] = value; }
 		}
+	}
+
+	public sealed class OleDbTransaction : DbTransaction
+	{
+		readonly OleDbConnection connection;
+		readonly SqliteTransaction inner;
+
+		internal OleDbTransaction(OleDbConnection connection, SqliteTransaction inner) { this.connection = connection; this.inner = inner; }
+
+		// null once committed or rolled back, as OleDb's
+		protected override DbConnection DbConnection { get { return inner.Connection == null ? null : connection; } }
+		public override IsolationLevel IsolationLevel { get { return inner.IsolationLevel; } }
+		public override void Commit() { inner.Commit(); }
+		public override void Rollback() { inner.Rollback(); }
 	}
 
 	public sealed class OleDbCommand : DbCommand

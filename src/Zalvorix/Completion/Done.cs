@@ -331,9 +331,14 @@ namespace Zalvorix
 			SetConnectionString(connection, GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT));
 			OleDbCommand command = new OleDbCommand("", connection);
 			object[] keys = new object[] { CodeID, JobYear };
+			OleDbTransaction transaction = null;
 			try
 			{
 				OpenConnection(connection);
+				transaction = connection.BeginTransaction();
+				command.Transaction = transaction;
+				Adapters[kind].DeleteCommand.Connection = connection;
+				Adapters[kind].DeleteCommand.Transaction = transaction;
 				SetCommandText(command, ConcatValues(new object[] { "INSERT INTO Done_", Kinds[kind], " (", ListingColumns[kind], ", ", DoneColumns, ") SELECT ", ListingColumns[kind], ", ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? FROM ", ListingTable, " WHERE ", IdColumn, " = ? AND JobYear = ?" }));
 				object[] values = new object[]
 				{
@@ -348,16 +353,24 @@ namespace Zalvorix
 				ExecuteNonQuery(command);
 				DataRow row = (DataRow)FindRow(GetTableRows(GetTableByName(GetDoneViewTables(I38i39BY3TA), ListingTable)), keys);
 				DataRow listed = (DataRow)FindRow(GetTableRows(SourceTBL), keys);
-				InitializeFirstDataSet(new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(PictureKinds[kind]), PicCount));
-				InitializeSecondDataSet(new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(VideoKinds[kind]), VideoEXT, VideoState));
+				// taken before the row leaves the grid, whose selection then moves on
+				var pictures = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(PictureKinds[kind]), PicCount);
+				var video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(VideoKinds[kind]), VideoEXT, VideoState);
 				RemoveRow(GetTableRows(SourceTBL), listed);
 				DeleteRow(row);
 				UpdateDataSet(Adapters[kind], I38i39BY3TA);
+				transaction.Commit();
+				InitializeFirstDataSet(pictures);
+				InitializeSecondDataSet(video);
 				RunExternalStep4();
 				SelectedChanged();
 			}
 			catch (Exception ex)
 			{
+				if (transaction != null && transaction.Connection != null)
+				{
+					transaction.Rollback();
+				}
 				RunExternalStep2();
 				ShowMessage(GetExceptionMessage(ex));
 			}
