@@ -62,8 +62,11 @@ namespace Zalvorix
 					insertNames.Add(name);
 					insert.Parameters.Add(Parameter(spec, DataRowVersion.Current));
 				}
-				sets.Add(name + " = ?");
-				update.Parameters.Add(Parameter(spec, DataRowVersion.Current));
+				if (name != autoNumber)
+				{
+					sets.Add(name + " = ?");
+					update.Parameters.Add(Parameter(spec, DataRowVersion.Current));
+				}
 			}
 			List<string> where = new List<string>();
 			foreach (string key in keys)
