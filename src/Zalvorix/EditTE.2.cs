@@ -82,6 +82,7 @@ namespace Zalvorix
                     {
                         ilaABYYitawapTSwUlOC();
                         LJbiTQYiZYUL5G11KTox(HwvKaAYilaMp8GZkwIMW(x));
+                        return;
                     }
 
                     try
