@@ -165,8 +165,9 @@ namespace Zalvorix {
                         row["Header"] = coAij1PS0Pi.Text;
                         sTjiFEAluuJ.Tables["_Land4"].Rows.Add(row);
                         aGGiF8NDOoD.Update(sTjiFEAluuJ);
-                    }catch (Exception){
+                    }catch (Exception ex){
                         this.Cursor = System.Windows.Forms.Cursors.Default;
+                        MessageBox.Show(ex.ToString());
                     }
                 break;
                 case DialogResult.No :
