@@ -91,11 +91,13 @@ namespace Zalvorix
         {
             DataGridView dgv = ViewDoneTE_DGV_Bind;
 
-            DataGridViewRow row = dgv.SelectedRows[0];
+            DataGridViewRow row = e.RowIndex >= 0 ? dgv.Rows[e.RowIndex] : null;
 
             if (e.RowIndex >= 0)
             {
-                DataRow oRow = dsViewDoneTE.Tables["tblDoneTE"].Rows[dgv.SelectedRows[0].Index];
+                dgv.ClearSelection();
+                row.Selected = true;
+                DataRow oRow = ((DataRowView)row.DataBoundItem).Row;
 
                 if (row.Cells[1].Value != DBNull.Value)
                 {
@@ -120,7 +122,7 @@ namespace Zalvorix
         {
             if (ViewDoneTE_DGV_Bind.SelectedRows.Count > 0)
             {                    
-                DataRow r = dsViewDoneTE.Tables["tblDoneTE"].Rows[ViewDoneTE_DGV_Bind.SelectedRows[0].Index];
+                DataRow r = ((DataRowView)ViewDoneTE_DGV_Bind.SelectedRows[0].DataBoundItem).Row;
 
                 long lngRecordID = Convert.ToInt64(r["doned_teid"]);
                 string projectname = r["order_number"].ToString();
@@ -224,7 +226,7 @@ namespace Zalvorix
         {
             if (ViewDoneTE_DGV_Bind.SelectedRows.Count > 0)
             {
-                DataRow r = dsViewDoneTE.Tables["tblDoneTE"].Rows[ViewDoneTE_DGV_Bind.SelectedRows[0].Index];
+                DataRow r = ((DataRowView)ViewDoneTE_DGV_Bind.SelectedRows[0].DataBoundItem).Row;
 
                 long lngRecordID = Convert.ToInt64(r["doned_teid"]);
                 string txt_projectname = r["projectname"].ToString();
@@ -253,7 +255,7 @@ namespace Zalvorix
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            DataRow[] oRows = dsViewDoneTE.Tables["tblDoneTE"].Select("dont_closed = 0", "dont_doned ASC");
+            DataRow[] oRows = dsViewDoneTE.Tables["tblDoneTE"].Select("status = 'ยังเปิดอยู่'", "dont_doned ASC");
 
             int intRowsCount = oRows.Length;
 
