@@ -93,14 +93,16 @@ namespace Zalvorix
             {
                 try
                 {
+                    Bitmap newBmp = new Bitmap(ConfigfunctionClass.AllPath.TempPicPath + "\\" + MyType + "_" + JobYear + "_" + CodeID + "_" + CurrentPicNO + ".jpg");
+                    pictureBox1.Image = newBmp;
                     bmp.Dispose();
-                    bmp = new Bitmap(ConfigfunctionClass.AllPath.TempPicPath + "\\" + MyType + "_" + JobYear + "_" + CodeID + "_" + CurrentPicNO + ".jpg");
-                    pictureBox1.Image = bmp;
+                    bmp = newBmp;
                     label1.Text = (this.CurrentPicNO + 1).ToString();
                     button2.Enabled = true;
                 }
                 catch (System.Exception ex)
                 {
+                    this.CurrentPicNO = this.CurrentPicNO - 1;
                     AccessClass.MessagingClass.ErrorMessage();
                     MessageBox.Show(ex.Message);
                     DisableMethod();
@@ -119,14 +121,16 @@ namespace Zalvorix
             {
                 try
                 {
+                    Bitmap newBmp = new Bitmap(ConfigfunctionClass.AllPath.TempPicPath + "\\" + MyType + "_" + JobYear + "_" + CodeID + "_" + CurrentPicNO + ".jpg");
+                    pictureBox1.Image = newBmp;
                     bmp.Dispose();
-                    bmp = new Bitmap(ConfigfunctionClass.AllPath.TempPicPath + "\\" + MyType + "_" + JobYear + "_" + CodeID + "_" + CurrentPicNO + ".jpg");
-                    pictureBox1.Image = bmp;
+                    bmp = newBmp;
                     label1.Text = (this.CurrentPicNO + 1).ToString();
                     button1.Enabled = true;
                 }
                 catch (System.Exception ex)
                 {
+                    this.CurrentPicNO = this.CurrentPicNO + 1;
                     AccessClass.MessagingClass.ErrorMessage();
                     MessageBox.Show(ex.Message);
                     DisableMethod();
