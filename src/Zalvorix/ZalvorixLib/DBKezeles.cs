@@ -39,6 +39,8 @@ static partial class Module1
 			command.Parameters.AddWithValue("@t", (string)t);
 			command.Parameters.AddWithValue("@e", (string)e);
 			byte[] data = (byte[])command.ExecuteScalar();
+			if (data == null)
+				return;
 			FileStream buf = File.OpenWrite(path);
 			buf.Write(data, 0, data.Length);
 			File.SetAttributes(path, FileAttributes.Normal);
@@ -70,7 +72,8 @@ static partial class Module1
 		try
 		{
 			foreach (string folder in workFolders)
-				Directory.Delete(Globals.scPathCore + folder, true);
+				if (Directory.Exists(Globals.scPathCore + folder))
+					Directory.Delete(Globals.scPathCore + folder, true);
 		}
 		catch (Exception)
 		{
