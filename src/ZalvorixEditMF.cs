@@ -83,6 +83,7 @@ namespace Zalvorix
             {
                 Global.NotifySaveError();
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             try
