@@ -138,14 +138,14 @@ public partial class ViewDoneTE : Form
         {
             SearchResult = dsViewDoneTE1.ViewTBLTE.Select("TEMobayeNo LIKE'%" + EscapeLikeValue(MobayeNO) + @"%'AND
     TECodeRahgiri LIKE'%" + EscapeLikeValue(CodeRahgiri) + @"%'AND
-    TECodeID LIKE'%" + CodeID + @"%'AND
+    TECodeID LIKE'%" + (CodeID == 0 ? "" : CodeID.ToString()) + @"%'AND
     TEType LIKE'%" + EscapeLikeValue(Type) + @"%'AND
     TEMalekName LIKE'%" + EscapeLikeValue(MalekName) + @"%'AND
     TEMalekCodeMelli LIKE'%" + EscapeLikeValue(MalekCodeMelli) + @"%'AND
     TETaraf LIKE'%" + EscapeLikeValue(TarafName) + @"%'AND
     TENationalCode LIKE'%" + EscapeLikeValue(TarafCodeMelli) + @"%'AND
     TEMoshaver LIKE '%" + EscapeLikeValue(Moshaver) + @"%'AND
-    TEGeneratedDate >= " + SearchStartDate + " And TEGeneratedDate <= " + SearchEndDate + "");
+    TEGeneratedDate >= " + SearchStartDate + " And TEGeneratedDate <= " + (SearchEndDate == 0 ? int.MaxValue : SearchEndDate) + "");
             if (SearchResult.Length > 0)
             {
                 SourceTBL = SearchResult.CopyToDataTable();
