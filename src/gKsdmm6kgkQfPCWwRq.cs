@@ -107,7 +107,7 @@ namespace VRiFNCSpv64VejkFos
 			printDone.txtSaveDate.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "SaveDate" }, null), null, "ToString", new object[0], null, null, null).ToString();
 			printDone.txtSaveTime.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "SaveTime" }, null), null, "ToString", new object[0], null, null, null).ToString();
 			printDone.txtDoneDay.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "DoneDay" }, null), null, "ToString", new object[0], null, null, null).ToString();
-			printDone.txtDoneDate.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "DoneDay" }, null), null, "ToString", new object[0], null, null, null).ToString();
+			printDone.txtDoneDate.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "DoneDate" }, null), null, "ToString", new object[0], null, null, null).ToString();
 			printDone.txtDoneTime.Text = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(e, new object[1] { "DoneDTime" }, null), null, "ToString", new object[0], null, null, null).ToString();
 
 			preview = new ContractPreview.PreviewForm(printDone, printMEFull, "5GEIE1OMBST");
