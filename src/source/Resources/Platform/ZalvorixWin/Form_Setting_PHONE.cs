@@ -173,7 +173,7 @@ namespace Zalvorix
             try
             {
                 oleDbDataAdapter1.Fill(dsPhoneBook1);
-                SourceTBL = dsPhoneBook1.SettingPhone.CopyToDataTable();
+                SourceTBL = dsPhoneBook1.SettingPhone.Rows.Count > 0 ? dsPhoneBook1.SettingPhone.CopyToDataTable() : dsPhoneBook1.SettingPhone.Clone();
                 dgvPhone.DataSource = SourceTBL;
             }
             catch (Exception ex)
