@@ -156,6 +156,8 @@ namespace Zalvorix
                         {
                         Console.Beep();
                         Console.WriteLine(e1.Message);
+                        dsViewTE1.RejectChanges();
+                        MessageBox.Show(e1.Message, txt4, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     break;
