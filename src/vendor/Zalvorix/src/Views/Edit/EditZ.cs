@@ -134,6 +134,7 @@ namespace Zalvorix
                     {
                         Interaction.Beep();
                         MessageBox.Show(ex.Message);
+                        return;
                     }
                     try
                     {
