@@ -39,6 +39,7 @@ namespace Zalvorix
 			connection = new global::System.Data.OleDb.OleDbConnection();
 			connection.ConnectionString = PiWYorhA4CfY2lq3uq7L(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
 			command = new global::System.Data.OleDb.OleDbCommand("", connection);
+			WaitFlash waitFlash = null;
 			try
 			{
 				try
@@ -50,7 +51,7 @@ namespace Zalvorix
 					xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 statusEntry = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
 					int selectedCount = dgvME.SelectedRows.Count;
 					command.Connection.Open();
-					WaitFlash waitFlash = new WaitFlash();
+					waitFlash = new WaitFlash();
 					waitFlash.Show();
 					for (int index = 0; index < selectedCount; index++)
 					{
@@ -101,10 +102,16 @@ namespace Zalvorix
 					olda_ArchiveViewME.Update(dsArchiveViewME1);
 					waitFlash.Close();
 					waitFlash.Dispose();
+					waitFlash = null;
 					aY3Ub4hXE7J9xF8qeswk();
 				}
 				catch (global::System.Exception ex)
 				{
+					if (waitFlash != null)
+					{
+						waitFlash.Close();
+						waitFlash.Dispose();
+					}
 					OC6eA9hAUdswnr9qeF6c();
 					global::System.Windows.Forms.MessageBox.Show(ex.Message);
 				}
