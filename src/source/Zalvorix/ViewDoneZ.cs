@@ -153,7 +153,7 @@ namespace Zalvorix
         {
             try
             {
-                SearchResult = dsViewDoneZ1.Tables["Done_Z"].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), MobayeNO, CodeRahgiri, CodeID, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver, SearchStartDate, SearchEndDate));
+                SearchResult = dsViewDoneZ1.Tables["Done_Z"].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(59438), MobayeNO, CodeRahgiri, CodeID, Type, EscapeFilterValue(MalekName), MalekCodeMelli, EscapeFilterValue(TarafName), TarafCodeMelli, Moshaver.Replace("'", "''"), SearchStartDate, SearchEndDate));
                 if (SearchResult.Length > 0)
                 {
                     SourceTBL = (DataTable)SearchResult.CopyToDataTable();
