@@ -230,6 +230,28 @@ namespace Zalvorix.Tests.PartB
 		}
 
 		[Fact]
+		public void AddPictureCodeFilterShowsNoRowForAMissingCodeAndAllForNone()
+		{
+			using (var db = Database())
+			{
+				try
+				{
+					Seed(db, "First street", 80);
+					long code = Seed(db, "Second street", 120);
+					var view = OpenList();
+					Select(view.dgvME, 1);
+					view.btnAddPicture.PerformClick();
+					var pics = Opened<AddPicME>();
+					pics.txtCodeID.Text = (code + 10).ToString();
+					Assert.Equal(0, pics.r35hsdAtur.Rows.Count);
+					pics.txtCodeID.Text = "";
+					Assert.Equal(2, pics.r35hsdAtur.Rows.Count);
+				}
+				finally { CloseAll(); }
+			}
+		}
+
+		[Fact]
 		public void DeleteVideoClearsTheListingsVideoFlag()
 		{
 			using (var db = Database())
