@@ -324,6 +324,20 @@ namespace Zalvorix.Tests
 		}
 
 		[Fact]
+		public void DoneDealsDateBoxesTakeLettersWithoutFailing()
+		{
+			using (TestDatabase.Create())
+			using (var main = NewMain())
+			{
+				var done = Menu<ViewDoneZ>(main, "View Done");
+				Enter(done, "nudStartDateYear", "14a3");
+				Enter(done, "nudStartDateDay", "1a");
+				Enter(done, "nudEndDateDay", "x2");
+				Assert.Equal(0L, done.StartYear);
+			}
+		}
+
+		[Fact]
 		public void DoneDealsAreListedWithTheirCommissionAndOneOpens()
 		{
 			using (var db = TestDatabase.Create())
