@@ -154,8 +154,8 @@ namespace Zalvorix
             this.WindowState = FormWindowState.Maximized;
             WaitFlash Wshow = new WaitFlash();
             Wshow.Show();
-            this.yx7ia3Cfnpg.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ToString();
-            this.fdGiaOODxcK.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ToString();
+            this.yx7ia3Cfnpg.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            this.fdGiaOODxcK.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             try
             {
                 yx7ia3Cfnpg.Fill(dsViewDoneTF1);
