@@ -53,14 +53,14 @@ namespace Zalvorix
 		}
 		private void InsertME_Load (object sender, EventArgs e)
 		{
-			this.PbNtypkAM2Y.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.GZNty626SOt.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.kXftyO0sN0W.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.AtUtyDv4o1P.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.hjityfO87wU.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.moLtyeXAbcZ.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.NP7tyyg7jfA.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-			this.RvftjiIgQ2a.SelectCommand.Connection.ConnectionString = Convert.ToString (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.PbNtypkAM2Y.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.GZNty626SOt.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.kXftyO0sN0W.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.AtUtyDv4o1P.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.hjityfO87wU.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.moLtyeXAbcZ.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.NP7tyyg7jfA.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.RvftjiIgQ2a.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			try {
 				this.PbNtypkAM2Y.Fill (this.RuhtyIcldCS);
 				this.GZNty626SOt.Fill (this.RuhtyIcldCS);
