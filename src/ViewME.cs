@@ -165,8 +165,8 @@ namespace Zalvorix {
             this.yPai5UbPih.Stop();
             WaitFlash waitFlash = new WaitFlash();
             waitFlash.Show();
-            this.olda_ViewME.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-            this.kduiJThbb6.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            this.olda_ViewME.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            this.kduiJThbb6.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             try {
                 this.kduiJThbb6.Fill(this.ONniG9mtKp);
                 this.olda_ViewME.Fill(this.dsViewME1);
