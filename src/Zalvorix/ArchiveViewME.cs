@@ -136,8 +136,8 @@ namespace Zalvorix
             WaitFlash waitFlash = new WaitFlash();
             waitFlash.Show();
 
-            olda_ArchiveViewME.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
-            TjExci7Rdy.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            olda_ArchiveViewME.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            TjExci7Rdy.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 
             try
             {
