@@ -542,7 +542,7 @@ namespace Zalvorix
 		private void EditME_Load(object sender, EventArgs e)
 		{
 			object[] keys;
-			string connection = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			string connection = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			try
 			{
 				this.olda_RefCabinet.SelectCommand.Connection.ConnectionString = connection;
