@@ -40,7 +40,7 @@ namespace Zalvorix
         {
             object[] keys = null;
             bool hasValue = false;
-            m4hv0W6wcU.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            m4hv0W6wcU.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             try
             {
                 m4hv0W6wcU.Fill(cy1vwLh00G);
@@ -54,7 +54,7 @@ namespace Zalvorix
             }
             try
             {
-                BLZvffwCbJ.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+                BLZvffwCbJ.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
                 BLZvffwCbJ.Fill(pLKv3KjXwq);
                 KTxvHISStf.Text = CodeID.ToString();
 
