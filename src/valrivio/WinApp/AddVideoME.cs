@@ -188,7 +188,7 @@ namespace Zalvorix
 			this.WindowState = FormWindowState.Maximized;
 			WaitFlash waitFlash = new WaitFlash();
 			waitFlash.Show();
-			this.daAddVideoME.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+			this.daAddVideoME.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			try
 			{
 				this.daAddVideoME.Fill(this.dsAddVideoME1);
