@@ -91,6 +91,7 @@ namespace Zalvorix
             {
                 N2WkwoSC9lUctgrINFC();
                 jZpMsaSMxFj6jocjXp2(GneDUMSWk5CDkilMGdm(x));
+                return;
             }
 
             try
