@@ -78,6 +78,7 @@ namespace Zalvorix
 			{
 				voXdBgxWkrCQcFZo5w9d();
 				oN2HmxxWJiVCigTQS9R8(OKWWdDxW5sLeOpNXSWkl(x));
+				return;
 			}
 			try
 			{
