@@ -126,7 +126,7 @@ namespace Zalvorix
             this.WindowState = FormWindowState.Maximized;
             Waitflash = new WaitFlash();
             Waitflash.Show();
-            vIkhjP035J.SelectCommand.Connection.ConnectionString = Convert.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            vIkhjP035J.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             try
             {
                 vIkhjP035J.Fill(xEjh8sh01v);
