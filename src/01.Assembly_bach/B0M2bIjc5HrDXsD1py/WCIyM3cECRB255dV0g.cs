@@ -139,7 +139,7 @@ namespace B0M2bIjc5HrDXsD1py
             num4 = num3 * 10000 + num2 * 100 + num;
 
             conn = new OleDbConnection();
-            conn.ConnectionString = Conversions.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            conn.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 
             cmd = new OleDbCommand();
             cmd.Connection = conn;
@@ -212,7 +212,7 @@ namespace B0M2bIjc5HrDXsD1py
             num4 = num3 * 10000 + num2 * 100 + num;
 
             conn = new OleDbConnection();
-            conn.ConnectionString = Conversions.ToString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT);
+            conn.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 
             cmd = new OleDbCommand();
             cmd.Connection = conn;
