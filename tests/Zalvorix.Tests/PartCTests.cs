@@ -319,6 +319,10 @@ namespace Zalvorix.Tests.PartC
 					details.Show();
 					Assert.Equal("Saadi 2", details.txtAddress.Text);
 					Assert.Equal("Ahmadi", details.txtTarafName.Text);
+					Field<TextBox>(view, "nkVN2S47dJ").Text = "Ahmadi's";
+					Click(view, "Button1");
+					Assert.True(view.dgvViewDoneMF.Enabled);
+					Assert.Equal(0, view.dgvViewDoneMF.Rows.Count);
 				}
 				finally { CloseAll(); }
 			}
