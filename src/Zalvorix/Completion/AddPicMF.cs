@@ -60,7 +60,7 @@ namespace Zalvorix
 			this.PerformLayout();
 		}
 
-		// GlobalSection.PictureType: the picture record of a listing (Part G's YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ).
+		// GlobalSection.PictureType: the picture record of a listing (the program's picture manager YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ).
 		private static class GlobalSection
 		{
 			internal sealed class PictureType : YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ

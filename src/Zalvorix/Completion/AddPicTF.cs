@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// AddPicTF: designer code, fields, and the helpers the fragment (source/Logic/Reports/ReportsOld/AddPicTF.cs) calls
-	// under other names: Picture is the program's picture manager P7Kun34s80xMQ9vRTZ (part G), StaticServices its
+	// under other names: Picture is the program's picture manager P7Kun34s80xMQ9vRTZ, StaticServices its
 	// messages and checks. The Add button (no fragment holds it) is the manager's add step, as Delete is its delete step.
 	public partial class AddPicTF : Form
 	{

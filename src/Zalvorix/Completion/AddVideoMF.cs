@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// AddVideoMF: designer method, fields, proxies, and the video types its handlers name by readable names:
-	// UpdateTblMFRow (attach), ResultChange.ChangeInfo (delete) and ResultReport.ReportInfo (play) are Part G's
+	// UpdateTblMFRow (attach), ResultChange.ChangeInfo (delete) and ResultReport.ReportInfo (play) are the program's
 	// attachment record (xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) and video player (WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T).
 	public partial class AddVideoMF
 	{

@@ -8,7 +8,7 @@ namespace Zalvorix
 {
 	// AddVideoTF: designer code, fields, and the helpers the rewritten fragments call under other names. The
 	// attach, delete and play steps (NewDatarow, EntryRemove, EntryEdit) are the program's attachment class
-	// xUCr6Maeh22GqclXr0 and video player IhIwdd8SG0wptMHO9T (part G), called with the same arguments.
+	// xUCr6Maeh22GqclXr0 and video player IhIwdd8SG0wptMHO9T, called with the same arguments.
 	public partial class AddVideoTF : Form
 	{
 		private IContainer vQOi645sc4m;

@@ -131,7 +131,7 @@ namespace Zalvorix
 			}
 		}
 
-		// delete for good: a listing's pictures (RecordImages, Part G) ...
+		// delete for good: a listing's pictures (RecordImages, the picture manager) ...
 		private class ArchiveHistorySQL
 		{
 			public string PostID, Ian, Operation;
@@ -140,7 +140,7 @@ namespace Zalvorix
 			public void Save() => new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(PostID, Ian, Operation, IDdgv).lyaWmSGGdAZ();
 		}
 
-		// ... and its video (the attachment class, Part G)
+		// ... and its video (the attachment class)
 		private class SingleWithShopSQL
 		{
 			public string PostID, Ian, Operation, Kharid0Forosh1;

@@ -678,7 +678,7 @@ namespace Zalvorix
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new global::System.EventHandler(this.CloseButton_Click);
             // 
-            // oleDbDataAdapter1: the RefZType lookup of the Type combo (data.md section 3)
+            // oleDbDataAdapter1: the RefZType lookup of the Type combo (data/schema.sql)
             // 
             this.oleDbDataAdapter1 = ZForms.Adapter("RefZType", new[] { "RefZTypeID:int", "RefZTypeName:string" }, new[] { "RefZTypeID" }, true, "RefZTypeID");
             this.oleDbConnection1 = this.oleDbDataAdapter1.SelectCommand.Connection;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// Plain layout and data-adapter helpers used by the designer methods of the MF forms (their first-commit
-	// designer code is missing). The adapters' SQL is written from the schema (data.md section 3).
+	// designer code is missing). The adapters' SQL is written from the schema (data/schema.sql).
 	internal static class MFForms
 	{
 		internal const string ListingColumns = "JobYear,Type,MetrajBana,Tabaghe,TedadKhab,GheymatMetri,GheymatKol,GheymatNahaei,Vam,Rahni,Naghdi,Mahdode,Address,SalSakht,Parking,Anbari,Asansour,Naghashi,GachBori,Shoumine,IfonTasviri,AntenMarkazi,Remote,KomodDivari,Tras,Tel,Cabinet,Houd,NoorMakhfi,HalojenBandi,ServiceFarangi,Estakhr,Sona,Jakozi,Nama,Kaf,Garmayesh,Sarmayesh,Jahat,TedadTabaghe,TedadVahed,ZirZamin,MetrajZamin,Vaziat,MalekName,MalekTel,MalekMobile,MalekAddress,HamahangName,HamahangTel,HamahangMobile,Comment,SaveUser,SaveDay,SaveDate,SaveTime,SaveDateCode,PicCount,Video,VideoEXT";

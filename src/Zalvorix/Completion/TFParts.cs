@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// Shared pieces of the TF forms' designer code (part E): the T_TF columns, the data adapters written from the
-	// schema (data.md section 3), and a plain label+control layout.
+	// Shared pieces of the TF forms' designer code: the T_TF columns, the data adapters written from the
+	// schema (data/schema.sql), and a plain label+control layout.
 	internal static class TFParts
 	{
 		internal static readonly string[] ListingColumns = {
@@ -130,7 +130,7 @@ namespace Zalvorix
 			return g;
 		}
 
-		// The columns' captions (the Persian names dsDoneView gives the same columns, data.md section 3).
+		// The columns' captions (the Persian names dsDoneView gives the same columns).
 		internal static readonly System.Collections.Generic.Dictionary<string, string> Caption = new System.Collections.Generic.Dictionary<string, string> {
 			{ "TFID", "کد" }, { "JobYear", "سال کاری" }, { "Type", "نوع" }, { "MetrajBana", "متراژ بنا" }, { "Arz", "عرض" },
 			{ "Ertefa", "ارتفاع سقف" }, { "GheymatMetri", "قیمت متر مربع" }, { "GheymatKol", "قیمت کلی" },

@@ -1,6 +1,6 @@
 namespace Zalvorix
 {
-	// The attach step AddSelected_Click opens under this name: the attachment class xUCr6Maeh22GqclXr0 (Part G),
+	// The attach step AddSelected_Click opens under this name: the attachment class xUCr6Maeh22GqclXr0,
 	// which asks for the file and stores it; Accepted = a file is attached, Value = its extension.
 	internal class VideoZDialog
 	{

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// Pieces the Z forms' designer methods share: the OleDbDataAdapters with their SQL (data.md section 3: T_Z,
+	// Pieces the Z forms' designer methods share: the OleDbDataAdapters with their SQL (data/schema.sql: T_Z,
 	// Archive_Z, Done_Z, RefZType; keys (ZID, JobYear)), and the grid columns under the names the code reads cells
 	// by (the designer's "<Column>DataGridViewTextBoxColumn").
 	internal static class ZForms

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace Zalvorix
 {
-	// The columns of the Z (land) tables (data.md section 3: T_Z, Archive_Z, Done_Z), for the Z DataSets
+	// The columns of the Z (land) tables (data/schema.sql: T_Z, Archive_Z, Done_Z), for the Z DataSets
 	// that the forms name and no file holds (dsAddPicZ, dsArchiveViewZ, dsEditZ) and for the Done_Z table.
 	internal static class ZTables
 	{

@@ -1,6 +1,6 @@
 namespace Zalvorix {
 
-	// DataSet-level code and the members of dsArchiveViewMF that no fragment holds, written from the schema (data.md section 3).
+	// DataSet-level code and the members of dsArchiveViewMF that no fragment holds, written from the schema (data/schema.sql).
 	public partial class dsArchiveViewMF : global::System.Data.DataSet {
 		private Archive_MFDataTable tableArchive_MF;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,6 +1,6 @@
 namespace Zalvorix {
 
-	// DataSet-level code and the members of dsEditMF that no fragment holds, written from the schema (data.md section 3).
+	// DataSet-level code and the members of dsEditMF that no fragment holds, written from the schema (data/schema.sql).
 	public partial class dsEditMF : global::System.Data.DataSet {
 		private T_MFDataTable tableT_MF;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

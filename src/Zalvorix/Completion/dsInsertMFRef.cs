@@ -1,6 +1,6 @@
 namespace Zalvorix {
 
-	// DataSet-level code and the members of dsInsertMFRef that no fragment holds, written from the schema (data.md section 3).
+	// DataSet-level code and the members of dsInsertMFRef that no fragment holds, written from the schema (data/schema.sql).
 	public partial class dsInsertMFRef : global::System.Data.DataSet {
 		private RefVaziatDataTable tableRefVaziat;
 		private RefMTypeDataTable tableRefMType;

@@ -1,6 +1,6 @@
 namespace Zalvorix {
 
-	// DataSet-level code and the members of dsViewDoneMF that no fragment holds, written from the schema (data.md section 3).
+	// DataSet-level code and the members of dsViewDoneMF that no fragment holds, written from the schema (data/schema.sql).
 	public partial class dsViewDoneMF : global::System.Data.DataSet {
 		private Done_MFDataTable tableDone_MF;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,6 +1,6 @@
 namespace Zalvorix {
 
-	// DataSet-level code and the members of dsViewDoneMFRef that no fragment holds, written from the schema (data.md section 3).
+	// DataSet-level code and the members of dsViewDoneMFRef that no fragment holds, written from the schema (data/schema.sql).
 	public partial class dsViewDoneMFRef : global::System.Data.DataSet {
 		private RefMTypeDataTable tableRefMType;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
