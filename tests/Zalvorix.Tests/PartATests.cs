@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Zalvorix.Tests.PartA
 {
-	// Part A: the settings forms and the printing, each opened as Main's menu (or the print module) opens it, on a
+	// The settings forms and the printing, each opened as Main's menu (or the print module) opens it, on a
 	// fresh database.
 	[Collection("gui")]
 	public class PartATests

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Zalvorix.Tests.PartB
 {
-	// Part B: the ME (flat for rent) jobs, each through the program's own forms on a fresh database.
+	// The ME (flat for rent) jobs, each through the program's own forms on a fresh database.
 	[Collection("gui")]
 	public class PartBTests
 	{

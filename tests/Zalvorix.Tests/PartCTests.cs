@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Zalvorix.Tests.PartC
 {
-	// Part C: the MF (flat for sale) jobs, each through the program's own forms on a fresh database.
+	// The MF (flat for sale) jobs, each through the program's own forms on a fresh database.
 	[Collection("gui")]
 	public class PartCTests
 	{

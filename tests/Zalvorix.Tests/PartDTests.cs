@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Zalvorix.Tests.PartD
 {
-	// Part D: the TE (shop for rent) jobs, each through the program's own forms on a fresh database.
+	// The TE (shop for rent) jobs, each through the program's own forms on a fresh database.
 	[Collection("gui")]
 	public class PartDTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Zalvorix.Tests.PartE
 {
-	// Part E: the TF (shop for sale) jobs, each through the program's own forms (opened from Main's menu or the
+	// The TF (shop for sale) jobs, each through the program's own forms (opened from Main's menu or the
 	// ViewTF list) on a fresh database.
 	[Collection("gui")]
 	public class PartETests

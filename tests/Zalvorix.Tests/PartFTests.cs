@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Zalvorix.Tests
 {
-	// Part F: the Z (land, "Other") jobs, each started as Main's menu or the ViewZ list starts it.
+	// The Z (land, "Other") jobs, each started as Main's menu or the ViewZ list starts it.
 	[Collection("gui")]
 	public class PartFTests
 	{

@@ -10,7 +10,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Zalvorix.Tests.PartG
 {
-	// Part G: marking a deal done, the done-deal view, pictures, video and the Excel export, through the program's
+	// Marking a deal done, the done-deal view, pictures, video and the Excel export, through the program's
 	// own classes on a fresh database.
 	[Collection("gui")]
 	public class PartGTests
