@@ -134,9 +134,9 @@ namespace VRiFNCSpv64VejkFos
           pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
           pathParts[2] = vEQik8Zg1ig;
           pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
-          pathParts[4] = (object) ownerCode;
+          pathParts[4] = ownerCode;
           pathParts[5] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254);
-          pathParts[6] = (object) fileCode;
+          pathParts[6] = fileCode;
           pathParts[7] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180260);
           cbnikx4J4nA = new Bitmap((string) ffsnidYxKl4WcFsFHiek(pathParts));
           EhJRilYxNWilCMfvJO9R(printWithPictures.PicBox1, cbnikx4J4nA);
@@ -157,9 +157,9 @@ namespace VRiFNCSpv64VejkFos
           pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
           pathParts[2] = vEQik8Zg1ig;
           pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
-          pathParts[4] = (object) ownerCode;
+          pathParts[4] = ownerCode;
           pathParts[5] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254);
-          pathParts[6] = (object) fileCode;
+          pathParts[6] = fileCode;
           pathParts[7] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180276);
           nYTiku0NqH3 = new Bitmap((string) ffsnidYxKl4WcFsFHiek(pathParts));
           EhJRilYxNWilCMfvJO9R(printWithPictures.PicBox2, nYTiku0NqH3);
@@ -180,9 +180,9 @@ namespace VRiFNCSpv64VejkFos
           pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
           pathParts[2] = vEQik8Zg1ig;
           pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
-          pathParts[4] = (object) ownerCode;
+          pathParts[4] = ownerCode;
           pathParts[5] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254);
-          pathParts[6] = (object) fileCode;
+          pathParts[6] = fileCode;
           pathParts[7] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180292);
           yW9ikp98KNa = new Bitmap((string) ffsnidYxKl4WcFsFHiek(pathParts));
           EhJRilYxNWilCMfvJO9R(printWithPictures.PicBox3, yW9ikp98KNa);
@@ -203,9 +203,9 @@ namespace VRiFNCSpv64VejkFos
           pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
           pathParts[2] = vEQik8Zg1ig;
           pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
-          pathParts[4] = (object) ownerCode;
+          pathParts[4] = ownerCode;
           pathParts[5] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254);
-          pathParts[6] = (object) fileCode;
+          pathParts[6] = fileCode;
           pathParts[7] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180308);
           ugsik1oetDq = new Bitmap((string) ffsnidYxKl4WcFsFHiek(pathParts));
           EhJRilYxNWilCMfvJO9R(printWithPictures.PicBox4, ugsik1oetDq);
