@@ -77,9 +77,9 @@ namespace Zalvorix
                         SetCommandText(AccountSQL, ConcatAll(new object[]
                         {
                             StringStore.Get(195704),
-                            PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString(),
+                            PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString(),
                             StringStore.Get(196800),
-                            aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4,
+                            aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName,
                             StringStore.Get(34736),
                             GetCurrentDate(),
                             StringStore.Get(34736),
@@ -100,13 +100,13 @@ namespace Zalvorix
                         entry.RecordPart = Query.ToString();
                         entry.RecordType = StringStore.Get(96164);
                         entry.ImageCount = RecordValue;
-                        PostToLedger(entry, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+                        PostToLedger(entry, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
                         detail.RecordId = NumberRecordDgv.ToString();
                         detail.FieldName = Query.ToString();
                         detail.Section = StringStore.Get(55538);
                         detail.Extension = RecordDescription;
                         detail.HasFile = RecordFlag;
-                        PostDetail(detail, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+                        PostDetail(detail, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
                         DeleteRow(targetRow);
                         RemoveRow(GetTableRows(SourceTBL), sourceRow);
                     }

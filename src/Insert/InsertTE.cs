@@ -17,7 +17,7 @@ namespace Zalvorix
             OleDbConnection oleDbConnection = new OleDbConnection();
             oleDbConnection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             OleDbCommand oleDbCommand = new OleDbCommand("INSERT INTO T_TE (JobYear, Type, MetrajBana, Arz, Ertefa, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, SabegheShoghli, TedadTel, MetrajBalkon, MetrajZirZamin, NamaDakhel, Kaf, KerkereBarghi, Naghashi, GachBori, NoorMakhfi, HalojenBandi, DozdGir, Vitrin, GavSandogh, Garmayesh, Sarmayesh, AbdarKhane, Dastshoei, Tabaghe, TedadOtagh, Parking, Anbari, Asansour, TedadTabaghe, TedadVahed, Lavazem, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDate, SaveTime, SaveDay, SaveDateCode) VALUES (" + string.Join(",", Enumerable.Repeat("?", 51)) + ")", oleDbConnection);
-            oleDbCommand.Parameters.AddWithValue("?", PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk);
+            oleDbCommand.Parameters.AddWithValue("?", PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear);
             oleDbCommand.Parameters.AddWithValue("?", this.nxusQ3bVfK.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.Metraj);
             oleDbCommand.Parameters.AddWithValue("?", this.Arz);
@@ -63,7 +63,7 @@ namespace Zalvorix
             oleDbCommand.Parameters.AddWithValue("?", this.EGtBjvMO5x.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.f4XBgZPeiu.Text);
             oleDbCommand.Parameters.AddWithValue("?", this.nBVButnxIx.Text);
-            oleDbCommand.Parameters.AddWithValue("?", aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4);
+            oleDbCommand.Parameters.AddWithValue("?", aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName);
             oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6());
             oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51());
             oleDbCommand.Parameters.AddWithValue("?", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN());

@@ -76,7 +76,7 @@ namespace Zalvorix
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7766), GOpLkSGjhwysnewZv86(LsZ7TYU7YM));
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7374), GOpLkSGjhwysnewZv86(SPn7OfTQgr));
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7912), GOpLkSGjhwysnewZv86(Pht7xP7FqL));
-            PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8016), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4);
+            PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8016), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName);
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8128), BjBJuWGDJZaKYrwOi8M());
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(2804), LTUgJhGiAyD7S4uDutH());
             PlvDrCGtrm40ZvDnu4H(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8232), LtToduGsIsELbKeNmuG());

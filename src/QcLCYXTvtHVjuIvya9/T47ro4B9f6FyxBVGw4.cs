@@ -15,7 +15,7 @@ namespace QcLCYXTvtHVjuIvya9
 		static T47ro4B9f6FyxBVGw4()
 		{
 			T47ro4B9f6FyxBVGw4.EnsureInitialized();
-			T47ro4B9f6FyxBVGw4.v2v0AF8lK6 = 0f;
+			T47ro4B9f6FyxBVGw4.ProgramFolderSize = 0f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -36,6 +36,6 @@ namespace QcLCYXTvtHVjuIvya9
 			return false;
 		}
 
-		public static float v2v0AF8lK6;
+		public static float ProgramFolderSize;
 	}
 }

@@ -35,7 +35,7 @@ namespace YIkCPFiEFLGlgTIQ5i
             dialog.ShowDialog();
             bool flag = true;
             string[] fileNames = dialog.FileNames;
-            Directory.SetCurrentDirectory(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p);
+            Directory.SetCurrentDirectory(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder);
             int index = 0;
             while (flag && index < fileNames.Length)
             {
@@ -96,7 +96,7 @@ namespace YIkCPFiEFLGlgTIQ5i
             {
                 for (int num = 0; num < this.ImageCount; num++)
                 {
-                    string path = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224) + this.RecordType + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248) + this.RecordPart + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + this.RecordCode + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + num + ".jpg";
+                    string path = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224) + this.RecordType + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248) + this.RecordPart + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + this.RecordCode + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180254) + num + ".jpg";
                     if (File.Exists(path))
                     {
                         File.SetAttributes(path, FileAttributes.Normal);

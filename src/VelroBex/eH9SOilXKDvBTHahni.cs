@@ -2,7 +2,7 @@ namespace NLv8ScRyJPAWbMEc9k
 {
 	internal partial class eH9SOilXKDvBTHahni
 	{
-		public static string EvmiQXomh4p;
+		public static string ProgramFolder;
 		public eH9SOilXKDvBTHahni()
 		{
 			InitializeRuntime();
@@ -11,7 +11,7 @@ namespace NLv8ScRyJPAWbMEc9k
 		static eH9SOilXKDvBTHahni()
 		{
 			InitializeRuntime();
-			EvmiQXomh4p = "";
+			ProgramFolder = "";
 		}
 		internal static void InitializeRuntime()
 		{

@@ -66,9 +66,9 @@ namespace Zalvorix
 						sourceRow = SourceTBL.Rows.Find(keys);
 						object[] parts = new object[16];
 						parts[0] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(78388);
-						parts[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString();
+						parts[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString();
 						parts[2] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(79482);
-						parts[3] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+						parts[3] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;
 						parts[4] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34736);
 						parts[5] = gxa9qOhXHKUE3CEJWvgr();
 						parts[6] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34736);
@@ -89,13 +89,13 @@ namespace Zalvorix
 						historyEntry.q5QW7i5oRUy = subKeyId.ToString();
 						historyEntry.OMhW7tlrVni = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064);
 						historyEntry.nQ4W7W1d9xU = numberValue;
-						lQ37PNhXvRGqukVI0Dmg(historyEntry, newId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+						lQ37PNhXvRGqukVI0Dmg(historyEntry, newId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
 						statusEntry.UXoWib7YZVG = keyId.ToString();
 						statusEntry.mboWi9qqMT9 = subKeyId.ToString();
 						statusEntry.N0GWifnnwg5 = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168);
 						statusEntry.nSnWi3cZdqS = textValue;
 						statusEntry.vnFWisbveVC = flagValue;
-						JI5VcBhXmX8ne9NKvuTT(statusEntry, newId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+						JI5VcBhXmX8ne9NKvuTT(statusEntry, newId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
 						archiveRow.Delete();
 						SourceTBL.Rows.Remove(sourceRow);
 					}

@@ -67,7 +67,7 @@ namespace Zalvorix
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7766), QRdSlsYiHUGsbZc0Rop7(RPtixlVA0SH));
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7374), QRdSlsYiHUGsbZc0Rop7(SIrixRpFTt1));
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(7912), QRdSlsYiHUGsbZc0Rop7(ePpiuWC5PUv));
-                    eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8016), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4);
+                    eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8016), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName);
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8128), XIJyBbYiElRig4j27hJL());
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(2804), gIcNeIYiRmhSUFNABUwW());
                     eYaNcGYioV7b0bsKmPBI(R, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8232), PVjbFGYiulUVEqNn51iD());

@@ -76,7 +76,7 @@ namespace VRiFNCSpv64VejkFos
                 try
                 {
                     object[] pathParts = new object[8];
-                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
                     pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
                     pathParts[2] = vEQik8Zg1ig;
                     pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -99,7 +99,7 @@ namespace VRiFNCSpv64VejkFos
                 try
                 {
                     object[] pathParts = new object[8];
-                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
                     pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
                     pathParts[2] = vEQik8Zg1ig;
                     pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -122,7 +122,7 @@ namespace VRiFNCSpv64VejkFos
                 try
                 {
                     object[] pathParts = new object[8];
-                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
                     pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
                     pathParts[2] = vEQik8Zg1ig;
                     pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -145,7 +145,7 @@ namespace VRiFNCSpv64VejkFos
                 try
                 {
                     object[] pathParts = new object[8];
-                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+                    pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
                     pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
                     pathParts[2] = vEQik8Zg1ig;
                     pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);

@@ -33,7 +33,7 @@ namespace Zalvorix {
 				x.ConnectionString = (string)(GetConnectionString(Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT));
 				ab = new object[57];
 				ab[0] = "INSERT INTO T_Z (JobYear, Type, Metraj, Arz, Tool, GheymatMetri, GheymatKol, GheymatNahaei, Vam, Naghdi, Mahdode, Address, Javaz, Eslahi, Tarakom, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video) VALUES(";
-				ab[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString();
+				ab[1] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString();
 				ab[2] = ",";
 				ab[3] = "?";
 				ab[4] = ",";
@@ -79,7 +79,7 @@ namespace Zalvorix {
 				ab[44] = ",";
 				ab[45] = "?";
 				ab[46] = ",'";
-				ab[47] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+				ab[47] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;
 				ab[48] = "','";
 				ab[49] = EDWuYMh7fLVenyh2CmTv();
 				ab[50] = "','";

@@ -155,12 +155,12 @@ namespace Zalvorix
         {
             iuygwRrnhfiK1HLBEsKP(this.nPOiEkZVvYi, LIWdSmrnJCZ31rWGx3gc());
             iuygwRrnhfiK1HLBEsKP(this.XLUiE6FWCWO, SsPgrhrnc2CeDPc3LfxZ());
-            iuygwRrnhfiK1HLBEsKP(this.WZkiEgA2dwQ, aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4);
+            iuygwRrnhfiK1HLBEsKP(this.WZkiEgA2dwQ, aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName);
             iuygwRrnhfiK1HLBEsKP(this.WfyiEYEleGy, GerUnwm6rZEkqvyX4w.qvWDHeHYud0Mh7sH8D.d45tu7PCvLt);
-            QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.v2v0AF8lK6 = zunCidrnLuunYvTfp0bP();
-            S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL = pZb1U6rnq0QNLvLJdRrn();
+            QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.ProgramFolderSize = zunCidrnLuunYvTfp0bP();
+            S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders = pZb1U6rnq0QNLvLJdRrn();
             iuygwRrnhfiK1HLBEsKP(this.FFbiEJhN0Lp, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(106770));
-            PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Hp8urErnOPAn39BxQJKb();
+            PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Hp8urErnOPAn39BxQJKb();
             IXmHtZrnKVLDfHT2qUdV(this.o4JiEaWcfWC);
         }
     }

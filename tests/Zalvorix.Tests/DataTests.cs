@@ -80,7 +80,7 @@ namespace Zalvorix.Tests
 			using (var db = TestDatabase.Create())
 			using (var main = new Main { CloseFlag = true })
 			{
-				PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = 1402;
+				PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = 1402;
 				MessageBoxes.Answer = DialogResult.Yes;
 				main.Show();
 				var menus = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToList();

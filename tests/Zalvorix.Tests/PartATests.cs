@@ -62,8 +62,8 @@ namespace Zalvorix.Tests.PartA
 		static TestDatabase Database()
 		{
 			var db = TestDatabase.Create();
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year;
-			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 = "tester";
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year;
+			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName = "tester";
 			MessageBoxes.Answer = DialogResult.Yes;
 			MessageBoxes.Clear();
 			return db;
@@ -251,7 +251,7 @@ namespace Zalvorix.Tests.PartA
 					Get<RadioButton>(form, "rdbActive").Checked = true;
 					Call(form, "btnSave_Click");
 					Assert.Equal("1", Convert.ToString(db.Scalar("SELECT Reminder FROM Reminder")));
-					Assert.True(S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL);
+					Assert.True(S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders);
 					form.Dispose();
 
 					form = Open<SettingReminder>();
@@ -338,14 +338,14 @@ namespace Zalvorix.Tests.PartA
 					Assert.Equal(Year, (long)form.nudJobYear.Value);
 					form.nudJobYear.Value = 1399;
 					form.btnSave.PerformClick();
-					Assert.Equal(1399L, PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk);
+					Assert.Equal(1399L, PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear);
 
 					var phone = Open<SettingPhone>();
 					phone.txtContactName.Text = "Year test";
 					phone.btnAdd.PerformClick();
 					Assert.Equal(1399.0, Convert.ToDouble(db.Scalar("SELECT JobYear FROM PhoneData")));
 				}
-				finally { PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year; CloseAll(); }
+				finally { PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year; CloseAll(); }
 			}
 		}
 

@@ -36,8 +36,8 @@ namespace Zalvorix.Tests.PartB
 		static TestDatabase Database()
 		{
 			var db = TestDatabase.Create();
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year;
-			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 = "tester";
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year;
+			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName = "tester";
 			MessageBoxes.Answer = DialogResult.Yes;
 			MessageBoxes.Clear();
 			return db;
@@ -100,7 +100,7 @@ namespace Zalvorix.Tests.PartB
 					Assert.Equal("Vali Asr 12", db.Scalar("SELECT Address FROM T_ME"));
 					Assert.Equal(120.0, Convert.ToDouble(db.Scalar("SELECT MetrajBana FROM T_ME")));
 					Assert.Equal(50000000.0, Convert.ToDouble(db.Scalar("SELECT PolPish FROM T_ME")));
-					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_ME")));
+					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_ME")));
 					Assert.Equal("tester", db.Scalar("SELECT SaveUser FROM T_ME"));
 					Assert.Equal("انباری", db.Scalar("SELECT Anbari FROM T_ME"));
 				}

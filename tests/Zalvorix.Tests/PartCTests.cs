@@ -35,8 +35,8 @@ namespace Zalvorix.Tests.PartC
 		static TestDatabase Database()
 		{
 			var db = TestDatabase.Create();
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year;
-			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 = "tester";
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year;
+			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName = "tester";
 			MessageBoxes.Answer = DialogResult.Yes;
 			MessageBoxes.Clear();
 			return db;
@@ -115,7 +115,7 @@ namespace Zalvorix.Tests.PartC
 					Assert.Equal("Vali Asr 12", db.Scalar("SELECT Address FROM T_MF"));
 					Assert.Equal(2000000000.0, Convert.ToDouble(db.Scalar("SELECT GheymatNahaei FROM T_MF")));
 					Assert.Equal(1200000000.0, Convert.ToDouble(db.Scalar("SELECT Naghdi FROM T_MF")));
-					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_MF")));
+					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_MF")));
 					Assert.Equal("tester", db.Scalar("SELECT SaveUser FROM T_MF"));
 					Assert.Equal("انباری", db.Scalar("SELECT Anbari FROM T_MF"));
 					Assert.Equal("آپارتمان", db.Scalar("SELECT Type FROM T_MF"));

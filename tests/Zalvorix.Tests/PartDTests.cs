@@ -33,8 +33,8 @@ namespace Zalvorix.Tests.PartD
 		static TestDatabase Database()
 		{
 			var db = TestDatabase.Create();
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year;
-			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 = "tester";
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year;
+			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName = "tester";
 			MessageBoxes.Answer = DialogResult.Yes;
 			MessageBoxes.Clear();
 			return db;
@@ -99,7 +99,7 @@ namespace Zalvorix.Tests.PartD
 					Assert.Equal("Enghelab 5", db.Scalar("SELECT Address FROM T_TE"));
 					Assert.Equal(45.0, Convert.ToDouble(db.Scalar("SELECT MetrajBana FROM T_TE")));
 					Assert.Equal(6000000.0, Convert.ToDouble(db.Scalar("SELECT Ejare FROM T_TE")));
-					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_TE")));
+					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_TE")));
 					Assert.Equal("tester", db.Scalar("SELECT SaveUser FROM T_TE"));
 					Assert.Equal("ویترین", db.Scalar("SELECT Vitrin FROM T_TE"));
 					Assert.Equal("", db.Scalar("SELECT DozdGir FROM T_TE"));

@@ -48,8 +48,8 @@ namespace Zalvorix.Tests.PartE
 		static TestDatabase Database()
 		{
 			var db = TestDatabase.Create();
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = Year;
-			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 = "tester";
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = Year;
+			aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName = "tester";
 			MessageBoxes.Answer = DialogResult.Yes;
 			MessageBoxes.Clear();
 			return db;
@@ -114,7 +114,7 @@ namespace Zalvorix.Tests.PartE
 					Assert.Equal(90000000.0, Convert.ToDouble(db.Scalar("SELECT Naghdi FROM T_TF")));
 					Assert.Equal("ویترین", db.Scalar("SELECT Vitrin FROM T_TF"));
 					Assert.Equal("", db.Scalar("SELECT Anbari FROM T_TF"));
-					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_TF")));
+					Assert.Equal(PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, Convert.ToInt64(db.Scalar("SELECT JobYear FROM T_TF")));
 					Assert.Equal("tester", db.Scalar("SELECT SaveUser FROM T_TF"));
 				}
 				finally { CloseAll(); }

@@ -117,7 +117,7 @@ namespace Zalvorix.Tests
 				Assert.Equal(250.0, Convert.ToDouble(db.Scalar("SELECT Metraj FROM T_Z")));
 				Assert.Equal("Rezaei", db.Scalar("SELECT MalekName FROM T_Z"));
 				Assert.Equal(100000000.0, Convert.ToDouble(db.Scalar("SELECT Vam FROM T_Z")));
-				Assert.Equal((double)PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, Convert.ToDouble(db.Scalar("SELECT JobYear FROM T_Z")));
+				Assert.Equal((double)PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, Convert.ToDouble(db.Scalar("SELECT JobYear FROM T_Z")));
 			}
 		}
 

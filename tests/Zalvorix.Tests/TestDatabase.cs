@@ -7,7 +7,7 @@ namespace Zalvorix.Tests
 	// A fresh database for one test, made by the program's own "generate database" path
 	// (Zalvorix.Core.DB.Server.DC.GenerateDBZalvorix, from the shipped data/schema.sql) in a new temp folder.
 	// Create() writes the connection file there, points the program's folder (CentralClass.PathApplication and
-	// NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p) and the shared connection (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT,
+	// NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder) and the shared connection (Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT,
 	// the same object as CentralClass.AccessConnection) at it. These are static: tests that use this run in one collection ("gui").
 	// Scalar/Execute read and write the file directly (SQLite, `?` parameters bound in order), for asserting.
 	public sealed class TestDatabase : IDisposable
@@ -24,7 +24,7 @@ namespace Zalvorix.Tests
 			db.DatabaseFile = Path.Combine(db.Folder, "Zalvorix.accdb");
 			db.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + db.DatabaseFile;
 			global::Zalvorix.Core.Utilities.CentralClass.PathApplication = db.Folder;
-			global::NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p = db.Folder;
+			global::NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder = db.Folder;
 			File.WriteAllText(global::Zalvorix.Core.Setting.Main.path_ZalvorixDB, db.ConnectionString + Environment.NewLine);
 			global::Zalvorix.Core.DB.Server.DC.GenerateDBZalvorix();
 			global::Zalvorix.Core.Utilities.CentralClass.AccessConnection.Close();

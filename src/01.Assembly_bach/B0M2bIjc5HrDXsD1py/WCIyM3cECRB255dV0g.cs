@@ -114,7 +114,7 @@ namespace B0M2bIjc5HrDXsD1py
             OleDbCommand cmd;
             bool flag;
 
-            flag = !S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL;
+            flag = !S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders;
             if (flag)
             {
                 return;
@@ -187,7 +187,7 @@ namespace B0M2bIjc5HrDXsD1py
             OleDbCommand cmd;
             bool flag;
 
-            flag = !S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL;
+            flag = !S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders;
             if (flag)
             {
                 return;

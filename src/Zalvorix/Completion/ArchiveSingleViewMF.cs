@@ -230,12 +230,12 @@ namespace Zalvorix
 
 		private static class Start_End_Parameters
 		{
-			internal static long HostName => PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk;
+			internal static long HostName => PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear;
 		}
 
 		private static class CurrentSession
 		{
-			internal static string UserName => aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+			internal static string UserName => aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;
 		}
 
 		private static string GetStationName() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();

@@ -42,12 +42,12 @@ namespace Zalvorix
 
 		static class AppSession
 		{
-			internal static long UserId { get { return PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk; } }
+			internal static long UserId { get { return PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear; } }
 		}
 
 		static class UserInfo
 		{
-			internal static string UserName { get { return aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4; } }
+			internal static string UserName { get { return aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName; } }
 		}
 
 		static class DateHelper

@@ -6,7 +6,7 @@ namespace Zalvorix
 	{
 		internal static class AllPath
 		{
-			internal static string TempPicPath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224).TrimEnd('\\');
+			internal static string TempPicPath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224).TrimEnd('\\');
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace Zalvorix.Core.Utilities
 			set
 			{
 				pathApplication = value;
-				NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p = value.EndsWith(Path.DirectorySeparatorChar.ToString()) ? value : value + Path.DirectorySeparatorChar;
+				NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder = value.EndsWith(Path.DirectorySeparatorChar.ToString()) ? value : value + Path.DirectorySeparatorChar;
 			}
 		}
 

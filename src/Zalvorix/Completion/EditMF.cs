@@ -177,7 +177,7 @@ namespace Zalvorix
 		// The utility module's values, under the names ZalvorixEditMF.cs calls them.
 		private static class Global
 		{
-			internal static string EditUser => aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+			internal static string EditUser => aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;
 
 			internal static string CheckText(string e, bool o) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.EFDWoD1HgLg(e, o);
 

@@ -20,7 +20,7 @@ namespace Zalvorix
 
 			internal static class Folders
 			{
-				internal static object DataPath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+				internal static object DataPath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 			}
 
 			internal static class Database

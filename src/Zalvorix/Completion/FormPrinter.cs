@@ -25,7 +25,7 @@ namespace A0RP6chfcFrGfAgGQv
 			}
 			try
 			{
-				string folder = Path.Combine(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p, "Print");
+				string folder = Path.Combine(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder, "Print");
 				Directory.CreateDirectory(folder);
 				LastFile = Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".png");
 				// landscape for one form, portrait for two, as the constructors set the page (A4 at 100 dpi)

@@ -425,7 +425,7 @@ namespace Zalvorix
 			OleDbConnection connection = new OleDbConnection();
 			connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			OleDbCommand command = new OleDbCommand("INSERT INTO T_ME (JobYear, Type, MetrajBana, Tabaghe, TedadKhab, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, Anbari, Naghashi, GachBori, Shoumine, IfonTasviri, AntenMarkazi, Remote, KomodDivari, Tras, Tel, Asansour, Houd, NoorMakhfi, HalojenBandi, ServiceFarangi, Estakhr, Sona, Jakozi, TedadVahed, TedadTabaghe, MetrajZamin, Jahat, ZirZamin, Kaf, Garmayesh, Sarmayesh, Cabinet, Nama, Parking, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video, VideoEXT) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", connection);
-			command.Parameters.AddWithValue("@JobYear", PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk);
+			command.Parameters.AddWithValue("@JobYear", PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear);
 			command.Parameters.AddWithValue("@Type", ComboBox1.Text);
 			command.Parameters.AddWithValue("@MetrajBana", MetrajBana);
 			command.Parameters.AddWithValue("@Tabaghe", ComboBox9.Text);
@@ -474,7 +474,7 @@ namespace Zalvorix
 			command.Parameters.AddWithValue("@HamahangTel", TextBox9.Text);
 			command.Parameters.AddWithValue("@HamahangMobile", TextBox10.Text);
 			command.Parameters.AddWithValue("@Comment", TextBox11.Text);
-			command.Parameters.AddWithValue("@SaveUser", aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4 ?? "");
+			command.Parameters.AddWithValue("@SaveUser", aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName ?? "");
 			command.Parameters.AddWithValue("@SaveDay", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN());
 			command.Parameters.AddWithValue("@SaveDate", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.YJMWosBiZV6());
 			command.Parameters.AddWithValue("@SaveTime", B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.G50Wofsor51());

@@ -119,14 +119,14 @@ namespace Zalvorix
 			}
 			Naghdi = GheymatNahaei - Vam - Rahni;
 			object[] values = {
-				PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, GetText(ComboBox1), Metraj, Arz, Ertefa, GheymatMetri, GheymatKol,
+				PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, GetText(ComboBox1), Metraj, Arz, Ertefa, GheymatMetri, GheymatKol,
 				GheymatNahaei, Vam, Rahni, Naghdi, GetText(TextBox1), GetText(TextBox2), SalSakht, GetText(ComboBox2), GetText(ComboBox4),
 				GetText(ComboBox5), GetText(ComboBox7), GetText(ComboBox8), GetText(ComboBox9), Flag(CheckBox2), Flag(CheckBox5),
 				Flag(CheckBox6), Flag(CheckBox7), Flag(CheckBox8), Flag(CheckBox3), Flag(CheckBox1), Flag(CheckBox4), GetText(ComboBox10),
 				GetText(ComboBox11), Flag(CheckBox11), Flag(CheckBox12), GetText(ComboBox12), Otagh, GetText(ComboBox13), Flag(CheckBox10),
 				Flag(CheckBox9), GetText(ComboBox14), GetText(ComboBox15), GetText(TextBox3), GetText(ComboBox16), GetText(TextBox4),
 				GetText(TextBox5), GetText(TextBox6), GetText(TextBox7), GetText(TextBox8), GetText(TextBox9), GetText(TextBox10),
-				GetText(TextBox11), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4, GetFirstValue(), GetSecondValue(), GetThirdValue(),
+				GetText(TextBox11), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName, GetFirstValue(), GetSecondValue(), GetThirdValue(),
 				GetNextNumber(), 0L, false, "" };
 			string[] columns = new string[TFParts.ListingColumns.Length + 1];
 			columns[0] = "JobYear";

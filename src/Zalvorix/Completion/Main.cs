@@ -100,7 +100,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string SsPgrhrnc2CeDPc3LfxZ() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.F0WWo3KV6TN();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static float zunCidrnLuunYvTfp0bP() => FileTools.GetFolderSize(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p);
+		internal static float zunCidrnLuunYvTfp0bP() => FileTools.GetFolderSize(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder);
 		// The routine that read the reminder setting is not in the first commit: the overdue reminders stay off.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool pZb1U6rnq0QNLvLJdRrn() => false;

@@ -82,7 +82,7 @@ namespace TinyMaster
 
 		static class AppSettings
 		{
-			internal static string BasePath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+			internal static string BasePath => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 		}
 
 		static void PrepareImages() => Zalvorix.Printing.PrintData.ReadDaftar(out officeName, out officeAddress, out officeTel, out officeMobile);

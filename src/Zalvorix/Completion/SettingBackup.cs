@@ -29,7 +29,7 @@ namespace Zalvorix
 			try
 			{
 				string day = new PersianCalendar().GetDayOfWeek(DateTime.Now).ToString();
-				string folder = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+				string folder = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 				string backupPath = folder + S(Files[Array.FindIndex(Days, d => S(d) == day)]);
 				if (File.Exists(backupPath))
 				{

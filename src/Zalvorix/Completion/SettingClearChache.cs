@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// the helpers SettingClearChache's readable code names: the cache size Main_Load reads into
-	// QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.v2v0AF8lK6 (FileTools.GetFolderSize of the program folder), emptying the
+	// QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.ProgramFolderSize (FileTools.GetFolderSize of the program folder), emptying the
 	// folder the record pictures and videos are extracted to (FileTools.ExportStoredFiles: program folder + string
 	// 180224), the number check of the new value, and the messages.
 	public partial class SettingClearChache
@@ -14,8 +14,8 @@ namespace Zalvorix
 		{
 			internal static float ClearCacheSize
 			{
-				get => QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.v2v0AF8lK6;
-				set => QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.v2v0AF8lK6 = value;
+				get => QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.ProgramFolderSize;
+				set => QcLCYXTvtHVjuIvya9.T47ro4B9f6FyxBVGw4.ProgramFolderSize = value;
 			}
 		}
 
@@ -23,14 +23,14 @@ namespace Zalvorix
 		{
 			static bool succeeded;
 
-			internal static string CacheFolder => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
+			internal static string CacheFolder => NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
 
 			// the cache files are the program folder's files whose path under it starts with the cache folder's name
 			// (written as one path string, so on a system whose separator is not '\\' they lie flat in the folder)
 			internal static void ClearCache(Main main, string folder)
 			{
 				succeeded = false;
-				string programFolder = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+				string programFolder = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 				string prefix = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224) + folder;
 				try
 				{
@@ -63,7 +63,7 @@ namespace Zalvorix
 				return long.TryParse(text, out long number) && number >= 0 ? "Number" : "NotNumber";
 			}
 
-			internal static float ReadClearCacheSize() => FileTools.GetFolderSize(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p);
+			internal static float ReadClearCacheSize() => FileTools.GetFolderSize(NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder);
 		}
 
 		static class Messages

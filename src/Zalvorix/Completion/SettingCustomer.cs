@@ -121,7 +121,7 @@ namespace Zalvorix
 			try
 			{
 				DataRow row = QF5fA899Bg.Tables["Customer"].NewRow();
-				row["JobYear"] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk;
+				row["JobYear"] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear;
 				row["CustomerName"] = txtCustomerName.Text;
 				row["CustomerTel"] = txtCustomerTel.Text;
 				row["CustomerMobile"] = txtCustomerMobile.Text;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// no file holds this form (Main's menu opens it): it sets the job year the forms read and write
-	// (PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk, which Main_Load takes from today's Persian date code).
+	// (PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear, which Main_Load takes from today's Persian date code).
 	public class SettingJobYear : Form
 	{
 		public NumericUpDown nudJobYear;
@@ -18,12 +18,12 @@ namespace Zalvorix
 
 		private void SettingJobYear_Load(object sender, EventArgs e)
 		{
-			nudJobYear.Value = Math.Min(nudJobYear.Maximum, Math.Max(nudJobYear.Minimum, PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk));
+			nudJobYear.Value = Math.Min(nudJobYear.Maximum, Math.Max(nudJobYear.Minimum, PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear));
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk = (long)nudJobYear.Value;
+			PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear = (long)nudJobYear.Value;
 			leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
 		}
 

@@ -145,7 +145,7 @@ namespace Zalvorix
 			try
 			{
 				DataRow row = W5grnSZ3Ao.Tables["PhoneData"].NewRow();
-				row["JobYear"] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk;
+				row["JobYear"] = PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear;
 				row["ContactName"] = txtContactName.Text;
 				row["FirstName"] = txtFirstName.Text;
 				row["LastName"] = txtLastName.Text;

@@ -4,7 +4,7 @@ using System.Data.OleDb;
 namespace Zalvorix
 {
 	// what SettingReminder's readable code calls "MainMenu": the program's connection and, after a save, reading
-	// the reminder setting back into the flag Main's timer looks at (S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL).
+	// the reminder setting back into the flag Main's timer looks at (S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders).
 	public partial class SettingReminder
 	{
 		static class MainMenu
@@ -18,7 +18,7 @@ namespace Zalvorix
 				{
 					connection.Open();
 					object value = new OleDbCommand("select Reminder from Reminder", connection).ExecuteScalar();
-					S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.t7SFdH3OwL = value != null && value != DBNull.Value && Convert.ToInt32(value) == 1;
+					S6rUmwux5qlnrTpxbv.YDgKQb7aiOE1bBf45N.ShowReminders = value != null && value != DBNull.Value && Convert.ToInt32(value) == 1;
 				}
 				finally
 				{

@@ -120,7 +120,7 @@ namespace VRiFNCSpv64VejkFos
 				try
 				{
 					pathParts = new object[8];
-					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 					pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
 					pathParts[2] = vEQik8Zg1ig;
 					pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -143,7 +143,7 @@ namespace VRiFNCSpv64VejkFos
 				try
 				{
 					pathParts = new object[8];
-					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 					pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
 					pathParts[2] = vEQik8Zg1ig;
 					pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -166,7 +166,7 @@ namespace VRiFNCSpv64VejkFos
 				try
 				{
 					pathParts = new object[8];
-					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 					pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
 					pathParts[2] = vEQik8Zg1ig;
 					pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);
@@ -189,7 +189,7 @@ namespace VRiFNCSpv64VejkFos
 				try
 				{
 					pathParts = new object[8];
-					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.EvmiQXomh4p;
+					pathParts[0] = NLv8ScRyJPAWbMEc9k.eH9SOilXKDvBTHahni.ProgramFolder;
 					pathParts[1] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224);
 					pathParts[2] = vEQik8Zg1ig;
 					pathParts[3] = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180248);

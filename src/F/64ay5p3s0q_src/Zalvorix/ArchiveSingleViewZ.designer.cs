@@ -54,8 +54,8 @@ namespace Zalvorix
 
                         object[] queryParts =
                         {
-                            Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65374), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString(),
-                            Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66000), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4,
+                            Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65374), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString(),
+                            Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66000), aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName,
                             Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34736), y249E0zJGX7kSTGRmqq(),
                             Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34736), cSqPkjzcNenyTh9Ckmd(),
                             Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(34736), kKd4GqzLRAWUkTmTS17(),
@@ -72,13 +72,13 @@ namespace Zalvorix
                         firstLog.q5QW7i5oRUy = secondKey.ToString();
                         firstLog.OMhW7tlrVni = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66550);
                         firstLog.nQ4W7W1d9xU = number;
-                        e2185bzWBe2PRbZdC23(firstLog, insertedId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+                        e2185bzWBe2PRbZdC23(firstLog, insertedId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
                         secondLog.UXoWib7YZVG = firstKey.ToString();
                         secondLog.mboWi9qqMT9 = secondKey.ToString();
                         secondLog.N0GWifnnwg5 = Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558);
                         secondLog.nSnWi3cZdqS = text;
                         secondLog.vnFWisbveVC = flag;
-                        TuUSGrzMP6t1E9AFUac(secondLog, insertedId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.KMwt8lXQagk.ToString());
+                        TuUSGrzMP6t1E9AFUac(secondLog, insertedId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
 
                         jJWgIaz49DoYmU70tMg(archiveRow);
                         GAfbnSzzjPhUQg6xkQJ(siNMi3zkbpeHPClhQJp(ParentArchiveVeiwZ.SourceTBL), sourceRow);

@@ -120,7 +120,7 @@ namespace Zalvorix
                     R[StringTable.Get(7766)] = txtField12.Text;
                     R[StringTable.Get(7374)] = txtField13.Text;
                     R[StringTable.Get(7912)] = txtField14.Text;
-                    R[StringTable.Get(8016)] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.aEXtXwyA7G4;
+                    R[StringTable.Get(8016)] = aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;
                     R[StringTable.Get(8128)] = GetEditDate();
                     R[StringTable.Get(2804)] = GetEditTime();
                     R[StringTable.Get(8232)] = GetEditDay();
