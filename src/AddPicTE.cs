@@ -57,7 +57,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object K5dbgvYGOpZF7iT2K72c(object e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -59,7 +59,7 @@ namespace Zalvorix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object TransformValue(object e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -47,13 +47,13 @@ namespace Zalvorix
 
         internal static object GetText(object e) => ((Control)e).Text;
 
-        internal static object ToStringValue(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+        internal static object ToStringValue(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 
         internal static bool StringEquals(object e, object o) => (string)e == (string)o;
 
         internal static long LNvW67zohC6KatlcORP(object e) => Convert.ToInt64((string)e);
 
-        internal static object Int64ToObject(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+        internal static object Int64ToObject(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
         internal static int CmwM29zmvURusqqx6bl(object e) => ((BaseCollection)e).Count;
 

@@ -318,7 +318,7 @@ public partial class ArchiveViewZ : Form
     internal static object GetText(object e) => ((Control)e).Text;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static object InvokeHelperWithOneArgument(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+    internal static object InvokeHelperWithOneArgument(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static bool StringsEqual(object e, object o) => (string)e == (string)o;
@@ -333,7 +333,7 @@ public partial class ArchiveViewZ : Form
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static object InvokeHelperWithNumber(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+    internal static object InvokeHelperWithNumber(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;

@@ -461,7 +461,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExternalTableFor(object e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static long StringToLong(object e)
@@ -476,7 +476,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExternalTableById(long e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CloseWindow(object e)

@@ -121,7 +121,7 @@ namespace Zalvorix
         internal static object GetControlText(object e) => ((System.Windows.Forms.Control)e).Text;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ConvertToText(object e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e); }
+        internal static object ConvertToText(object e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool MUQGWQhPCUw8p8y9n7xd(object e, object o) { return (string)e == (string)o; }
@@ -133,6 +133,6 @@ namespace Zalvorix
         internal static long e2FJvyhPM6Qx9YxreX2p(object e) { return System.Convert.ToInt64((string)e); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object MsjrFThP4a2Uqe5RlZiM(long e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e); }
+        internal static object MsjrFThP4a2Uqe5RlZiM(long e) { return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e); }
 	}
 }

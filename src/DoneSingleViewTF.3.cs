@@ -182,11 +182,11 @@ namespace Zalvorix
 
         internal static object NyCcojx28xle03X1aacT(object e) => ((DataGridViewCell)e).Value;
         internal static object YDGRtdx2ppGv0E5Q5aqc(object e) => ((Control)e).Text;
-        internal static object VBnsXRx2AWmUN40dyZ3n(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+        internal static object VBnsXRx2AWmUN40dyZ3n(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         internal static bool A5JSmpx2XhwpSQwc8SLQ(object e, object o) => (string)e == (string)o;
         internal static int nRNQ8yx2okMGATBXSuTF(object e) => ((string)e).Length;
         internal static long jG7m6dx2vKcIwoKrIGo2(object e) => Convert.ToInt64((string)e);
-        internal static object DJFrT5x2mJEfaQPjVthO(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+        internal static object DJFrT5x2mJEfaQPjVthO(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
     }
         #endregion
 }

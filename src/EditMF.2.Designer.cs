@@ -70,7 +70,7 @@ internal static long ToInt64(object e)
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static object W8QW9Shbapn85hK7CcRd(long e)
 {
-	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static int GetStringLength(object e)=>((string)e).Length;
@@ -86,7 +86,7 @@ internal static object SpmZdHhbF7qg3ViHglx2(object e)=>((System.Windows.Forms.Co
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static object Ylr31ShbPdH0v5H849Ov(object e)
 {
-	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+	return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 }
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static bool SLwMYjhbHDjrJRXNlCVS(object e, object o)

@@ -82,7 +82,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ConvertValue(object e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,7 +112,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object FormatValue(long e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -187,15 +187,15 @@ namespace Zalvorix {
             if (text == null) {
                 return;
             }
-            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
+            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
             if (flag) {
                 this.FilterCodeID = 0L;
             } else {
-                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
+                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
                 if (flag2) {
                     this.FilterCodeID = Convert.ToInt64(this.mHJidZwy8T.Text);
                 } else {
-                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
+                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
                     if (flag3) {
                         Interaction.Beep();
                         this.FilterCodeID = 0L;
@@ -214,15 +214,15 @@ namespace Zalvorix {
             if (text == null) {
                 return;
             }
-            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
+            bool flag = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020));
             if (flag) {
                 this.Khab = 0L;
             } else {
-                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
+                bool flag2 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032));
                 if (flag2) {
                     this.Khab = Convert.ToInt64(this.kIp1JtX4O.Text);
                 } else {
-                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
+                    bool flag3 = Equals(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046));
                     if (flag3) {
                         Interaction.Beep();
                         this.Khab = 0L;

@@ -128,7 +128,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object InvokeHelperC(object e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool StringEquals(object e, object o)
@@ -150,7 +150,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object InvokeHelperD(long e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;

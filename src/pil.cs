@@ -65,7 +65,7 @@ namespace B0M2bIjc5HrDXsD1py {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string uJZWoNxRqJF(long number) {
+        public static string FormatWithCommas(long number) {
             string text = "";
             if (number == 0L || number == -1L) {
                 return text;
@@ -89,7 +89,7 @@ namespace B0M2bIjc5HrDXsD1py {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string yaiWobm7MAC(object value) {
+        public static string CheckDigits(object value) {
             string result;
             string text = (string)value;
             if (text != null && xthLnf19cweUIJBSqju5(text, "")) {

@@ -203,7 +203,7 @@ namespace Zalvorix
 
         void FilterCode_TextChanged(object sender, EventArgs e)
         {
-            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.WrgtI3U4vY5.Text))
+            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.WrgtI3U4vY5.Text))
             {
                 case "Null":
                     {
@@ -234,7 +234,7 @@ namespace Zalvorix
 
         private void RoomCombo_TextChanged(object sender, EventArgs e)
         {
-            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.oBGtIDElRsZ.Text))
+            switch ((string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.oBGtIDElRsZ.Text))
             {
                 case "Null":
                     {

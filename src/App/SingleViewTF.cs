@@ -7,7 +7,7 @@ namespace Zalvorix
     {
 		void rFL1JHqKAK(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((wxIlaHhRTB).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((wxIlaHhRTB).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;
@@ -163,7 +163,7 @@ namespace Zalvorix
 		}
 		void QIx1RiHxbQ(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((LkDlcHP4dg).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((LkDlcHP4dg).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;
@@ -175,7 +175,7 @@ namespace Zalvorix
 		}
 		void ojt1rBLKFT(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((rtolHL2PTN).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((rtolHL2PTN).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;
@@ -187,7 +187,7 @@ namespace Zalvorix
 		}
 		void Oaf1e1itNb(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((KaQlCy4tx4).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((KaQlCy4tx4).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;
@@ -199,7 +199,7 @@ namespace Zalvorix
 		}
 		void AyK1QpKrFn(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((v7JlZNda8S).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((v7JlZNda8S).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;
@@ -211,7 +211,7 @@ namespace Zalvorix
 		}
 		void j3F1vqrtJS(object e, EventArgs o)
 		{
-			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC((dgBRXyMcUI).Text);
+			string value = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits((dgBRXyMcUI).Text);
 			if (((value == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))))
 			{
 				return;

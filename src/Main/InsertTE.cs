@@ -130,7 +130,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object L3ZcNATHitSkd5rFAcR(object value)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object foAKXYTA8Jc8CjD2AnZ(long value)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -106,7 +106,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object hOd3LFBOF6H8Y3L6tkIw(object e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object PZp06wBOgeWALUPIeEvq(long e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,46 +8,46 @@ namespace Zalvorix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNameFromCode1(object sender, EventArgs e)
         {
-            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(iD3iZiQpjgp.Text);
+            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(iD3iZiQpjgp.Text);
             if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
-                fhgiohX09pt.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(iD3iZiQpjgp.Text));
+                fhgiohX09pt.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(iD3iZiQpjgp.Text));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNameFromCode2(object sender, EventArgs e)
         {
-            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(qxHiozpRXFI.Text);
+            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(qxHiozpRXFI.Text);
             if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
-                EL4iofn6D7O.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(qxHiozpRXFI.Text));
+                EL4iofn6D7O.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(qxHiozpRXFI.Text));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNameFromCode3(object sender, EventArgs e)
         {
-            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(Xl8iZdvKNlG.Text);
+            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(Xl8iZdvKNlG.Text);
             if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
-                jZXiobwCZkY.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(Xl8iZdvKNlG.Text));
+                jZXiobwCZkY.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(Xl8iZdvKNlG.Text));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNameFromCode4(object sender, EventArgs e)
         {
-            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(DdIiZIwKnvc.Text);
+            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(DdIiZIwKnvc.Text);
             if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
-                oM4iZPCc9p8.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(DdIiZIwKnvc.Text));
+                oM4iZPCc9p8.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(DdIiZIwKnvc.Text));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateNameFromCode5(object sender, EventArgs e)
         {
-            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(PdHioSIQfLf.Text);
+            string kind = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(PdHioSIQfLf.Text);
             if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032))
             {
-                tH3ioLnQQiv.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(PdHioSIQfLf.Text));
+                tH3ioLnQQiv.Text = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(PdHioSIQfLf.Text));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -79,7 +79,7 @@ namespace Zalvorix
 		}
 		private void cmbMetrajScaleAdvance_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.fjGt5xb7QwV.Text);
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits (this.fjGt5xb7QwV.Text);
 			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.MetrajBana = 0;
 			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
@@ -92,7 +92,7 @@ namespace Zalvorix
 		}
 		private void cmbKHab_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.gdMtaAHCq5i.Text);
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits (this.gdMtaAHCq5i.Text);
 			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.Khab = 0;
 			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
@@ -105,7 +105,7 @@ namespace Zalvorix
 		}
 		private void cmbSalSakht_SelectedIndexChanged (object sender, EventArgs e)
 		{
-			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.JVkt5FsNcDK.Text);
+			string Str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits (this.JVkt5FsNcDK.Text);
 			if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.SalSakht = 0;
 			} else if (Str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
@@ -118,7 +118,7 @@ namespace Zalvorix
 		}
 		private void txtMeter_TextChanged (object sender, EventArgs e)
 		{
-			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.QWHtaToh6hs.Text);
+			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits (this.QWHtaToh6hs.Text);
 			if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.PolPish = 0;
 			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {
@@ -132,7 +132,7 @@ namespace Zalvorix
 		}
 		private void txtSarDarb_TextChanged (object sender, EventArgs e)
 		{
-			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC (this.oQmta2FNm9N.Text);
+			string str = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits (this.oQmta2FNm9N.Text);
 			if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15020)) {
 				this.Ejare = 0;
 			} else if (str == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi (15032)) {

@@ -60,7 +60,7 @@ namespace Zalvorix
 		}
 		internal static object FormatValue(object e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		}
 		internal static bool StringEquals(object e, object o)
 		{
@@ -72,7 +72,7 @@ namespace Zalvorix
 		}
 		internal static object FormatNumber(long e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 		}
 		internal static int GetLength(object e)
 		{

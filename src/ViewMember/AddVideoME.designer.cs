@@ -161,7 +161,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetText(object e) => ((Control)e).Text;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object InvokeTextHelper(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+        internal static object InvokeTextHelper(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool StringEquals(object e, object o) => (string)e == (string)o;
         [MethodImpl(MethodImplOptions.NoInlining)]

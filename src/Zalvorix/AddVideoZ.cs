@@ -65,7 +65,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GjHIRoBOrltABsODShWg(object e)
         {
-            return O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+            return O6wfy71enZgNt3p5lD.CheckDigits(e);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool HcxyfpBOYEEjE3jApQ9h(object e, object o)

@@ -101,7 +101,7 @@ namespace Zalvorix
                 internal static object GetMdiParent(object e) => ((Form)e).MdiParent;
                 internal static void SetMdiParent(object e, object o) => ((Form)e).MdiParent = (Form)o;
                 internal static object GetText(object e) => ((Control)e).Text;
-                internal static object CallHelperSingle(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+                internal static object CallHelperSingle(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
                 internal static bool StringsEqual(object e, object o) => (string)e == (string)o;
                 internal static long ParseInt64(object e) => Convert.ToInt64((string)e);
         internal static void RuntimeStepSix()

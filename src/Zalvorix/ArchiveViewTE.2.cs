@@ -736,7 +736,7 @@ namespace Zalvorix
 		internal static Object ConvertValue(Object e)
 		{
 			Object ret; 
-			ret = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e); 
+			ret = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e); 
 			return ret; 
 		}
 
@@ -775,7 +775,7 @@ namespace Zalvorix
 		internal static Object ConvertInt64(long e)
 		{
 			Object ret; 
-			ret = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			ret = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 			return ret; 
 		}
 

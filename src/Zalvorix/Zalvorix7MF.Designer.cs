@@ -109,7 +109,7 @@ namespace Zalvorix
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static object a7k80Xre3ZV4aQsZ2FcD(object e) => ((Control) e).Text;
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object qRKhYBreyUjR8bliOMpP(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object qRKhYBreyUjR8bliOMpP(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static bool PX98ClreQJardGi28CwV(object e, object o) => (string) e == (string) o;
 
@@ -117,7 +117,7 @@ namespace Zalvorix
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static long DISeWgrePsJZWgcNVhLE(object e) => Convert.ToInt64((string) e);
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static object cVS2usreHwDxaXlrP0gI(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static object cVS2usreHwDxaXlrP0gI(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static void FeS3WXregpYGCRicmWIV() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
 

@@ -15,7 +15,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EndDay_Changed(object sender, EventArgs e)
         {
-            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.g3xianSngV0.Text);
+            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.g3xianSngV0.Text);
             if (w == VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x3AAC))
             {
                 this.EndDay = 0L;
@@ -41,7 +41,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EndYear_Changed(object sender, EventArgs e)
         {
-            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.vRXiaEnb8mu.Text);
+            string w = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.vRXiaEnb8mu.Text);
             if (w == VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(0x3AAC))
             {
                 this.EndYear = 0L;

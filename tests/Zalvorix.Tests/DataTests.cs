@@ -186,9 +186,9 @@ namespace Zalvorix.Tests
 		[Fact]
 		public void NumericInputCheckTellsEmptyNumberAndText()
 		{
-			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020), O6wfy71enZgNt3p5lD.yaiWobm7MAC(""));
-			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032), O6wfy71enZgNt3p5lD.yaiWobm7MAC("1200"));
-			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046), O6wfy71enZgNt3p5lD.yaiWobm7MAC("12a"));
+			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020), O6wfy71enZgNt3p5lD.CheckDigits(""));
+			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032), O6wfy71enZgNt3p5lD.CheckDigits("1200"));
+			Assert.Equal(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046), O6wfy71enZgNt3p5lD.CheckDigits("12a"));
 		}
 	}
 }

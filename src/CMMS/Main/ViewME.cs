@@ -87,7 +87,7 @@ namespace Zalvorix
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object pOloGxrvejO3cZtWvWK (object e) => ((Control)e).Text;
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static object QS8mPCrmSkb8BHUPGtc (object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+    internal static object QS8mPCrmSkb8BHUPGtc (object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static bool rEdJsYrEtmafioS9lFd (object e, object o) => (string)e == (string)o;
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,7 +97,7 @@ namespace Zalvorix
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static bool nsp1cerUpKIujZItNiH (object e) => ((System.Windows.Forms.CheckBox)e).Checked;
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static object a2PtovrTLjhn6cyrt0S (long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+    internal static object a2PtovrTLjhn6cyrt0S (long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object nLH1ker7e46MHWdluAk (object e) => ((DataGridView)e).SelectedRows;
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -14,7 +14,7 @@ namespace Zalvorix
 
         private void DateConvOnChange(object e, EventArgs o)
         {
-            string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(Conversions.ToString(vyKNqpFf16.SelectedItem));
+            string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(Conversions.ToString(vyKNqpFf16.SelectedItem));
             if (text is null)
             {
                 return;

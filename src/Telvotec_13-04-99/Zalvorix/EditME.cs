@@ -11,7 +11,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void PolPishChanged(object e, EventArgs o)
 		{
-			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(qyQ7NigJ2m.Text);
+			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(qyQ7NigJ2m.Text);
 			if (text != null)
 			{
 				if (text == global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
@@ -34,7 +34,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void KhabChanged(object e, EventArgs o)
 		{
-			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(W7emhJNtOl.Text);
+			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(W7emhJNtOl.Text);
 			if (text == null)
 			{
 				return;
@@ -57,7 +57,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SalSakhtChanged(object e, EventArgs o)
 		{
-			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(GTEmpSpOIw.Text);
+			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(GTEmpSpOIw.Text);
 			if (text == null)
 			{
 				return;
@@ -80,7 +80,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MetrajBanaChanged(object e, EventArgs o)
 		{
-			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(a6ZmMhV9PT.Text);
+			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(a6ZmMhV9PT.Text);
 			if (text == null)
 			{
 				return;
@@ -103,7 +103,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void EjareChanged(object e, EventArgs o)
 		{
-			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(mjG7XVrDgD.Text);
+			string text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(mjG7XVrDgD.Text);
 			if (text != null)
 			{
 				if (text == global::Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))

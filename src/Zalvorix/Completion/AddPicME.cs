@@ -293,7 +293,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void Nj6omM8RAd6lTpcKjqk() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object lZh4SP87hNJybsObeAQ(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static object lZh4SP87hNJybsObeAQ(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void UelcJY8bY7E99ag9dHb() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		[MethodImpl(MethodImplOptions.NoInlining)]

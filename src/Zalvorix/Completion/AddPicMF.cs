@@ -117,7 +117,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void F1vV6sY4qGjEONPAxH0b() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void gAtuWIY4Kp5GNHHt6MYk(object e, object o) => ((Form)e).MdiParent = (Form)o;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static object ifrcvlY4OO4gjNb4lsYi(object e) => ((Form)e).MdiParent;
-		[MethodImpl(MethodImplOptions.NoInlining)] internal static object Iy3Tx0Y4CoN0LilBFor9(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		[MethodImpl(MethodImplOptions.NoInlining)] internal static object Iy3Tx0Y4CoN0LilBFor9(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static object Ucu9wLY4NtMZZlFG9br6(object e) => ((Control)e).Text;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static long MA043QY4Mnah9MWrd4sc(object e) => Convert.ToInt64((string)e);
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void r8CHlsY44HulpIB0nBJ1() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();

@@ -54,7 +54,7 @@ namespace Zalvorix
 				// The number check, answering with the three words txtCodeID_TextChanged compares against.
 				internal static string GetTextKind(string text)
 				{
-					string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text);
+					string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);
 					if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) return "£”ŌĪ¶¯Ųµ« ž";
 					if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) return "Ę¶ŌĪ¶¯Ųµ« ž";
 					return "ř¶ŌĪ¶¯Ųµ« ž";

@@ -248,7 +248,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void txtCodeID_TextChanged(object e, EventArgs o)
 		{
-			string stxt = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.txtCodeID.Text);
+			string stxt = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.txtCodeID.Text);
 			if (stxt == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))
 			{
 				FilterCodeID = 0L;

@@ -157,7 +157,7 @@ namespace Zalvorix
 		private static void TX05yHQ6PD5ANXOcw4v(object player) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)player).z8LtFaH105b();
 		private static void dH7Zx4Q2tv2RW5pRlyd() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
 		private static void JKwoF1QaheB40LyruYp(object form) => ((global::System.Windows.Forms.Form)form).Close();
-		private static object qvEejaQy0wSPd4O8YsK(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+		private static object qvEejaQy0wSPd4O8YsK(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static object x3jH8QQ37LKRSN189rs(object control) => ((global::System.Windows.Forms.Control)control).Text;
 		private static bool a4fKcnQQS5cm7OXq4AF(object left, object right) => (string)left == (string)right;
 		private static long AB9SMGQFIRGIicsyTEd(object value) => global::System.Convert.ToInt64((string)value);

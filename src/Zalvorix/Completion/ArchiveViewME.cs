@@ -462,13 +462,13 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static string CheckNumber(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static string CheckNumber(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static long ToLong(string e) => Convert.ToInt64(e);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ClearCmb() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static string EnglishNumberInFarsi(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		internal static string EnglishNumberInFarsi(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string PiWYorhA4CfY2lq3uq7L(object e) => ((System.Data.Common.DbConnection)e).ConnectionString;
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -192,12 +192,12 @@ namespace Zalvorix
 		{
 			internal static string GetConnectionString(string e) => e;
 
-			internal static string NumberSeperator(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			internal static string NumberSeperator(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
 			// The number check of the utility module, as the filter handlers switch on it: "" empty, "0" a number, "<همه>" not a number.
 			internal static string Kind(string e)
 			{
-				string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+				string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 				return kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020) ? "" : kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032) ? "0" : "<همه>";
 			}
 		}

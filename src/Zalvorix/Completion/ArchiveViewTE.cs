@@ -261,7 +261,7 @@ namespace Zalvorix
 			this.PerformLayout();
 		}
 		// proxies of ArchiveView.bgen.cs and Zalvorix/ArchiveViewTE.cs
-		private static object CasqpOx3IiTpRSfj080X(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+		private static object CasqpOx3IiTpRSfj080X(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static object Pw9mXBx3dCjNvDS3u0he(object control) => ((global::System.Windows.Forms.Control)control).Text;
 		private static bool fBycMNx3jBKdcxB16qwN(object left, object right) => (string)left == (string)right;
 		private static long epNgy1x3VoSchLmY9WEo(object value) => global::System.Convert.ToInt64((string)value);
@@ -269,7 +269,7 @@ namespace Zalvorix
 		private static void l4VkI0x2KIDYgpLrdT4D(object control, object text) => ((global::System.Windows.Forms.Control)control).Text = (string)text;
 		private static bool kEjtCex3GnsTaZDOCZUO(object checkBox) => ((global::System.Windows.Forms.CheckBox)checkBox).Checked;
 		private static void N7yGBfxa76NnPqICVM7O(object control, bool visible) => ((global::System.Windows.Forms.Control)control).Visible = visible;
-		private static object SBC8ZUx3eEMhc7vCoCCf(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
+		private static object SBC8ZUx3eEMhc7vCoCCf(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
 		private static void S6XpnHxacRLYM9U1YkLF(object form) => ((global::System.Windows.Forms.Form)form).Close();
 		private static void guXO9KxaL1Pr6oQm65gr(object component) => ((global::System.ComponentModel.Component)component).Dispose();
 		private static void fd1eEbxak6yLdGDEjbbX() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();

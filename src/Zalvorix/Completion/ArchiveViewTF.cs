@@ -38,7 +38,7 @@ namespace Zalvorix
 
 			internal static object FillTable(object rows, object table) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.qroWonX1Vhn(rows, table);
 
-			internal static object CheckText(object text) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text);
+			internal static object CheckText(object text) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);
 		}
 
 		static class Globals
@@ -49,7 +49,7 @@ namespace Zalvorix
 		// The number check answering with the three words Zalvorix/ArchiveViewTF.cs compares against.
 		private static object InputKind(string text)
 		{
-			string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text);
+			string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);
 			if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) return "قیمت اجاره کل";
 			if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) return "متراژ بنا";
 			return "نام مالک";

@@ -111,9 +111,9 @@ namespace Zalvorix
 			ResumeLayout(false);
 		}
 
-		private static object TextState(string text) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text);
+		private static object TextState(string text) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);
 		private static long int32(string text) => Convert.ToInt64(text);
-		private static string num(long value) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
+		private static string num(long value) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
 		private static long longN(object value) => Convert.ToInt64(value);
 		private static bool boolB(object value) => Convert.ToBoolean(value);
 

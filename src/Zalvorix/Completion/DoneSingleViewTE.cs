@@ -484,7 +484,7 @@ namespace Zalvorix
 		}
 		private static global::System.Drawing.Color DefaultYesColor() => GetLimeColor();
 		private static global::System.Drawing.Color DefaultNoColor() => global::System.Drawing.SystemColors.Control;
-		private static object l9tUWJhPNgDRf7PHOlhw(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+		private static object l9tUWJhPNgDRf7PHOlhw(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static object BKlidDhPKae1kjucXhan(object control) => ((global::System.Windows.Forms.Control)control).Text;
 		private static void aM4ieKhPDtSnTYiDhvY5(object control, object text) => ((global::System.Windows.Forms.Control)control).Text = (string)text;
 		private static void NIxukRhPsiBp91dOX083(object control, global::System.Drawing.Color color) => ((global::System.Windows.Forms.Control)control).BackColor = color;

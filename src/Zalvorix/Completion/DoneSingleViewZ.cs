@@ -122,8 +122,8 @@ namespace Zalvorix
 			VY0tiFfufdE.Text = amdti8yEdyW.Text != Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65328) ? Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(35144) : Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65340);
 		}
 
-		internal static object xLfkf1YzLny0lASkaCGy(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static object xLfkf1YzLny0lASkaCGy(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		internal static long uHQKhnYzOgFIYGZ82SDQ(object e) => Convert.ToInt64((string)e);
-		internal static string yxXR1CYzKTFGxyVePYN4(long e) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		internal static string yxXR1CYzKTFGxyVePYN4(long e) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 	}
 }

@@ -406,12 +406,12 @@ namespace Zalvorix
 		private static void phFD1gYiqYQvu5aGhses(object row, bool selected) => ((global::System.Windows.Forms.DataGridViewRow)row).Selected = selected;
 		private static void jNG9AhYiKgnoP2rTqCZX(object grid, object cell) => ((global::System.Windows.Forms.DataGridView)grid).CurrentCell = (global::System.Windows.Forms.DataGridViewCell)cell;
 		private static void UpO6SkYiNidN8PK7gGgL(object form) => ((global::System.Windows.Forms.Form)form).Close();
-		private static object eFvDwqYigoJgit3a3WE9(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+		private static object eFvDwqYigoJgit3a3WE9(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static bool gZGl7TYi819VhtkIMxdY(object left, object right) => (string)left == (string)right;
 		private static long awTroJYipLtNUKlrkk6P(object value) => global::System.Convert.ToInt64((string)value);
 		private static void vsYSnfYiAviB1ytZsKeV() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		private static void hCqks7YDnLya087MZCkX(object control, object text) => ((global::System.Windows.Forms.Control)control).Text = (string)text;
-		private static object U4vsYCYiylpTGnvQZnIN(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
+		private static object U4vsYCYiylpTGnvQZnIN(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
 
 		// helpers under the names the Load fragment (ForosheshReport.cs) gives them, same shapes as the proxies above
 		private static void SetConnectionString(object connection, object text) => ((global::System.Data.Common.DbConnection)connection).ConnectionString = (string)text;
@@ -429,12 +429,12 @@ namespace Zalvorix
 		private static object FindRow(object rows, object keys) => ((global::System.Data.DataRowCollection)rows).Find((object[])keys);
 		private static object GetField(object row, object column) => ((global::System.Data.DataRow)row)[(string)column];
 		private static long ToNumber(object value) => global::System.Convert.ToInt64(value);
-		private static object FormatNumber(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(value);
+		private static object FormatNumber(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
 		// an amenity is stored as its label text when present and "" when not (EFDWoD1HgLg), so a non-empty text checks the box
 		private static object ParseStateText(object text) => (string)text != "";
 		private static bool ToStateValue(object value) => (bool)value;
 		private static void SetState(object checkBox, bool value) => ((global::System.Windows.Forms.CheckBox)checkBox).Checked = value;
-		private static object ClassifyText(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(value);
+		private static object ClassifyText(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static object GetText(object control) => ((global::System.Windows.Forms.Control)control).Text;
 		private static bool TextEquals(object left, object right) => (string)left == (string)right;
 		private static long ParseNumber(object value) => global::System.Convert.ToInt64((string)value);

@@ -251,7 +251,7 @@ namespace Zalvorix
 			DataRow row = ((DataRowView)ParentVeiwMF.dgvMF.SelectedRows[0].DataBoundItem).Row;
 			for (int i = 0; i < RowControls.Length; i++)
 				RowControls[i].Text = row[RowColumns[i]].ToString();
-			txtNaghdi.Text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(Convert.ToInt64(row["Naghdi"]));
+			txtNaghdi.Text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(Convert.ToInt64(row["Naghdi"]));
 			int index = ParentVeiwMF.dgvMF.SelectedRows[0].Index;
 			btnPrevious.Enabled = index > 0;
 			btnNext.Enabled = index < ParentVeiwMF.dgvMF.Rows.Count - 1;

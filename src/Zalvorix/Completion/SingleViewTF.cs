@@ -36,7 +36,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static Color KsE41ahEZ3DSsckQLk4U() => Color.LightGreen;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static Color VfBMPghEDgnbbr302PjC() => Color.LightPink;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static long AGM4uVhEm1M9Y7GNISpG(object e) => Convert.ToInt64((string)e);
-		[MethodImpl(MethodImplOptions.NoInlining)] internal static string Xg0hmGhEEkLSurp5orIr(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		[MethodImpl(MethodImplOptions.NoInlining)] internal static string Xg0hmGhEEkLSurp5orIr(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
 		public SingleViewTF()
 		{

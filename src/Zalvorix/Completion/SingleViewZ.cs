@@ -177,7 +177,7 @@ namespace Zalvorix
 		private void uol2pN5dm2(object sender, EventArgs e) => ButtonOK_Click(sender, e);
 		private void xP02q5D9Yl(object sender, EventArgs e) => Button6_Click(sender, e);
 		internal static void ev3DTUhxtYQAdBikyEkK(object e, object o) => ((Control)e).Text = (string)o;
-		internal static string iYG6wBhBBW2xE4lSsnjV(long e) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		internal static string iYG6wBhBBW2xE4lSsnjV(long e) => (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
 		private void znM2lNRytZ(object sender, EventArgs e) => ButtonDelete_Click(sender, e);
 		private void Vla213wNCM(object sender, EventArgs e) => Close();

@@ -163,7 +163,7 @@ namespace Zalvorix
 			foreach (global::System.Data.DataRow r in this.SourceTBL.Rows)
 				if (!r.IsNull("Komisiun"))
 					total += (decimal)r["Komisiun"];
-			this.lblTotalKomisiun.Text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF((long)total);
+			this.lblTotalKomisiun.Text = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas((long)total);
 		}
 
 		private void btnSearch_Click(object sender, global::System.EventArgs e)

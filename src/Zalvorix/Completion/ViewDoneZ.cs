@@ -135,7 +135,7 @@ namespace Zalvorix
 			ResumeLayout(false);
 		}
 
-		internal static object LHCQiMXICE71BeS92J1(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static object LHCQiMXICE71BeS92J1(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		internal static object pxRf3IXdSUH3irCVgFK(object e) => ((Control)e).Text;
 		internal static bool iGNFm9XjL6o7TFHKe0X(object e, object o) => (string)e == (string)o;
 		internal static long sls5e2XVDEkFTOuHO5W(object e) => Convert.ToInt64((string)e);

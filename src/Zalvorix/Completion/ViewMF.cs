@@ -115,7 +115,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string CheckInput(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		private static string CheckInput(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void InvalidInput() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
@@ -124,7 +124,7 @@ namespace Zalvorix
 		private static void OnLoadError() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string PriceText(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		private static string PriceText(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string GetConnectionString(string e) => e;

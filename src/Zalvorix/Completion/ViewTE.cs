@@ -265,8 +265,8 @@ namespace Zalvorix
 		private static void CQoxUCr75mNGiuVFHhm0() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
 		private static void n6Et8Ur7zWfL96xhm7Dm() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		private static void DR6cVsrwG9hJndcqjCGN() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
-		private static object DukcsIrwj3V9QyZJhfIQ(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
-		private static string CheckNumber(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		private static object DukcsIrwj3V9QyZJhfIQ(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
+		private static string CheckNumber(string e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		private static string ToSjTNrw14Jbj15kus0n(object e) => ((global::System.Data.Common.DbConnection)e).ConnectionString;
 		private static object GtYaferwdU46jMLsvNtj(object e) => ((global::System.Data.DataTable)e).Copy();
 		private static object JVcZlmr74tysq8INrbUH(object rows, object table)

@@ -41,7 +41,7 @@ namespace Zalvorix
 
 			internal static object CheckNumber(string text)
 			{
-				string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(text);
+				string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);
 				if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) return "فیلتر  اصلی";
 				if (kind == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) return "فیلتر 25 درصدی";
 				return "بدون فیلتر";

@@ -140,7 +140,7 @@ namespace Zalvorix
 			ResumeLayout(false);
 		}
 
-		// the numeric filter fields: Empty -> 0, Number -> its value, NotNumber -> beep and clear (O6wfy71enZgNt3p5lD.yaiWobm7MAC)
+		// the numeric filter fields: Empty -> 0, Number -> its value, NotNumber -> beep and clear (O6wfy71enZgNt3p5lD.CheckDigits)
 		private long NumberField(Control field)
 		{
 			string text = (string)GetText(field);

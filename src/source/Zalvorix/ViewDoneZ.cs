@@ -246,7 +246,7 @@ namespace Zalvorix
 
         private void nudCodeID_ValueChanged(object sender, EventArgs e)
         {
-            string CodeIDText = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(nudCodeID.Text.Trim());
+            string CodeIDText = (string)B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(nudCodeID.Text.Trim());
             if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020)) CodeID = 0;
             else if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032)) CodeID = Convert.ToInt64(nudCodeID.Text);
             else if (CodeIDText == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046)) { Interaction.Beep(); CodeID = 0; nudCodeID.Text = ""; }

@@ -205,7 +205,7 @@ namespace Zalvorix
 		internal static object GetText(object e) => ((Control)e).Text;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object ConvertText(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+		internal static object ConvertText(object e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool StringEquals(object e, object o) => (string)e == (string)o;
@@ -217,7 +217,7 @@ namespace Zalvorix
 		internal static long StringToInt64(object e) => Convert.ToInt64((string)e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object FormatValue(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+		internal static object FormatValue(long e) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetBaseCollectionCount(object e) => ((BaseCollection)e).Count;

@@ -181,7 +181,7 @@ namespace Zalvorix
 
         private void CodeID_TextChanged(object sender, EventArgs e)
         { // متد کشف کد ردیف
-            var Jaee = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(this.FJLi5u6Hc77.Text.Trim());
+            var Jaee = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(this.FJLi5u6Hc77.Text.Trim());
             if (Jaee == null)
                 return;
             if (Jaee == Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020))

@@ -123,7 +123,7 @@ namespace Zalvorix
 		/// </summary>
 		void filterBtn_Click(object e, EventArgs o)
 		{
-			string i = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(txtCodeID.Text);
+			string i = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(txtCodeID.Text);
 			if (i == null)
 				return;
 			if (i == StringTable.Items[15020])

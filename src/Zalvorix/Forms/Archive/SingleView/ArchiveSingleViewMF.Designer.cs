@@ -121,7 +121,7 @@ namespace Zalvorix
 
         internal static object dH09ENxfnENmZCH0uted(object e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
         }
 
         internal static bool TfvAI5xftTbge2QRi2OA(object e, object o)
@@ -148,7 +148,7 @@ namespace Zalvorix
 
         internal static object Ei6l2cxfi2akdDFnyEsE(long e)
         {
-            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+            return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
         }
 
         internal static int GetBaseCollectionCount(object e)

@@ -107,7 +107,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object CallSharedHelperWithObject(object e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.yaiWobm7MAC(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool StringsEqual(object e, object o)
@@ -132,7 +132,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object CallSharedHelperWithInt64(long e)
 		{
-			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.uJZWoNxRqJF(e);
+			return B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(e);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetBaseCollectionCount(object e)
