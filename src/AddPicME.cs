@@ -52,7 +52,7 @@ namespace Zalvorix
             try
             {
                 xEjh8sh01v.Clear();
-                vIkhjP035J.Fill(xEjh8sh01v);
+                daAddPicME.Fill(xEjh8sh01v);
                 Filtering();
             }
             catch (Exception ex)
@@ -126,10 +126,10 @@ namespace Zalvorix
             this.WindowState = FormWindowState.Maximized;
             Waitflash = new WaitFlash();
             Waitflash.Show();
-            vIkhjP035J.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+            daAddPicME.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
             try
             {
-                vIkhjP035J.Fill(xEjh8sh01v);
+                daAddPicME.Fill(xEjh8sh01v);
                 SourceTBL = xEjh8sh01v.Tables[0].Copy();
                 r35hsdAtur.DataSource = SourceTBL;
             }

@@ -62,7 +62,7 @@ namespace Zalvorix
                 HLR4D3QepThsUksKvrt(localRow, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8646), editor.nSnWi3cZdqS);
                 HLR4D3QepThsUksKvrt(sourceRow, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8566), editor.vnFWisbveVC);
                 HLR4D3QepThsUksKvrt(sourceRow, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8646), editor.nSnWi3cZdqS);
-                hy9Hd1Qnfe0d05GPfNy(U5bKuWUoAG, NdkKaltsAi);
+                hy9Hd1Qnfe0d05GPfNy(daAddVideoTE, NdkKaltsAi);
                 UpdateParent();
                 hpj7DvQiNG7fa5JpR4v();
             }

@@ -84,7 +84,7 @@ namespace Zalvorix
 
             try
             {
-                nG7LI4G6wAHSdFLTPBE(QouPZ5Ga1g, uv5PHssWB0);
+                nG7LI4G6wAHSdFLTPBE(olda_EditME, uv5PHssWB0);
                 x01vaKGahsKCrpU5ypp();
             }
             catch (Exception x)

@@ -69,7 +69,7 @@ namespace Zalvorix
                                     foundRow = SourceTBL.Rows.Find(myKey);
                                     dr[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = scr.nQ4W7W1d9xU;
                                     foundRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = scr.nQ4W7W1d9xU;
-                                    aFniJhbdjDZ.Update(fgPiJDrYetc);
+                                    daAddPicTE.Update(fgPiJDrYetc);
                                     UpdateParent();
                                     anmRD6YG06UsgFNGktAp();
                                 }

@@ -46,7 +46,7 @@ namespace Zalvorix
 			try
 			{
 				fgPiJDrYetc.Clear();
-				aFniJhbdjDZ.Fill(fgPiJDrYetc);
+				daAddPicTE.Fill(fgPiJDrYetc);
 				Filtering();
 			}
 			catch (Exception ex)
@@ -122,10 +122,10 @@ namespace Zalvorix
 			WindowState = FormWindowState.Maximized;
 			frmWait = new WaitFlash();
 			frmWait.Show();
-			aFniJhbdjDZ.SelectCommand.Connection.ConnectionString = DBMethods.GetConnectionString(AppSettings.DataBaseName);
+			daAddPicTE.SelectCommand.Connection.ConnectionString = DBMethods.GetConnectionString(AppSettings.DataBaseName);
 			try
 			{
-				aFniJhbdjDZ.Fill(fgPiJDrYetc);
+				daAddPicTE.Fill(fgPiJDrYetc);
 				SourceTBL = fgPiJDrYetc.Tables["_TEĆMuK56skk2q9AMD7m1IFUFbAV5kHijUKF33wsFN4v5BC_fa"].Copy();
 				w1hiJWM8NtF.DataSource = SourceTBL;
 			}
@@ -185,7 +185,7 @@ namespace Zalvorix
 				NewRow = SourceTBL.Rows.Find(ParamArray);
 				BacK["Field3"] = frmPicture.SelectedID;
 				NewRow["Field3"] = frmPicture.SelectedID;
-				aFniJhbdjDZ.Update(fgPiJDrYetc);
+				daAddPicTE.Update(fgPiJDrYetc);
 				UpdateParent();
 				Messages.ShowSaved();
 			}

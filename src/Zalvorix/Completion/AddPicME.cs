@@ -10,11 +10,11 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Zalvorix
 {
 	// Designer part and proxies of AddPicME (pictures of the flats for rent): the grid r35hsdAtur of T_ME rows with their
-	// PicCount (vIkhjP035J into xEjh8sh01v, dsAddPicME), the code filter txtCodeID and the Add/Delete/View buttons.
+	// PicCount (daAddPicME into xEjh8sh01v, dsAddPicME), the code filter txtCodeID and the Add/Delete/View buttons.
 	public partial class AddPicME : Form
 	{
 		internal dsAddPicME xEjh8sh01v;
-		internal OleDbDataAdapter vIkhjP035J;
+		internal OleDbDataAdapter daAddPicME;
 		internal DataGridView r35hsdAtur;
 		internal Label FKWh2hEaMu;
 		internal Button btnAdd;
@@ -29,7 +29,7 @@ namespace Zalvorix
 		{
 			this.components = new Container();
 			this.xEjh8sh01v = new dsAddPicME();
-			this.vIkhjP035J = new OleDbDataAdapter();
+			this.daAddPicME = new OleDbDataAdapter();
 			this.r35hsdAtur = new DataGridView();
 			this.FKWh2hEaMu = new Label();
 			this.txtCodeID = new TextBox();
@@ -43,70 +43,70 @@ namespace Zalvorix
 			((ISupportInitialize)this.r35hsdAtur).BeginInit();
 			this.SuspendLayout();
 			//
-			// vIkhjP035J: T_ME, whose PicCount the Add/Delete buttons update
+			// daAddPicME: T_ME, whose PicCount the Add/Delete buttons update
 			//
-			this.vIkhjP035J.SelectCommand = new OleDbCommand("SELECT MEID, JobYear, Type, MetrajBana, Tabaghe, TedadKhab, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, Parking, Anbari, Asansour, Naghashi, GachBori, Shoumine, IfonTasviri, AntenMarkazi, Remote, KomodDivari, Tras, Tel, Cabinet, Houd, NoorMakhfi, HalojenBandi, ServiceFarangi, Estakhr, Sona, Jakozi, Nama, Kaf, Garmayesh, Sarmayesh, Jahat, TedadTabaghe, TedadVahed, ZirZamin, MetrajZamin, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video, VideoEXT FROM T_ME", new OleDbConnection());
-			this.vIkhjP035J.TableMappings.Add("Table", "T_ME");
-			this.vIkhjP035J.UpdateCommand = new OleDbCommand("UPDATE T_ME SET JobYear = ?, Type = ?, MetrajBana = ?, Tabaghe = ?, TedadKhab = ?, PolPish = ?, Ejare = ?, Tabdil = ?, Mahdode = ?, Address = ?, SalSakht = ?, Parking = ?, Anbari = ?, Asansour = ?, Naghashi = ?, GachBori = ?, Shoumine = ?, IfonTasviri = ?, AntenMarkazi = ?, Remote = ?, KomodDivari = ?, Tras = ?, Tel = ?, Cabinet = ?, Houd = ?, NoorMakhfi = ?, HalojenBandi = ?, ServiceFarangi = ?, Estakhr = ?, Sona = ?, Jakozi = ?, Nama = ?, Kaf = ?, Garmayesh = ?, Sarmayesh = ?, Jahat = ?, TedadTabaghe = ?, TedadVahed = ?, ZirZamin = ?, MetrajZamin = ?, Vaziat = ?, MalekName = ?, MalekTel = ?, MalekMobile = ?, MalekAddress = ?, HamahangName = ?, HamahangTel = ?, HamahangMobile = ?, Comment = ?, SaveUser = ?, SaveDay = ?, SaveDate = ?, SaveTime = ?, SaveDateCode = ?, PicCount = ?, Video = ?, VideoEXT = ? WHERE MEID = ? AND JobYear = ?", this.vIkhjP035J.SelectCommand.Connection);
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Type", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Type", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajBana", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "MetrajBana", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Tabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabaghe", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("TedadKhab", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "TedadKhab", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("PolPish", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PolPish", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Ejare", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "Ejare", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Tabdil", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabdil", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Mahdode", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Mahdode", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Address", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Address", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SalSakht", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SalSakht", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Parking", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Parking", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Anbari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Anbari", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Asansour", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Asansour", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Naghashi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Naghashi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("GachBori", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "GachBori", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Shoumine", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Shoumine", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("IfonTasviri", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "IfonTasviri", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("AntenMarkazi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "AntenMarkazi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Remote", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Remote", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("KomodDivari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "KomodDivari", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Tras", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tras", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Tel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tel", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Cabinet", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Cabinet", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Houd", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Houd", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("NoorMakhfi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "NoorMakhfi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("HalojenBandi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HalojenBandi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("ServiceFarangi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ServiceFarangi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Estakhr", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Estakhr", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Sona", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sona", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Jakozi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jakozi", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Nama", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Nama", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Kaf", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Kaf", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Garmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Garmayesh", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Sarmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sarmayesh", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Jahat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jahat", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("TedadTabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadTabaghe", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("TedadVahed", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadVahed", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("ZirZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ZirZamin", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MetrajZamin", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Vaziat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Vaziat", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MalekName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekName", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MalekTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekTel", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MalekMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekMobile", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("MalekAddress", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekAddress", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangName", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangTel", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangMobile", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Comment", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Comment", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SaveUser", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveUser", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDay", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDay", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDate", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDate", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SaveTime", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveTime", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDateCode", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SaveDateCode", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("PicCount", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PicCount", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Video", OleDbType.Boolean, 0, ParameterDirection.Input, false, 0, 0, "Video", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("VideoEXT", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "VideoEXT", DataRowVersion.Current, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Original_MEID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, "MEID", DataRowVersion.Original, null));
-			this.vIkhjP035J.UpdateCommand.Parameters.Add(new OleDbParameter("Original_JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Original, null));
+			this.daAddPicME.SelectCommand = new OleDbCommand("SELECT MEID, JobYear, Type, MetrajBana, Tabaghe, TedadKhab, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, Parking, Anbari, Asansour, Naghashi, GachBori, Shoumine, IfonTasviri, AntenMarkazi, Remote, KomodDivari, Tras, Tel, Cabinet, Houd, NoorMakhfi, HalojenBandi, ServiceFarangi, Estakhr, Sona, Jakozi, Nama, Kaf, Garmayesh, Sarmayesh, Jahat, TedadTabaghe, TedadVahed, ZirZamin, MetrajZamin, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video, VideoEXT FROM T_ME", new OleDbConnection());
+			this.daAddPicME.TableMappings.Add("Table", "T_ME");
+			this.daAddPicME.UpdateCommand = new OleDbCommand("UPDATE T_ME SET JobYear = ?, Type = ?, MetrajBana = ?, Tabaghe = ?, TedadKhab = ?, PolPish = ?, Ejare = ?, Tabdil = ?, Mahdode = ?, Address = ?, SalSakht = ?, Parking = ?, Anbari = ?, Asansour = ?, Naghashi = ?, GachBori = ?, Shoumine = ?, IfonTasviri = ?, AntenMarkazi = ?, Remote = ?, KomodDivari = ?, Tras = ?, Tel = ?, Cabinet = ?, Houd = ?, NoorMakhfi = ?, HalojenBandi = ?, ServiceFarangi = ?, Estakhr = ?, Sona = ?, Jakozi = ?, Nama = ?, Kaf = ?, Garmayesh = ?, Sarmayesh = ?, Jahat = ?, TedadTabaghe = ?, TedadVahed = ?, ZirZamin = ?, MetrajZamin = ?, Vaziat = ?, MalekName = ?, MalekTel = ?, MalekMobile = ?, MalekAddress = ?, HamahangName = ?, HamahangTel = ?, HamahangMobile = ?, Comment = ?, SaveUser = ?, SaveDay = ?, SaveDate = ?, SaveTime = ?, SaveDateCode = ?, PicCount = ?, Video = ?, VideoEXT = ? WHERE MEID = ? AND JobYear = ?", this.daAddPicME.SelectCommand.Connection);
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Type", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Type", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajBana", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "MetrajBana", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Tabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabaghe", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadKhab", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "TedadKhab", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("PolPish", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PolPish", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Ejare", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "Ejare", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Tabdil", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabdil", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Mahdode", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Mahdode", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Address", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Address", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SalSakht", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SalSakht", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Parking", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Parking", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Anbari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Anbari", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Asansour", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Asansour", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Naghashi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Naghashi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("GachBori", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "GachBori", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Shoumine", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Shoumine", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("IfonTasviri", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "IfonTasviri", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("AntenMarkazi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "AntenMarkazi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Remote", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Remote", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("KomodDivari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "KomodDivari", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Tras", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tras", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Tel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tel", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Cabinet", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Cabinet", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Houd", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Houd", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("NoorMakhfi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "NoorMakhfi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("HalojenBandi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HalojenBandi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("ServiceFarangi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ServiceFarangi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Estakhr", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Estakhr", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Sona", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sona", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Jakozi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jakozi", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Nama", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Nama", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Kaf", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Kaf", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Garmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Garmayesh", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Sarmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sarmayesh", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Jahat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jahat", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadTabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadTabaghe", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadVahed", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadVahed", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("ZirZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ZirZamin", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MetrajZamin", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Vaziat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Vaziat", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekName", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekTel", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekMobile", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekAddress", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekAddress", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangName", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangTel", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangMobile", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Comment", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Comment", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveUser", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveUser", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDay", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDay", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDate", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDate", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveTime", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveTime", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDateCode", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SaveDateCode", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("PicCount", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PicCount", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Video", OleDbType.Boolean, 0, ParameterDirection.Input, false, 0, 0, "Video", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("VideoEXT", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "VideoEXT", DataRowVersion.Current, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Original_MEID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, "MEID", DataRowVersion.Original, null));
+			this.daAddPicME.UpdateCommand.Parameters.Add(new OleDbParameter("Original_JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Original, null));
 			this.xEjh8sh01v.DataSetName = "dsAddPicME";
 			this.Controls.Add(new Label { Text = "Code", Location = new Point(10, 12), Size = new Size(60, 22) });
 			this.txtCodeID.Location = new Point(75, 10);
@@ -274,7 +274,7 @@ namespace Zalvorix
 					DataRow bRow = this.SourceTBL.Rows.Find(arrSelect);
 					aRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picAdder.nQ4W7W1d9xU;
 					bRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picAdder.nQ4W7W1d9xU;
-					mIuS3588qQtuksLfFXp(vIkhjP035J, xEjh8sh01v);
+					mIuS3588qQtuksLfFXp(daAddPicME, xEjh8sh01v);
 					this.UpdateParent();
 					leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
 				}

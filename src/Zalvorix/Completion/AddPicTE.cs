@@ -19,7 +19,7 @@ namespace Zalvorix
 		internal global::System.Windows.Forms.Label AU6iJmh2fsa;
 		internal global::System.Windows.Forms.DataGridView w1hiJWM8NtF;
 		internal dsAddPicTE fgPiJDrYetc;
-		internal global::System.Data.OleDb.OleDbDataAdapter aFniJhbdjDZ;
+		internal global::System.Data.OleDb.OleDbDataAdapter daAddPicTE;
 		internal global::System.Data.DataRow[] SearchResult;
 		internal global::System.Data.DataTable SourceTBL;
 		internal long FilterCodeID;
@@ -41,7 +41,7 @@ namespace Zalvorix
 			this.AU6iJmh2fsa = new global::System.Windows.Forms.Label();
 			this.w1hiJWM8NtF = new global::System.Windows.Forms.DataGridView();
 			this.fgPiJDrYetc = new dsAddPicTE();
-			this.aFniJhbdjDZ = new global::System.Data.OleDb.OleDbDataAdapter();
+			this.daAddPicTE = new global::System.Data.OleDb.OleDbDataAdapter();
 			this.SuspendLayout();
 			this.txtCodeID.Name = "txtCodeID";
 			this.pnlTop.Controls.Add(new global::System.Windows.Forms.Label { Text = "کد", AutoSize = true, Margin = new global::System.Windows.Forms.Padding(3, 6, 0, 0) });
@@ -109,12 +109,12 @@ namespace Zalvorix
 			this.pnlTop.Height = 170;
 			this.pnlTop.AutoScroll = true;
 			this.Controls.Add(this.pnlTop);
-			this.aFniJhbdjDZ.SelectCommand = new global::System.Data.OleDb.OleDbCommand("SELECT * FROM T_TE ORDER BY TEID", new global::System.Data.OleDb.OleDbConnection());
-			this.aFniJhbdjDZ.UpdateCommand = new global::System.Data.OleDb.OleDbCommand("UPDATE T_TE SET PicCount = ? WHERE TEID = ? AND JobYear = ?", this.aFniJhbdjDZ.SelectCommand.Connection);
-			this.aFniJhbdjDZ.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PicCount", global::System.Data.OleDb.OleDbType.Decimal, 0, "PicCount"));
-			this.aFniJhbdjDZ.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TEID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "TEID", global::System.Data.DataRowVersion.Original, null));
-			this.aFniJhbdjDZ.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_JobYear", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "JobYear", global::System.Data.DataRowVersion.Original, null));
-			this.aFniJhbdjDZ.TableMappings.Add("Table", "T_TE");
+			this.daAddPicTE.SelectCommand = new global::System.Data.OleDb.OleDbCommand("SELECT * FROM T_TE ORDER BY TEID", new global::System.Data.OleDb.OleDbConnection());
+			this.daAddPicTE.UpdateCommand = new global::System.Data.OleDb.OleDbCommand("UPDATE T_TE SET PicCount = ? WHERE TEID = ? AND JobYear = ?", this.daAddPicTE.SelectCommand.Connection);
+			this.daAddPicTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PicCount", global::System.Data.OleDb.OleDbType.Decimal, 0, "PicCount"));
+			this.daAddPicTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TEID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "TEID", global::System.Data.DataRowVersion.Original, null));
+			this.daAddPicTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_JobYear", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "JobYear", global::System.Data.DataRowVersion.Original, null));
+			this.daAddPicTE.TableMappings.Add("Table", "T_TE");
 			this.w1hiJWM8NtF.AutoGenerateColumns = false;
 			foreach (string column in "TEID,JobYear,PicCount,Type,MetrajBana,PolPish,Ejare,Mahdode,Address,MalekName,MalekTel,MalekMobile,SaveDate".Split(','))
 				this.w1hiJWM8NtF.Columns.Add(ViewTE.GridColumn(column));
@@ -187,7 +187,7 @@ namespace Zalvorix
 			try
 			{
 				this.fgPiJDrYetc.Clear();
-				this.aFniJhbdjDZ.Fill(this.fgPiJDrYetc);
+				this.daAddPicTE.Fill(this.fgPiJDrYetc);
 				this.Filtering();
 			}
 			catch (global::System.Exception ex)
@@ -202,7 +202,7 @@ namespace Zalvorix
 
 		private void Form_Load(object sender, global::System.EventArgs e)
 		{
-			this.aFniJhbdjDZ.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.daAddPicTE.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			this.MyRefresh();
 		}
 
@@ -257,7 +257,7 @@ namespace Zalvorix
 				object[] key = new object[] { codeId, jobYear };
 				this.fgPiJDrYetc.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55056)].Rows.Find(key)[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = images.nQ4W7W1d9xU;
 				this.SourceTBL.Rows.Find(key)[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = images.nQ4W7W1d9xU;
-				this.aFniJhbdjDZ.Update(this.fgPiJDrYetc);
+				this.daAddPicTE.Update(this.fgPiJDrYetc);
 				this.FilterCodeID = codeId;
 				this.UpdateParent();
 			}

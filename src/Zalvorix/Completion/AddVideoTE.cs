@@ -19,7 +19,7 @@ namespace Zalvorix
 		internal global::System.Windows.Forms.Label lblRows;
 		internal global::System.Windows.Forms.DataGridView L7qKGcc1iB;
 		internal dsAddVideoTE NdkKaltsAi;
-		internal global::System.Data.OleDb.OleDbDataAdapter U5bKuWUoAG;
+		internal global::System.Data.OleDb.OleDbDataAdapter daAddVideoTE;
 		internal global::System.Data.DataRow[] SearchResult;
 		internal global::System.Data.DataTable SourceTBL;
 		internal long FilterCodeID;
@@ -41,7 +41,7 @@ namespace Zalvorix
 			this.lblRows = new global::System.Windows.Forms.Label();
 			this.L7qKGcc1iB = new global::System.Windows.Forms.DataGridView();
 			this.NdkKaltsAi = new dsAddVideoTE();
-			this.U5bKuWUoAG = new global::System.Data.OleDb.OleDbDataAdapter();
+			this.daAddVideoTE = new global::System.Data.OleDb.OleDbDataAdapter();
 			this.SuspendLayout();
 			this.txtCodeID.Name = "txtCodeID";
 			this.pnlTop.Controls.Add(new global::System.Windows.Forms.Label { Text = "کد", AutoSize = true, Margin = new global::System.Windows.Forms.Padding(3, 6, 0, 0) });
@@ -109,13 +109,13 @@ namespace Zalvorix
 			this.pnlTop.Height = 170;
 			this.pnlTop.AutoScroll = true;
 			this.Controls.Add(this.pnlTop);
-			this.U5bKuWUoAG.SelectCommand = new global::System.Data.OleDb.OleDbCommand("SELECT * FROM T_TE ORDER BY TEID", new global::System.Data.OleDb.OleDbConnection());
-			this.U5bKuWUoAG.UpdateCommand = new global::System.Data.OleDb.OleDbCommand("UPDATE T_TE SET Video = ?, VideoEXT = ? WHERE TEID = ? AND JobYear = ?", this.U5bKuWUoAG.SelectCommand.Connection);
-			this.U5bKuWUoAG.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Video", global::System.Data.OleDb.OleDbType.Boolean, 0, "Video"));
-			this.U5bKuWUoAG.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VideoEXT", global::System.Data.OleDb.OleDbType.VarWChar, 0, "VideoEXT"));
-			this.U5bKuWUoAG.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TEID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "TEID", global::System.Data.DataRowVersion.Original, null));
-			this.U5bKuWUoAG.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_JobYear", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "JobYear", global::System.Data.DataRowVersion.Original, null));
-			this.U5bKuWUoAG.TableMappings.Add("Table", "T_TE");
+			this.daAddVideoTE.SelectCommand = new global::System.Data.OleDb.OleDbCommand("SELECT * FROM T_TE ORDER BY TEID", new global::System.Data.OleDb.OleDbConnection());
+			this.daAddVideoTE.UpdateCommand = new global::System.Data.OleDb.OleDbCommand("UPDATE T_TE SET Video = ?, VideoEXT = ? WHERE TEID = ? AND JobYear = ?", this.daAddVideoTE.SelectCommand.Connection);
+			this.daAddVideoTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Video", global::System.Data.OleDb.OleDbType.Boolean, 0, "Video"));
+			this.daAddVideoTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VideoEXT", global::System.Data.OleDb.OleDbType.VarWChar, 0, "VideoEXT"));
+			this.daAddVideoTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TEID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "TEID", global::System.Data.DataRowVersion.Original, null));
+			this.daAddVideoTE.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_JobYear", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "JobYear", global::System.Data.DataRowVersion.Original, null));
+			this.daAddVideoTE.TableMappings.Add("Table", "T_TE");
 			this.L7qKGcc1iB.AutoGenerateColumns = false;
 			foreach (string column in "TEID,JobYear,Video,VideoEXT,Type,MetrajBana,PolPish,Ejare,Mahdode,Address,MalekName,MalekTel,MalekMobile,SaveDate".Split(','))
 				this.L7qKGcc1iB.Columns.Add(ViewTE.GridColumn(column));
@@ -205,7 +205,7 @@ namespace Zalvorix
 			try
 			{
 				this.NdkKaltsAi.Clear();
-				this.U5bKuWUoAG.Fill(this.NdkKaltsAi);
+				this.daAddVideoTE.Fill(this.NdkKaltsAi);
 				this.Filtering();
 			}
 			catch (global::System.Exception ex)
@@ -220,7 +220,7 @@ namespace Zalvorix
 
 		private void AddVideoTE_Load(object sender, global::System.EventArgs e)
 		{
-			this.U5bKuWUoAG.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
+			this.daAddVideoTE.SelectCommand.Connection.ConnectionString = Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 			this.MyRefresh();
 		}
 
@@ -280,7 +280,7 @@ namespace Zalvorix
 					r[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8566)] = attachment.vnFWisbveVC;
 					r[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8646)] = attachment.nSnWi3cZdqS;
 				}
-				this.U5bKuWUoAG.Update(this.NdkKaltsAi);
+				this.daAddVideoTE.Update(this.NdkKaltsAi);
 				this.FilterCodeID = codeId;
 				this.UpdateParent();
 				leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.snXiQsjTdtX();

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// Designer part, fields, the Load that fills the form and the proxies of EditME (edit one flat for rent).
-	// QouPZ5Ga1g reads and updates T_ME into uv5PHssWB0 (dsEditME); the Ref adapters fill the combo lists (dsEditMERef).
+	// olda_EditME reads and updates T_ME into uv5PHssWB0 (dsEditME); the Ref adapters fill the combo lists (dsEditMERef).
 	// Save (btnPassChange_Click) writes the controls back into the row R and refreshes the parent ViewME.
 	public partial class EditME : Form
 	{
@@ -23,7 +23,7 @@ namespace Zalvorix
 		public long MetrajBana;
 		public ViewME MyViewME;
 		public DataRow R;
-		internal OleDbDataAdapter QouPZ5Ga1g;
+		internal OleDbDataAdapter olda_EditME;
 		internal dsEditME uv5PHssWB0;
 		internal dsEditMERef dsEditMERef1;
 		internal TextBox txtCodeID;
@@ -91,7 +91,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
-			this.QouPZ5Ga1g = new OleDbDataAdapter();
+			this.olda_EditME = new OleDbDataAdapter();
 			this.uv5PHssWB0 = new dsEditME();
 			this.dsEditMERef1 = new dsEditMERef();
 			this.txtCodeID = new TextBox();
@@ -159,70 +159,70 @@ namespace Zalvorix
 			((ISupportInitialize)this.dsEditMERef1).BeginInit();
 			this.SuspendLayout();
 			//
-			// QouPZ5Ga1g: T_ME, updated by (MEID, JobYear)
+			// olda_EditME: T_ME, updated by (MEID, JobYear)
 			//
-			this.QouPZ5Ga1g.SelectCommand = new OleDbCommand("SELECT MEID, JobYear, Type, MetrajBana, Tabaghe, TedadKhab, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, Parking, Anbari, Asansour, Naghashi, GachBori, Shoumine, IfonTasviri, AntenMarkazi, Remote, KomodDivari, Tras, Tel, Cabinet, Houd, NoorMakhfi, HalojenBandi, ServiceFarangi, Estakhr, Sona, Jakozi, Nama, Kaf, Garmayesh, Sarmayesh, Jahat, TedadTabaghe, TedadVahed, ZirZamin, MetrajZamin, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video, VideoEXT FROM T_ME", new OleDbConnection());
-			this.QouPZ5Ga1g.TableMappings.Add("Table", "T_ME");
-			this.QouPZ5Ga1g.UpdateCommand = new OleDbCommand("UPDATE T_ME SET JobYear = ?, Type = ?, MetrajBana = ?, Tabaghe = ?, TedadKhab = ?, PolPish = ?, Ejare = ?, Tabdil = ?, Mahdode = ?, Address = ?, SalSakht = ?, Parking = ?, Anbari = ?, Asansour = ?, Naghashi = ?, GachBori = ?, Shoumine = ?, IfonTasviri = ?, AntenMarkazi = ?, Remote = ?, KomodDivari = ?, Tras = ?, Tel = ?, Cabinet = ?, Houd = ?, NoorMakhfi = ?, HalojenBandi = ?, ServiceFarangi = ?, Estakhr = ?, Sona = ?, Jakozi = ?, Nama = ?, Kaf = ?, Garmayesh = ?, Sarmayesh = ?, Jahat = ?, TedadTabaghe = ?, TedadVahed = ?, ZirZamin = ?, MetrajZamin = ?, Vaziat = ?, MalekName = ?, MalekTel = ?, MalekMobile = ?, MalekAddress = ?, HamahangName = ?, HamahangTel = ?, HamahangMobile = ?, Comment = ?, SaveUser = ?, SaveDay = ?, SaveDate = ?, SaveTime = ?, SaveDateCode = ?, PicCount = ?, Video = ?, VideoEXT = ? WHERE MEID = ? AND JobYear = ?", this.QouPZ5Ga1g.SelectCommand.Connection);
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Type", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Type", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajBana", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "MetrajBana", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Tabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabaghe", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("TedadKhab", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "TedadKhab", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("PolPish", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PolPish", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Ejare", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "Ejare", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Tabdil", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabdil", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Mahdode", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Mahdode", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Address", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Address", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SalSakht", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SalSakht", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Parking", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Parking", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Anbari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Anbari", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Asansour", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Asansour", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Naghashi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Naghashi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("GachBori", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "GachBori", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Shoumine", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Shoumine", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("IfonTasviri", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "IfonTasviri", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("AntenMarkazi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "AntenMarkazi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Remote", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Remote", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("KomodDivari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "KomodDivari", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Tras", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tras", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Tel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tel", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Cabinet", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Cabinet", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Houd", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Houd", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("NoorMakhfi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "NoorMakhfi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("HalojenBandi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HalojenBandi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("ServiceFarangi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ServiceFarangi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Estakhr", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Estakhr", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Sona", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sona", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Jakozi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jakozi", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Nama", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Nama", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Kaf", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Kaf", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Garmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Garmayesh", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Sarmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sarmayesh", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Jahat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jahat", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("TedadTabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadTabaghe", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("TedadVahed", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadVahed", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("ZirZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ZirZamin", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MetrajZamin", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Vaziat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Vaziat", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MalekName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekName", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MalekTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekTel", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MalekMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekMobile", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("MalekAddress", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekAddress", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangName", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangTel", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangMobile", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Comment", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Comment", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SaveUser", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveUser", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDay", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDay", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDate", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDate", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SaveTime", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveTime", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDateCode", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SaveDateCode", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("PicCount", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PicCount", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Video", OleDbType.Boolean, 0, ParameterDirection.Input, false, 0, 0, "Video", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("VideoEXT", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "VideoEXT", DataRowVersion.Current, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Original_MEID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, "MEID", DataRowVersion.Original, null));
-			this.QouPZ5Ga1g.UpdateCommand.Parameters.Add(new OleDbParameter("Original_JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Original, null));
+			this.olda_EditME.SelectCommand = new OleDbCommand("SELECT MEID, JobYear, Type, MetrajBana, Tabaghe, TedadKhab, PolPish, Ejare, Tabdil, Mahdode, Address, SalSakht, Parking, Anbari, Asansour, Naghashi, GachBori, Shoumine, IfonTasviri, AntenMarkazi, Remote, KomodDivari, Tras, Tel, Cabinet, Houd, NoorMakhfi, HalojenBandi, ServiceFarangi, Estakhr, Sona, Jakozi, Nama, Kaf, Garmayesh, Sarmayesh, Jahat, TedadTabaghe, TedadVahed, ZirZamin, MetrajZamin, Vaziat, MalekName, MalekTel, MalekMobile, MalekAddress, HamahangName, HamahangTel, HamahangMobile, Comment, SaveUser, SaveDay, SaveDate, SaveTime, SaveDateCode, PicCount, Video, VideoEXT FROM T_ME", new OleDbConnection());
+			this.olda_EditME.TableMappings.Add("Table", "T_ME");
+			this.olda_EditME.UpdateCommand = new OleDbCommand("UPDATE T_ME SET JobYear = ?, Type = ?, MetrajBana = ?, Tabaghe = ?, TedadKhab = ?, PolPish = ?, Ejare = ?, Tabdil = ?, Mahdode = ?, Address = ?, SalSakht = ?, Parking = ?, Anbari = ?, Asansour = ?, Naghashi = ?, GachBori = ?, Shoumine = ?, IfonTasviri = ?, AntenMarkazi = ?, Remote = ?, KomodDivari = ?, Tras = ?, Tel = ?, Cabinet = ?, Houd = ?, NoorMakhfi = ?, HalojenBandi = ?, ServiceFarangi = ?, Estakhr = ?, Sona = ?, Jakozi = ?, Nama = ?, Kaf = ?, Garmayesh = ?, Sarmayesh = ?, Jahat = ?, TedadTabaghe = ?, TedadVahed = ?, ZirZamin = ?, MetrajZamin = ?, Vaziat = ?, MalekName = ?, MalekTel = ?, MalekMobile = ?, MalekAddress = ?, HamahangName = ?, HamahangTel = ?, HamahangMobile = ?, Comment = ?, SaveUser = ?, SaveDay = ?, SaveDate = ?, SaveTime = ?, SaveDateCode = ?, PicCount = ?, Video = ?, VideoEXT = ? WHERE MEID = ? AND JobYear = ?", this.olda_EditME.SelectCommand.Connection);
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Type", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Type", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajBana", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "MetrajBana", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Tabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabaghe", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadKhab", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "TedadKhab", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("PolPish", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PolPish", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Ejare", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "Ejare", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Tabdil", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tabdil", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Mahdode", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Mahdode", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Address", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Address", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SalSakht", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SalSakht", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Parking", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Parking", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Anbari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Anbari", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Asansour", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Asansour", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Naghashi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Naghashi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("GachBori", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "GachBori", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Shoumine", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Shoumine", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("IfonTasviri", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "IfonTasviri", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("AntenMarkazi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "AntenMarkazi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Remote", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Remote", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("KomodDivari", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "KomodDivari", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Tras", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tras", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Tel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Tel", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Cabinet", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Cabinet", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Houd", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Houd", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("NoorMakhfi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "NoorMakhfi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("HalojenBandi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HalojenBandi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("ServiceFarangi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ServiceFarangi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Estakhr", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Estakhr", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Sona", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sona", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Jakozi", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jakozi", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Nama", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Nama", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Kaf", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Kaf", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Garmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Garmayesh", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Sarmayesh", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sarmayesh", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Jahat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Jahat", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadTabaghe", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadTabaghe", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("TedadVahed", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "TedadVahed", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("ZirZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "ZirZamin", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MetrajZamin", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MetrajZamin", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Vaziat", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Vaziat", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekName", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekTel", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekMobile", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("MalekAddress", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "MalekAddress", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangName", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangName", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangTel", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangTel", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("HamahangMobile", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "HamahangMobile", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Comment", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Comment", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveUser", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveUser", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDay", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDay", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDate", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveDate", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveTime", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SaveTime", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("SaveDateCode", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "SaveDateCode", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("PicCount", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "PicCount", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Video", OleDbType.Boolean, 0, ParameterDirection.Input, false, 0, 0, "Video", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("VideoEXT", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "VideoEXT", DataRowVersion.Current, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Original_MEID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, "MEID", DataRowVersion.Original, null));
+			this.olda_EditME.UpdateCommand.Parameters.Add(new OleDbParameter("Original_JobYear", OleDbType.Numeric, 0, ParameterDirection.Input, false, 0, 0, "JobYear", DataRowVersion.Original, null));
 			this.olda_RefCabinet.SelectCommand = new OleDbCommand("SELECT RefCabinetID, RefCabinetName FROM RefCabinet", new OleDbConnection());
 			this.olda_RefCabinet.TableMappings.Add("Table", "RefCabinet");
 			this.olda_RefGarmayesh.SelectCommand = new OleDbCommand("SELECT RefGarmayeshID, RefGarmayeshName FROM RefGarmayesh", new OleDbConnection());
@@ -571,8 +571,8 @@ namespace Zalvorix
 			}
 			try
 			{
-				QouPZ5Ga1g.SelectCommand.Connection.ConnectionString = connection;
-				QouPZ5Ga1g.Fill(uv5PHssWB0);
+				olda_EditME.SelectCommand.Connection.ConnectionString = connection;
+				olda_EditME.Fill(uv5PHssWB0);
 				txtCodeID.Text = CodeID.ToString();
 				keys = new object[2];
 				keys[0] = CodeID;

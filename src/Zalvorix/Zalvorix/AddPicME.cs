@@ -68,7 +68,7 @@ namespace Zalvorix
                     DataRow bRow = this.SourceTBL.Rows.Find(arrSelect);
                     aRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picDeleter.nQ4W7W1d9xU;
                     bRow[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8476)] = picDeleter.nQ4W7W1d9xU;
-                    mIuS3588qQtuksLfFXp(vIkhjP035J, xEjh8sh01v);
+                    mIuS3588qQtuksLfFXp(daAddPicME, xEjh8sh01v);
                     this.UpdateParent();
                     vGlmZi8vyBPUdNxRnlU();
                 }
