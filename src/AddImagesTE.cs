@@ -213,7 +213,7 @@ namespace Zalvorix
 
         internal static void InvokeObjectRoutine(object e)
         {
-            ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).a4KWmvUvPd6();
+            ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).a4KWmvUvPd6();
         }
 
         internal static object NewTableRow(object e) => ((System.Data.DataTable)e).NewRow();

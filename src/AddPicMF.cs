@@ -339,7 +339,7 @@ public partial class AddPicMF : Form
     internal static object GetSelectedRowAt(object rows, int index) => ((DataGridViewSelectedRowCollection)rows)[index];
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void InvokeHelperObject(object target) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)target).a4KWmvUvPd6();
+    internal static void InvokeHelperObject(object target) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)target).a4KWmvUvPd6();
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object NewTableRow(object table) => ((DataTable)table).NewRow();

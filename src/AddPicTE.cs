@@ -9,7 +9,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InvokeObjectAction(object e)
 		{
-			((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+			((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

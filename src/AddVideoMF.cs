@@ -36,7 +36,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void StartService(object e)
 		{
-			((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+			((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -60,7 +60,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void StopService(object e)
 		{
-			((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+			((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace Zalvorix
             }
             try
             {
-                xUCr6Maeh22GqclXr0 editor = new xUCr6Maeh22GqclXr0(codeId.ToString(), itemId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), code, isMarked);
+                RecordAttachment editor = new RecordAttachment(codeId.ToString(), itemId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), code, isMarked);
                 GSCv3TQDEjLXsNr44cF(editor);
                 if (editor.vnFWisbveVC)
                 {
@@ -97,7 +97,7 @@ namespace Zalvorix
             }
             if (isMarked)
             {
-                IhIwdd8SG0wptMHO9T viewer = new IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), codeId.ToString(), itemId.ToString(), code);
+                VideoPlayer viewer = new VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), codeId.ToString(), itemId.ToString(), code);
                 TX05yHQ6PD5ANXOcw4v(viewer);
             }
             else

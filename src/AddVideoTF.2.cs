@@ -122,7 +122,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetSelectedRowAt(object e, int o) => ((DataGridViewSelectedRowCollection)e)[o];
         [MethodImpl(MethodImplOptions.NoInlining)] internal static bool ToBoolean(object e) { return Convert.ToBoolean(e); }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static void InvokeExternalAction(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).N9mWiME1dhH();
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static void InvokeExternalAction(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).N9mWiME1dhH();
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object NewTableRow(object e) => ((DataTable)e).NewRow();
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetTableRows(object e) => ((DataTable)e).Rows;
     }

@@ -30,7 +30,7 @@ namespace Zalvorix
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void RunHelper(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+        internal static void RunHelper(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void RuntimeCall3()
@@ -51,7 +51,7 @@ namespace Zalvorix
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void RunOtherHelper(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        internal static void RunOtherHelper(object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetControlText(object e) => ((System.Windows.Forms.Control)e).Text;

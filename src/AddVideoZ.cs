@@ -53,7 +53,7 @@ namespace Zalvorix
 
             try
             {
-                xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 RecordZ = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(nVideoID.ToString(), nCodeID.ToString(), VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), sIsMain, bNewLine);
+                xOyi78pCDv3Y6es7uH.RecordAttachment RecordZ = new xOyi78pCDv3Y6es7uH.RecordAttachment(nVideoID.ToString(), nCodeID.ToString(), VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), sIsMain, bNewLine);
 
                 nLns1qBqCDy9d8lmXFZ7(RecordZ);
 
@@ -115,7 +115,7 @@ namespace Zalvorix
 
             if (bNewLine)
             {
-                WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T VideoView = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), nVideoID.ToString(), nCodeID.ToString(), sIsMain);
+                WZRFK5Fkejgke7SELH.VideoPlayer VideoView = new WZRFK5Fkejgke7SELH.VideoPlayer(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), nVideoID.ToString(), nCodeID.ToString(), sIsMain);
                 Y0FZv7BqzgiVxukZhlck(VideoView);
             }
             else

@@ -97,9 +97,9 @@ namespace Zalvorix
 
         internal static object MYv4OyzC0hrbvMcmZBs(object e) => ((DbCommand)e).ExecuteScalar();
 
-        internal static void e2185bzWBe2PRbZdC23(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM((string)o, (string)w);
+        internal static void e2185bzWBe2PRbZdC23(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).RCtWmzXDSVM((string)o, (string)w);
 
-        internal static void TuUSGrzMP6t1E9AFUac(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ((string)o, (string)w);
+        internal static void TuUSGrzMP6t1E9AFUac(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).IPqWiNoTKyQ((string)o, (string)w);
 
         internal static void jJWgIaz49DoYmU70tMg(object e) => ((DataRow)e).Delete();
 

@@ -56,8 +56,8 @@ namespace Zalvorix
                     object[] keys = new object[2];
                     DataRow targetRow = (DataRow)NewTableRow(GetTable(GetTables(dsArchiveViewTE1), StringStore.Get(147328)));
                     DataRow sourceRow = (DataRow)NewTableRow(SourceTBL);
-                    YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ entry = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
-                    xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 detail = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+                    YIkCPFiEFLGlgTIQ5i.RecordPictures entry = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
+                    xOyi78pCDv3Y6es7uH.RecordAttachment detail = new xOyi78pCDv3Y6es7uH.RecordAttachment();
                     int rowCount = dgvTE.SelectedRows.Count;
                     OpenConnection(GetConnection(AccountSQL));
                     wait = new WaitFlash();

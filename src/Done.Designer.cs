@@ -431,12 +431,12 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeFirstDataSet(object e)
 		{
-			((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+			((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeSecondDataSet(object e)
 		{
-			((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+			((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveRow(object e, object o)

@@ -126,7 +126,7 @@ namespace Zalvorix
             }
             if (isValid)
             {
-                global::WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T view = new global::WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), codeId.ToString(), jobYear.ToString(), title);
+                global::WZRFK5Fkejgke7SELH.VideoPlayer view = new global::WZRFK5Fkejgke7SELH.VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), codeId.ToString(), jobYear.ToString(), title);
                 qCcvbqBORtIXqP1M20pc(view);
             }
             else

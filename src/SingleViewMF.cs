@@ -169,7 +169,7 @@ public partial class SingleViewMF : Form
 		}
 		if (enabled)
 		{
-			IhIwdd8SG0wptMHO9T report = new IhIwdd8SG0wptMHO9T(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56828), codeId.ToString(), jobYear.ToString(), selectedText);
+			VideoPlayer report = new VideoPlayer(VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(56828), codeId.ToString(), jobYear.ToString(), selectedText);
 			cHvefnrevo67bpnbusNm(report);
 		}
 		else

@@ -108,7 +108,7 @@ namespace Zalvorix
 			}
 			if (flag)
 			{
-				WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T form = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), codeId.ToString(), secondId.ToString(), text);
+				WZRFK5Fkejgke7SELH.VideoPlayer form = new WZRFK5Fkejgke7SELH.VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), codeId.ToString(), secondId.ToString(), text);
 				y90lPtYdSuVZw5aBAOa(form);
 			}
 			else

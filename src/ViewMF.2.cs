@@ -191,9 +191,9 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetCollectionCount(object e) => ((BaseCollection)e).Count;
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeHelperE(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+		internal static void InvokeHelperE(object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeHelperF(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+		internal static void InvokeHelperF(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetTableRows(object e) => ((DataTable)e).Rows;
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace Zalvorix
 			kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeHelperH(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+		internal static void InvokeHelperH(object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InvokeHelperI(object e)
 		{

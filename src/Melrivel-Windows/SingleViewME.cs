@@ -172,7 +172,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void qCcvbqBORtIXqP1M20pc(object e)
         {
-            ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+            ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

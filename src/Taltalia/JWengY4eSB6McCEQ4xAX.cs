@@ -7,9 +7,9 @@ namespace YIkCPFiEFLGlgTIQ5i
     using System.Windows.Forms;
     using Microsoft.VisualBasic.FileIO;
 
-    internal partial class P7Kun34s80xMQ9vRTZ
+    internal partial class RecordPictures
     {
-        public P7Kun34s80xMQ9vRTZ()
+        public RecordPictures()
         {
             this.RecordCode = "";
             this.RecordType = "";
@@ -17,7 +17,7 @@ namespace YIkCPFiEFLGlgTIQ5i
             this.RecordPart = "";
         }
 
-        public P7Kun34s80xMQ9vRTZ(string recordCode, string recordPart, string recordType, long imageCount)
+        public RecordPictures(string recordCode, string recordPart, string recordType, long imageCount)
         {
             this.RecordCode = recordCode;
             this.RecordPart = recordPart;

@@ -349,7 +349,7 @@ namespace Zalvorix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InvokeHelperObject(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).N9mWiME1dhH();
+		internal static void InvokeHelperObject(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).N9mWiME1dhH();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object NewTableRow(object e) => ((DataTable)e).NewRow();

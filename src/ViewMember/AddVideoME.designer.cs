@@ -111,7 +111,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ToBoolean(object e) => Convert.ToBoolean(e);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallWorkerMethodA(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).N9mWiME1dhH();
+        internal static void CallWorkerMethodA(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).N9mWiME1dhH();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object NewTableRow(object e) => ((DataTable)e).NewRow();
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -138,7 +138,7 @@ namespace Zalvorix
             return (MessageBox.Show((string)e, (string)o, w, x));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallWorkerMethodB(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+        internal static void CallWorkerMethodB(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InvokeRuntimeHook5()
         {
@@ -155,7 +155,7 @@ namespace Zalvorix
             kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallWorkerMethodC(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        internal static void CallWorkerMethodC(object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CloseThisForm(object e) => ((Form)e).Close();
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -55,7 +55,7 @@ namespace Zalvorix
                         {
                             try
                             {
-                                P7Kun34s80xMQ9vRTZ scr = new P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(96164), picId);
+                                RecordPictures scr = new RecordPictures(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(96164), picId);
                                 x5odj6YGbXKCXQbLvo9V(scr);
                                 bb = scr.nQ4W7W1d9xU != 0L;
                                 if (!bb)

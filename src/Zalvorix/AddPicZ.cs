@@ -226,7 +226,7 @@ namespace Zalvorix
 
             try
             {
-                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ picForm = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(X.ToString(), Y.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66550), Row);
+                YIkCPFiEFLGlgTIQ5i.RecordPictures picForm = new YIkCPFiEFLGlgTIQ5i.RecordPictures(X.ToString(), Y.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66550), Row);
                 CallHelperBegin(picForm);
                 if (picForm.ImageCount == 0L)
                 {

@@ -15,7 +15,7 @@ namespace Zalvorix
     public partial class AddVideoZ : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallHelperFirst(object e) => ((xUCr6Maeh22GqclXr0)e).N9mWiME1dhH();
+        internal static void CallHelperFirst(object e) => ((RecordAttachment)e).N9mWiME1dhH();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object NewTableRow(object e) => ((DataTable)e).NewRow();
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -42,7 +42,7 @@ namespace Zalvorix
             return MessageBox.Show((string)e, (string)o, w, x);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void nLns1qBqCDy9d8lmXFZ7(object e) => ((xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+        internal static void nLns1qBqCDy9d8lmXFZ7(object e) => ((RecordAttachment)e).fncWiXTQlvL();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ObsUANBqW0QEfFYhIksS()
         {
@@ -59,7 +59,7 @@ namespace Zalvorix
             FkFemgI7P0diWyrB14.B81WoqB9JBk();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void Y0FZv7BqzgiVxukZhlck(object e) => ((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        internal static void Y0FZv7BqzgiVxukZhlck(object e) => ((VideoPlayer)e).z8LtFaH105b();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object rLlqrNBOhZRLj6vaXB9E(object e) => ((Control)e).Text;
         [MethodImpl(MethodImplOptions.NoInlining)]

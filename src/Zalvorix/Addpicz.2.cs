@@ -64,7 +64,7 @@ namespace Zalvorix
                 internal static object CopyTable(object e) => ((DataTable)e).Copy();
                 internal static object GetSelectedRows(object e) => ((DataGridView)e).SelectedRows;
                 internal static object GetSelectedRowAt(object e, int o) => ((DataGridViewSelectedRowCollection)e)[o];
-                internal static void CallHelperBegin(object e) => ((P7Kun34s80xMQ9vRTZ)e).a4KWmvUvPd6();
+                internal static void CallHelperBegin(object e) => ((RecordPictures)e).a4KWmvUvPd6();
                 internal static object NewTableRow(object e) => ((DataTable)e).NewRow();
                 internal static object GetTableRows(object e) => ((DataTable)e).Rows;
                 internal static object FindRow(object e, object o) => ((DataRowCollection)e).Find((object[])o);
@@ -81,7 +81,7 @@ namespace Zalvorix
         }
 
                 internal static DialogResult ShowMessageBox(object e, object o, MessageBoxButtons w, MessageBoxIcon x) => System.Windows.Forms.MessageBox.Show((string)e, (string)o, w, x);
-                internal static void CallHelperEnd(object e) => ((P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+                internal static void CallHelperEnd(object e) => ((RecordPictures)e).lyaWmSGGdAZ();
         internal static void ResourceStepTwo()
         {
                 leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();

@@ -47,8 +47,8 @@ namespace Zalvorix
 					object[] keys = new object[2];
 					global::System.Data.DataRow archiveRow = dsArchiveViewME1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(78176)].NewRow();
 					global::System.Data.DataRow sourceRow = SourceTBL.NewRow();
-					YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ historyEntry = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
-					xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 statusEntry = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+					YIkCPFiEFLGlgTIQ5i.RecordPictures historyEntry = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
+					xOyi78pCDv3Y6es7uH.RecordAttachment statusEntry = new xOyi78pCDv3Y6es7uH.RecordAttachment();
 					int selectedCount = dgvME.SelectedRows.Count;
 					command.Connection.Open();
 					waitFlash = new WaitFlash();

@@ -23,8 +23,8 @@ public partial class ArchiveViewTE : Form
         bool flagValue = false;
         DataRow datasetRow;
         DataRow sourceRow;
-        YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ logRecord;
-        xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 fileRecord;
+        YIkCPFiEFLGlgTIQ5i.RecordPictures logRecord;
+        xOyi78pCDv3Y6es7uH.RecordAttachment fileRecord;
         int selectedCount;
         WaitFlash waitFlash;
         DialogResult answer;
@@ -57,8 +57,8 @@ public partial class ArchiveViewTE : Form
             object[] keys = new object[2];
             datasetRow = dsArchiveViewTE1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(147328)].NewRow();
             sourceRow = SourceTBL.NewRow();
-            logRecord = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
-            fileRecord = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+            logRecord = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
+            fileRecord = new xOyi78pCDv3Y6es7uH.RecordAttachment();
             selectedCount = dgvTE.SelectedRows.Count;
             waitFlash = new WaitFlash();
             waitFlash.Show();

@@ -31,7 +31,7 @@ namespace Zalvorix
                 return;
             if (isEnabled)
             {
-                WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T command = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042), periodId.ToString(), number.ToString(), title);
+                WZRFK5Fkejgke7SELH.VideoPlayer command = new WZRFK5Fkejgke7SELH.VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(25042), periodId.ToString(), number.ToString(), title);
                 command.z8LtFaH105b();
             }
             else
@@ -321,7 +321,7 @@ namespace Zalvorix
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ExecuteCommand(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+        internal static void ExecuteCommand(object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetTables(object e) => ((dsViewTE)e).Tables;

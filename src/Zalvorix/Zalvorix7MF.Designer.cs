@@ -131,7 +131,7 @@ namespace Zalvorix
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static void fJ2ttwreoqIYMmZref9a() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
 
-    [MethodImpl(MethodImplOptions.NoInlining)] internal static void cHvefnrevo67bpnbusNm(object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T) e).z8LtFaH105b();
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void cHvefnrevo67bpnbusNm(object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer) e).z8LtFaH105b();
 
     [MethodImpl(MethodImplOptions.NoInlining)] internal static object EdBclvremLMpvEn37GhL(object e) => ((dsViewMF) e).Tables;
 

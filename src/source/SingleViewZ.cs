@@ -114,7 +114,7 @@ namespace Zalvorix
 			}
 			if (flag_)
 			{
-				WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T picItem = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), codeId.ToString(), jobYear.ToString(), obj);
+				WZRFK5Fkejgke7SELH.VideoPlayer picItem = new WZRFK5Fkejgke7SELH.VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(66558), codeId.ToString(), jobYear.ToString(), obj);
 				UdsvhXhBGIqkEmsBsgwY(picItem);
 			}
 			else

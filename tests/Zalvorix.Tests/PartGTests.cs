@@ -259,7 +259,7 @@ namespace Zalvorix.Tests.PartG
 				var bytes = new byte[] { 0, 0, 0, 24, 102, 116, 121, 112 };
 				db.Execute("INSERT INTO Video (VideoType, CodeID, JobYear, VideoEXT, VideoData) VALUES ('ME', ?, ?, 'mp4', ?)", id, Year, bytes);
 				MessageBoxes.Clear();
-				new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T("ME", id.ToString(), Year.ToString(), "mp4").z8LtFaH105b();
+				new WZRFK5Fkejgke7SELH.VideoPlayer("ME", id.ToString(), Year.ToString(), "mp4").z8LtFaH105b();
 				string file = db.Folder + Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(180224) + "ME_" + Year + "_" + id + ".mp4";
 				Assert.Equal(bytes, File.ReadAllBytes(file));
 				CloseAll();

@@ -125,9 +125,9 @@ namespace Zalvorix
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static int WkqlhjrKXhf1f1h7t2j (object e) => ((System.Windows.Forms.BaseCollection)e).Count;
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void CallFormMethod1 (object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+    internal static void CallFormMethod1 (object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void CallFormMethod2 (object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+    internal static void CallFormMethod2 (object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object rETqfCrWWmLZk55eBaW (object e) => ((DataTable)e).Rows;
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -151,7 +151,7 @@ namespace Zalvorix
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static void QAxDNUYtQB9fZObOyc7 () => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.B81WoqB9JBk();
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static void y90lPtYdSuVZw5aBAOa (object e) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+    internal static void y90lPtYdSuVZw5aBAOa (object e) => ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static void InvokeServiceFirst (object e) => VRiFNCSpv64VejkFos.gKsdmm6kgkQfPCWwRq.zIfikBDYOYk(e);
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -32,9 +32,9 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetCollectionCount(object e) => ((BaseCollection) e).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void agw0LNx33v9P3XAU28nj(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).lyaWmSGGdAZ();
+        internal static void agw0LNx33v9P3XAU28nj(object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures) e).lyaWmSGGdAZ();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void WdY7ywx3yLVDSMNR4abX(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).fncWiXTQlvL();
+        internal static void WdY7ywx3yLVDSMNR4abX(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment) e).fncWiXTQlvL();
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetTableRows(object e) => ((DataTable) e).Rows;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,9 +91,9 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ExecuteScalar(object e) => ((System.Data.Common.DbCommand) e).ExecuteScalar();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void PostToLedger(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ) e).RCtWmzXDSVM((string) o, (string) w);
+        internal static void PostToLedger(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures) e).RCtWmzXDSVM((string) o, (string) w);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void PostDetail(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) e).IPqWiNoTKyQ((string) o, (string) w);
+        internal static void PostDetail(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.RecordAttachment) e).IPqWiNoTKyQ((string) o, (string) w);
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AfterTransferDone()
         {

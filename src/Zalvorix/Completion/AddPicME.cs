@@ -263,7 +263,7 @@ namespace Zalvorix
 				return;
 			try
 			{
-				YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ picAdder = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(XorX.ToString(), YorY.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), iCnt);
+				YIkCPFiEFLGlgTIQ5i.RecordPictures picAdder = new YIkCPFiEFLGlgTIQ5i.RecordPictures(XorX.ToString(), YorY.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), iCnt);
 				picAdder.a4KWmvUvPd6();
 				if (picAdder.nQ4W7W1d9xU != iCnt)
 				{
@@ -301,7 +301,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void M7VElE8mZ23YAIqaLPO() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void WitX738oD5iT95YGLTQ(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+		internal static void WitX738oD5iT95YGLTQ(object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void vGlmZi8vyBPUdNxRnlU() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();
 		[MethodImpl(MethodImplOptions.NoInlining)]

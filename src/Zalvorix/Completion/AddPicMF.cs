@@ -60,10 +60,10 @@ namespace Zalvorix
 			this.PerformLayout();
 		}
 
-		// GlobalSection.PictureType: the picture record of a listing (the program's picture manager YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ).
+		// GlobalSection.PictureType: the picture record of a listing (the program's picture manager YIkCPFiEFLGlgTIQ5i.RecordPictures).
 		private static class GlobalSection
 		{
-			internal sealed class PictureType : YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ
+			internal sealed class PictureType : YIkCPFiEFLGlgTIQ5i.RecordPictures
 			{
 				internal PictureType(string code, string jobYear, string type, long count) : base(code, jobYear, type, count) { }
 			}
@@ -110,7 +110,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static int sDUQrXY49EIMgdtYksFq(object e, object o) => UpdateDataSet(e, o);
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void QCT953Y4bTMXe5JSjNIO() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void OMFmrQY4cm3b7PfMfYma() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.ylwWoy5TwE4();
-		[MethodImpl(MethodImplOptions.NoInlining)] internal static void X6MudmY45IrXQwcaYkbB(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+		[MethodImpl(MethodImplOptions.NoInlining)] internal static void X6MudmY45IrXQwcaYkbB(object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void e7aQ4pY4Jn49XVCu32YH() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.sN8iQ3O9fLM();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void Kt90mAY4Vn3eV4E8KZLd() => RunLoadHookFirst();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void Xd5JPRY4L2JEe87fUpv6(object e) => CloseForm(e);

@@ -142,7 +142,7 @@ namespace Zalvorix
 			}
 		}
 
-		private static void x5odj6YGbXKCXQbLvo9V(object images) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)images).lyaWmSGGdAZ();
+		private static void x5odj6YGbXKCXQbLvo9V(object images) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)images).lyaWmSGGdAZ();
 		private static void iFbWskYGL3PaZv18E0td(object form, object parent) => ((global::System.Windows.Forms.Form)form).MdiParent = (global::System.Windows.Forms.Form)parent;
 		private static object YptlfpYGcd10rdhUmycy(object form) => ((global::System.Windows.Forms.Form)form).MdiParent;
 		private static void CQ4JX5YGWX7EQIubOj9d(object grid) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.MZYWocsdfa9(grid);
@@ -250,7 +250,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ images = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(96164), 0L);
+				YIkCPFiEFLGlgTIQ5i.RecordPictures images = new YIkCPFiEFLGlgTIQ5i.RecordPictures(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(96164), 0L);
 				images.a4KWmvUvPd6();
 				if (images.nQ4W7W1d9xU == 0L)
 					return;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// AddPicTF: designer code, fields, and the helpers the fragment (source/Logic/Reports/ReportsOld/AddPicTF.cs) calls
-	// under other names: Picture is the program's picture manager P7Kun34s80xMQ9vRTZ, StaticServices its
+	// under other names: Picture is the program's picture manager RecordPictures, StaticServices its
 	// messages and checks. The Add button (no fragment holds it) is the manager's add step, as Delete is its delete step.
 	public partial class AddPicTF : Form
 	{
@@ -25,10 +25,10 @@ namespace Zalvorix
 
 		class Picture
 		{
-			readonly YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ manager;
+			readonly YIkCPFiEFLGlgTIQ5i.RecordPictures manager;
 			public Picture(string code, string year, string type, long count)
 			{
-				manager = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(code, year, type, count);
+				manager = new YIkCPFiEFLGlgTIQ5i.RecordPictures(code, year, type, count);
 			}
 			public void Add() => manager.a4KWmvUvPd6();
 			public void Delete() => manager.lyaWmSGGdAZ();

@@ -99,7 +99,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ pictures = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), S(66550), picCount);
+				YIkCPFiEFLGlgTIQ5i.RecordPictures pictures = new YIkCPFiEFLGlgTIQ5i.RecordPictures(codeId.ToString(), jobYear.ToString(), S(66550), picCount);
 				CallHelperEnd(pictures);
 				object[] keys = { codeId, jobYear };
 				DataRow row = (DataRow)FindRow(GetTableRows(GetTableByName(GetDataSetTables(dsAddPicZ1), S(67772))), keys);

@@ -11,7 +11,7 @@ namespace Zalvorix
 {
 	// Designer part and the button handlers of AddVideoME (videos of the flats for rent). The kept fragments hold the
 	// fields, Load, Filtering, MyRefresh and UpdateParent; the handlers are written as AddPicME's beside them, with the
-	// attachment object (xUCr6Maeh22GqclXr0: attach N9mWiME1dhH, delete fncWiXTQlvL) and the player ViewME uses.
+	// attachment object (RecordAttachment: attach N9mWiME1dhH, delete fncWiXTQlvL) and the player ViewME uses.
 	public partial class AddVideoME : Form
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -317,7 +317,7 @@ namespace Zalvorix
 
 		// Stores the attachment's state in both tables, writes T_ME and refreshes the parent list.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void StoreVideo(long code, long year, xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video)
+		private void StoreVideo(long code, long year, xOyi78pCDv3Y6es7uH.RecordAttachment video)
 		{
 			object[] keys = new object[] { code, year };
 			DataRow aRow = dsAddVideoME1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(2608)].Rows.Find(keys);
@@ -343,7 +343,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(code.ToString(), year.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), ext, hasVideo);
+				xOyi78pCDv3Y6es7uH.RecordAttachment video = new xOyi78pCDv3Y6es7uH.RecordAttachment(code.ToString(), year.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), ext, hasVideo);
 				video.N9mWiME1dhH();
 				if (!video.vnFWisbveVC)
 					return;
@@ -372,7 +372,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(code.ToString(), year.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), ext, hasVideo);
+				xOyi78pCDv3Y6es7uH.RecordAttachment video = new xOyi78pCDv3Y6es7uH.RecordAttachment(code.ToString(), year.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), ext, hasVideo);
 				video.fncWiXTQlvL();
 				if (video.vnFWisbveVC)
 					return;
@@ -394,7 +394,7 @@ namespace Zalvorix
 				return;
 			if (hasVideo)
 			{
-				WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T form = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), code.ToString(), year.ToString(), ext);
+				WZRFK5Fkejgke7SELH.VideoPlayer form = new WZRFK5Fkejgke7SELH.VideoPlayer(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), code.ToString(), year.ToString(), ext);
 				form.z8LtFaH105b();
 			}
 			else

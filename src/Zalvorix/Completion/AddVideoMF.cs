@@ -11,7 +11,7 @@ namespace Zalvorix
 {
 	// AddVideoMF: designer method, fields, proxies, and the video types its handlers name by readable names:
 	// UpdateTblMFRow (attach), ResultChange.ChangeInfo (delete) and ResultReport.ReportInfo (play) are the program's
-	// attachment record (xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) and video player (WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T).
+	// attachment record (xOyi78pCDv3Y6es7uH.RecordAttachment) and video player (WZRFK5Fkejgke7SELH.VideoPlayer).
 	public partial class AddVideoMF
 	{
 		public ViewMF MyViewMF;
@@ -66,7 +66,7 @@ namespace Zalvorix
 		// Attach a video file to a listing (the attachment record's file dialog and copy).
 		private sealed class UpdateTblMFRow
 		{
-			private readonly xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+			private readonly xOyi78pCDv3Y6es7uH.RecordAttachment video = new xOyi78pCDv3Y6es7uH.RecordAttachment();
 
 			internal UpdateTblMFRow(string code, string jobYear, string type, string extension, bool exists)
 			{
@@ -89,7 +89,7 @@ namespace Zalvorix
 		{
 			internal sealed class ChangeInfo
 			{
-				internal readonly xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 Video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+				internal readonly xOyi78pCDv3Y6es7uH.RecordAttachment Video = new xOyi78pCDv3Y6es7uH.RecordAttachment();
 
 				internal ChangeInfo(string code, string jobYear, string type, string extension, bool exists)
 				{
@@ -111,11 +111,11 @@ namespace Zalvorix
 		{
 			internal sealed class ReportInfo
 			{
-				internal readonly WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T Player;
+				internal readonly WZRFK5Fkejgke7SELH.VideoPlayer Player;
 
 				internal ReportInfo(string type, string code, string jobYear, string extension)
 				{
-					Player = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(type, code, jobYear, extension);
+					Player = new WZRFK5Fkejgke7SELH.VideoPlayer(type, code, jobYear, extension);
 				}
 			}
 		}

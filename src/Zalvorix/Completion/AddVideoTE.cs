@@ -142,7 +142,7 @@ namespace Zalvorix
 		private static long wnmBtAyqpgvyqQk0D26(object value) => global::System.Convert.ToInt64(value);
 		private static global::System.Windows.Forms.DialogResult Kr0NwCQZWOVGT2kjTsU(object text, object caption, global::System.Windows.Forms.MessageBoxButtons buttons, global::System.Windows.Forms.MessageBoxIcon icon) => global::System.Windows.Forms.MessageBox.Show((string)text, (string)caption, buttons, icon);
 		private static void QHli8lQs6ldBAG2EBVP() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();
-		private static void GSCv3TQDEjLXsNr44cF(object attachment) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)attachment).fncWiXTQlvL();
+		private static void GSCv3TQDEjLXsNr44cF(object attachment) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)attachment).fncWiXTQlvL();
 		private static object oWraZryCKqf3YvWVOK6(object dataSet) => ((global::System.Data.DataSet)dataSet).Tables;
 		private static object iSMyvjyWIyasfVrNYjg(object tables, object name) => ((global::System.Data.DataTableCollection)tables)[(string)name];
 		private static object zfwWX6QVbA4yDoyxeoa(object table) => ((global::System.Data.DataTable)table).NewRow();
@@ -154,7 +154,7 @@ namespace Zalvorix
 		private static void vLIwWZyumZ9Y8aoa3QI() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.MyHWo62ZoUW();
 		private static global::System.Windows.Forms.DialogResult htpJDPyThpo0KekJAVB(object text) => global::System.Windows.Forms.MessageBox.Show((string)text);
 		private static object YRMtyOyU3bgG9PUOG7v(object exception) => ((global::System.Exception)exception).Message;
-		private static void TX05yHQ6PD5ANXOcw4v(object player) => ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)player).z8LtFaH105b();
+		private static void TX05yHQ6PD5ANXOcw4v(object player) => ((WZRFK5Fkejgke7SELH.VideoPlayer)player).z8LtFaH105b();
 		private static void dH7Zx4Q2tv2RW5pRlyd() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.y0nWogeoxUs();
 		private static void JKwoF1QaheB40LyruYp(object form) => ((global::System.Windows.Forms.Form)form).Close();
 		private static object qvEejaQy0wSPd4O8YsK(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
@@ -270,7 +270,7 @@ namespace Zalvorix
 			}
 			try
 			{
-				xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 attachment = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(codeId.ToString(), itemId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), "", false);
+				xOyi78pCDv3Y6es7uH.RecordAttachment attachment = new xOyi78pCDv3Y6es7uH.RecordAttachment(codeId.ToString(), itemId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(55538), "", false);
 				attachment.N9mWiME1dhH();
 				if (!attachment.vnFWisbveVC)
 					return;

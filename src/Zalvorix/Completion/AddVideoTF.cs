@@ -8,7 +8,7 @@ namespace Zalvorix
 {
 	// AddVideoTF: designer code, fields, and the helpers the rewritten fragments call under other names. The
 	// attach, delete and play steps (NewDatarow, EntryRemove, EntryEdit) are the program's attachment class
-	// xUCr6Maeh22GqclXr0 and video player IhIwdd8SG0wptMHO9T, called with the same arguments.
+	// RecordAttachment and video player VideoPlayer, called with the same arguments.
 	public partial class AddVideoTF : Form
 	{
 		private IContainer vQOi645sc4m;
@@ -54,10 +54,10 @@ namespace Zalvorix
 		// Attach: the attachment class's file dialog; IsChecked/codeSabt are its "has a file" flag and extension.
 		class NewDatarow
 		{
-			readonly xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 attachment;
+			readonly xOyi78pCDv3Y6es7uH.RecordAttachment attachment;
 			public NewDatarow(string code, string year, string type, string extension, bool hasFile)
 			{
-				attachment = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(code, year, type, extension, hasFile);
+				attachment = new xOyi78pCDv3Y6es7uH.RecordAttachment(code, year, type, extension, hasFile);
 			}
 			public void ShowDialog() => attachment.N9mWiME1dhH();
 			public bool IsChecked { get { return attachment.vnFWisbveVC; } }
@@ -67,10 +67,10 @@ namespace Zalvorix
 		// Delete: the attachment class's delete; Canceled/Note are the flag and extension it leaves.
 		class EntryRemove
 		{
-			readonly xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 attachment;
+			readonly xOyi78pCDv3Y6es7uH.RecordAttachment attachment;
 			public EntryRemove(string code, string year, string type, string extension, bool hasFile)
 			{
-				attachment = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(code, year, type, extension, hasFile);
+				attachment = new xOyi78pCDv3Y6es7uH.RecordAttachment(code, year, type, extension, hasFile);
 			}
 			public void ShowDialog() => RunHelper(attachment);
 			public bool Canceled { get { return attachment.vnFWisbveVC; } }
@@ -80,10 +80,10 @@ namespace Zalvorix
 		// Play: the video player.
 		class EntryEdit
 		{
-			readonly WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T player;
+			readonly WZRFK5Fkejgke7SELH.VideoPlayer player;
 			public EntryEdit(string type, string code, string year, string extension)
 			{
-				player = new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(type, code, year, extension);
+				player = new WZRFK5Fkejgke7SELH.VideoPlayer(type, code, year, extension);
 			}
 			public void ShowDialog() => RunOtherHelper(player);
 		}

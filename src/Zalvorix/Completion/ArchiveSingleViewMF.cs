@@ -219,7 +219,7 @@ namespace Zalvorix
 
 		// What the restore handler (UniversalTimer/Forms/ArchiveSingleViewMF.cs) calls, under its readable names:
 		// the values the restored listing is saved with (job year, user, day, date, time, date code, in the column order of the restore SQL) and the picture
-		// and video records (YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ / xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0) re-keyed to it.
+		// and video records (YIkCPFiEFLGlgTIQ5i.RecordPictures / xOyi78pCDv3Y6es7uH.RecordAttachment) re-keyed to it.
 		private static class AppSettings
 		{
 			internal static class Default
@@ -252,7 +252,7 @@ namespace Zalvorix
 
 		private sealed class HistoryRecord
 		{
-			private readonly YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ pictures = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
+			private readonly YIkCPFiEFLGlgTIQ5i.RecordPictures pictures = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
 			public string StartValue { set { pictures.ghbW7dK3nbt = value; } }
 			public string EndValue { set { pictures.q5QW7i5oRUy = value; } }
 			public string Kind { set { pictures.OMhW7tlrVni = value; } }
@@ -262,7 +262,7 @@ namespace Zalvorix
 
 		private sealed class SelectionRecord
 		{
-			private readonly xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+			private readonly xOyi78pCDv3Y6es7uH.RecordAttachment video = new xOyi78pCDv3Y6es7uH.RecordAttachment();
 			public string StartValue { set { video.UXoWib7YZVG = value; } }
 			public string EndValue { set { video.mboWi9qqMT9 = value; } }
 			public string Mode { set { video.N0GWifnnwg5 = value; } }

@@ -70,7 +70,7 @@ namespace Zalvorix
 
 			public void Insert(string newId, string jobYear)
 			{
-				InvokeFirstTextHandler(new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(RecordId, ParentId, Operation, ArchiveId), newId, jobYear);
+				InvokeFirstTextHandler(new YIkCPFiEFLGlgTIQ5i.RecordPictures(RecordId, ParentId, Operation, ArchiveId), newId, jobYear);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Zalvorix
 
 			public void Insert(string newId, string jobYear)
 			{
-				InvokeSecondTextHandler(new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(RecordId, ParentId, Operation, Title, IsChecked), newId, jobYear);
+				InvokeSecondTextHandler(new xOyi78pCDv3Y6es7uH.RecordAttachment(RecordId, ParentId, Operation, Title, IsChecked), newId, jobYear);
 			}
 		}
 

@@ -439,9 +439,9 @@ namespace Zalvorix
 					flagValue = Conversions.ToBoolean(dgvME.SelectedRows[0].Cells[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(8580)].Value);
 					keys[0] = keyId;
 					keys[1] = subKeyId;
-					YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ pictures = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(keyId.ToString(), subKeyId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), numberValue);
+					YIkCPFiEFLGlgTIQ5i.RecordPictures pictures = new YIkCPFiEFLGlgTIQ5i.RecordPictures(keyId.ToString(), subKeyId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), numberValue);
 					pictures.lyaWmSGGdAZ();
-					xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(keyId.ToString(), subKeyId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), textValue, flagValue);
+					xOyi78pCDv3Y6es7uH.RecordAttachment video = new xOyi78pCDv3Y6es7uH.RecordAttachment(keyId.ToString(), subKeyId.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15168), textValue, flagValue);
 					if (flagValue)
 						video.fncWiXTQlvL();
 					DataRow archiveRow = dsArchiveViewME1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(78176)].Rows.Find(keys);
@@ -480,9 +480,9 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object WrnJXAhXpH49UxfvN2yx() => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.BEIWo9aMkfa().ToString();
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void lQ37PNhXvRGqukVI0Dmg(object e, string o, string w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM(o, w);
+		internal static void lQ37PNhXvRGqukVI0Dmg(object e, string o, string w) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).RCtWmzXDSVM(o, w);
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void JI5VcBhXmX8ne9NKvuTT(object e, string o, string w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ(o, w);
+		internal static void JI5VcBhXmX8ne9NKvuTT(object e, string o, string w) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).IPqWiNoTKyQ(o, w);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void aY3Ub4hXE7J9xF8qeswk() => leGZQT3ou8K3qjPRAW.YADQ42Yh8uomUyrk9S.v1liQ9ZFGbq();
 		[MethodImpl(MethodImplOptions.NoInlining)]

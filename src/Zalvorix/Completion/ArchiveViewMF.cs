@@ -206,8 +206,8 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static object jiKMuiYN2S1vovA8393h(object e) => ((Form)e).MdiParent;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void PNl7roYNaV73BEv8dS5K(object e, object o) => ((Form)e).MdiParent = (Form)o;
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void nSaqHqYKguhwWm3mCD3L(object e) => ((Control)e).Show();
-		[MethodImpl(MethodImplOptions.NoInlining)] internal static void h3kX4DYNehXwX8E0Qe6t(object e) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
-		[MethodImpl(MethodImplOptions.NoInlining)] internal static void o3boBWYNn0pHpQ5XxyE7(object e) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+		[MethodImpl(MethodImplOptions.NoInlining)] internal static void h3kX4DYNehXwX8E0Qe6t(object e) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
+		[MethodImpl(MethodImplOptions.NoInlining)] internal static void o3boBWYNn0pHpQ5XxyE7(object e) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void oEEvYtYNZx4yDWpPyPh7(object e) => ((DataRow)e).Delete();
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void ndC332YNDYZmguk9PmUn(object e, object o) => ((DataRowCollection)e).Remove((DataRow)o);
 		[MethodImpl(MethodImplOptions.NoInlining)] internal static void cDgA3IYKvLimucQNRMU9(object e) => ((Form)e).Close();

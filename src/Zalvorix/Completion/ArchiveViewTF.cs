@@ -65,7 +65,7 @@ namespace Zalvorix
 
 			public void Insert()
 			{
-				new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(RecordID, Code, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(82380), UserID).lyaWmSGGdAZ();
+				new YIkCPFiEFLGlgTIQ5i.RecordPictures(RecordID, Code, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(82380), UserID).lyaWmSGGdAZ();
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Zalvorix
 
 			public void Save()
 			{
-				new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(RecordID, Code, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(82390), Title, Active).fncWiXTQlvL();
+				new xOyi78pCDv3Y6es7uH.RecordAttachment(RecordID, Code, Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(82390), Title, Active).fncWiXTQlvL();
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace Zalvorix
 			public string PostID, Ian, Operation;
 			public long IDdgv;
 
-			public void Save() => new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(PostID, Ian, Operation, IDdgv).lyaWmSGGdAZ();
+			public void Save() => new YIkCPFiEFLGlgTIQ5i.RecordPictures(PostID, Ian, Operation, IDdgv).lyaWmSGGdAZ();
 		}
 
 		// ... and its video (the attachment class)
@@ -150,7 +150,7 @@ namespace Zalvorix
 		private static void CollectDataSinlgeWithShopSQL(SingleWithShopSQL row)
 		{
 			if (row.CallOffer)
-				new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(row.PostID, row.Ian, row.Operation, row.Kharid0Forosh1, row.CallOffer).fncWiXTQlvL();
+				new xOyi78pCDv3Y6es7uH.RecordAttachment(row.PostID, row.Ian, row.Operation, row.Kharid0Forosh1, row.CallOffer).fncWiXTQlvL();
 		}
 	}
 }

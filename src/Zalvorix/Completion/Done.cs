@@ -354,8 +354,8 @@ namespace Zalvorix
 				DataRow row = (DataRow)FindRow(GetTableRows(GetTableByName(GetDoneViewTables(I38i39BY3TA), ListingTable)), keys);
 				DataRow listed = (DataRow)FindRow(GetTableRows(SourceTBL), keys);
 				// taken before the row leaves the grid, whose selection then moves on
-				var pictures = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(PictureKinds[kind]), PicCount);
-				var video = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(VideoKinds[kind]), VideoEXT, VideoState);
+				var pictures = new YIkCPFiEFLGlgTIQ5i.RecordPictures(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(PictureKinds[kind]), PicCount);
+				var video = new xOyi78pCDv3Y6es7uH.RecordAttachment(CodeID.ToString(), JobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(VideoKinds[kind]), VideoEXT, VideoState);
 				RemoveRow(GetTableRows(SourceTBL), listed);
 				DeleteRow(row);
 				UpdateDataSet(Adapters[kind], I38i39BY3TA);

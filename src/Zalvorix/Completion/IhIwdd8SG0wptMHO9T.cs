@@ -9,7 +9,7 @@ namespace WZRFK5Fkejgke7SELH
 {
 	// The video player: writes a listing's stored video (table Video, as the attachment helper stores it) to the
 	// cache folder under the attachment helper's file name, then hands the file to the system's viewer.
-	internal class IhIwdd8SG0wptMHO9T
+	internal class VideoPlayer
 	{
 		public object Section = "";
 
@@ -19,7 +19,7 @@ namespace WZRFK5Fkejgke7SELH
 
 		public object Extension = "";
 
-		public IhIwdd8SG0wptMHO9T(string section, string recordId, string fieldName, string extension)
+		public VideoPlayer(string section, string recordId, string fieldName, string extension)
 		{
 			Section = section;
 			RecordId = recordId;

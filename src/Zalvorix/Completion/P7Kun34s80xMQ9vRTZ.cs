@@ -1,7 +1,7 @@
 namespace YIkCPFiEFLGlgTIQ5i
 {
 	// The record pictures helper: the callers' obfuscated member names for the readable fields and methods.
-	internal partial class P7Kun34s80xMQ9vRTZ
+	internal partial class RecordPictures
 	{
 		public object ghbW7dK3nbt { get => RecordCode; set => RecordCode = value; }
 		public object q5QW7i5oRUy { get => RecordPart; set => RecordPart = value; }

@@ -285,7 +285,7 @@ namespace Zalvorix
 				InvokeStep6();
 				return;
 			}
-			InvokeObjectHelper3(new WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T(S(66558), codeId.ToString(), jobYear.ToString(), Convert.ToString(Cell(8686))));
+			InvokeObjectHelper3(new WZRFK5Fkejgke7SELH.VideoPlayer(S(66558), codeId.ToString(), jobYear.ToString(), Convert.ToString(Cell(8686))));
 		}
 
 		private void btnDone_Click(object sender, EventArgs e)

@@ -1,7 +1,7 @@
 namespace xOyi78pCDv3Y6es7uH
 {
 	// The attachment (video) helper: the callers' obfuscated member names for the readable fields and methods.
-	internal partial class xUCr6Maeh22GqclXr0
+	internal partial class RecordAttachment
 	{
 		public object UXoWib7YZVG { get => RecordId; set => RecordId = value; }
 		public object mboWi9qqMT9 { get => FieldName; set => FieldName = value; }

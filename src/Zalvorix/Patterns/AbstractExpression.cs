@@ -8,7 +8,7 @@ using Zalvorix;
 
 namespace xOyi78pCDv3Y6es7uH
 {
-	internal partial class xUCr6Maeh22GqclXr0
+	internal partial class RecordAttachment
 	{
 		public object RecordId = "";
 
@@ -21,12 +21,12 @@ namespace xOyi78pCDv3Y6es7uH
 		public bool HasFile = false;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public xUCr6Maeh22GqclXr0()
+		public RecordAttachment()
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public xUCr6Maeh22GqclXr0(string recordId, string fieldName, string section, string extension, bool hasFile)
+		public RecordAttachment(string recordId, string fieldName, string section, string extension, bool hasFile)
 		{
 			RecordId = recordId;
 			FieldName = fieldName;

@@ -57,7 +57,7 @@ namespace Zalvorix
 
             try
             {
-                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ picDeleter = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(XorX.ToString(), YorY.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), iCnt);
+                YIkCPFiEFLGlgTIQ5i.RecordPictures picDeleter = new YIkCPFiEFLGlgTIQ5i.RecordPictures(XorX.ToString(), YorY.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15064), iCnt);
                 WitX738oD5iT95YGLTQ(picDeleter);
                 if (picDeleter.nQ4W7W1d9xU == 0L)
                 {

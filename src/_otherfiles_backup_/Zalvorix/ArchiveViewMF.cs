@@ -109,8 +109,8 @@ namespace Zalvorix
                 DataTable archiveTable = dsArchiveViewMF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(172050)];
                 DataRow archiveRow = archiveTable.NewRow();
                 DataRow sourceRow = SourceTBL.NewRow();
-                var record = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
-                var entry = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+                var record = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
+                var entry = new xOyi78pCDv3Y6es7uH.RecordAttachment();
                 int count = dgvMF.SelectedRows.Count;
                 var waitFlash = new WaitFlash();
                 nSaqHqYKguhwWm3mCD3L(waitFlash);

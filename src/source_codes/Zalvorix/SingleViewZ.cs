@@ -185,7 +185,7 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void UdsvhXhBGIqkEmsBsgwY(object e)
 		{
-			((IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+			((VideoPlayer)e).z8LtFaH105b();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

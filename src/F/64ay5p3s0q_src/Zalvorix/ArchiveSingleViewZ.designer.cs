@@ -36,8 +36,8 @@ namespace Zalvorix
                         DataRow archiveRow = (DataRow)wq8sA7z7TrhmLJeA7Zt(yBqW2ZzT7PBBBVryKFL(eLsZD1zU7fZpBLAwkXp(ParentArchiveVeiwZ.dsArchiveViewZ1),
                             Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(65352)));
                         DataRow sourceRow = (DataRow)wq8sA7z7TrhmLJeA7Zt(ParentArchiveVeiwZ.SourceTBL);
-                        YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ firstLog = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ();
-                        xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 secondLog = new xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0();
+                        YIkCPFiEFLGlgTIQ5i.RecordPictures firstLog = new YIkCPFiEFLGlgTIQ5i.RecordPictures();
+                        xOyi78pCDv3Y6es7uH.RecordAttachment secondLog = new xOyi78pCDv3Y6es7uH.RecordAttachment();
                         jQOppVz97HXXSeaxtcF(cZRZClzwRt4GIL8XS4L(cmq));
 
                         var selectedRow = JsMBFxzscEmbimPUjvp(tXsaOEziLLu2k1oT5Qx(ParentArchiveVeiwZ.dgvZ), 0);

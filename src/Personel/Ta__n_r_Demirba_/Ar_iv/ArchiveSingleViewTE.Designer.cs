@@ -283,10 +283,10 @@ namespace Zalvorix
 		internal static object ExecuteScalar(object e) => ((System.Data.Common.DbCommand)e).ExecuteScalar();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void PassParametersToEditForm(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM((string)o, (string)w);
+		internal static void PassParametersToEditForm(object e, object o, object w) => ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).RCtWmzXDSVM((string)o, (string)w);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void PassParametersToViewForm(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ((string)o, (string)w);
+		internal static void PassParametersToViewForm(object e, object o, object w) => ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).IPqWiNoTKyQ((string)o, (string)w);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DeleteRow(object e) => ((DataRow)e).Delete();

@@ -400,13 +400,13 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InvokeObjectHelper1(object e)
         {
-            ((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).lyaWmSGGdAZ();
+            ((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).lyaWmSGGdAZ();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InvokeObjectHelper2(object e)
         {
-            ((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).fncWiXTQlvL();
+            ((xOyi78pCDv3Y6es7uH.RecordAttachment)e).fncWiXTQlvL();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -478,7 +478,7 @@ namespace Zalvorix
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InvokeObjectHelper3(object e)
         {
-            ((WZRFK5Fkejgke7SELH.IhIwdd8SG0wptMHO9T)e).z8LtFaH105b();
+            ((WZRFK5Fkejgke7SELH.VideoPlayer)e).z8LtFaH105b();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

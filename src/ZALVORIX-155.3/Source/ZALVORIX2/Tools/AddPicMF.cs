@@ -30,7 +30,7 @@ namespace Zalvorix {
                 return;
             }
             try {
-                YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ copy = new YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538), picCount);
+                YIkCPFiEFLGlgTIQ5i.RecordPictures copy = new YIkCPFiEFLGlgTIQ5i.RecordPictures(codeId.ToString(), jobYear.ToString(), Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(80538), picCount);
                 X6MudmY45IrXQwcaYkbB(copy);
                 if (copy.nQ4W7W1d9xU != 0L) return;
                 object[] keys = new object[2];

@@ -271,13 +271,13 @@ namespace Zalvorix
 
         internal static void CallStringAction1(object e, object o, object w)
         {
-            YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ obj = (YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e;
+            YIkCPFiEFLGlgTIQ5i.RecordPictures obj = (YIkCPFiEFLGlgTIQ5i.RecordPictures)e;
             obj.RCtWmzXDSVM((string)o, (string)w);
         }
 
         internal static void CallStringAction2(object e, object o, object w)
         {
-            xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0 obj = (xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e;
+            xOyi78pCDv3Y6es7uH.RecordAttachment obj = (xOyi78pCDv3Y6es7uH.RecordAttachment)e;
             obj.IPqWiNoTKyQ((string)o, (string)w);
         }
 

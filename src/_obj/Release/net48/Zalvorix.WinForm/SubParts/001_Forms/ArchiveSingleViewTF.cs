@@ -242,12 +242,12 @@ namespace Zalvorix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InvokeFirstTextHandler(object e, object o, object w)
 		{
-			((YIkCPFiEFLGlgTIQ5i.P7Kun34s80xMQ9vRTZ)e).RCtWmzXDSVM((string)o, (string)w);
+			((YIkCPFiEFLGlgTIQ5i.RecordPictures)e).RCtWmzXDSVM((string)o, (string)w);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InvokeSecondTextHandler(object e, object o, object w)
 		{
-			((xOyi78pCDv3Y6es7uH.xUCr6Maeh22GqclXr0)e).IPqWiNoTKyQ((string)o, (string)w);
+			((xOyi78pCDv3Y6es7uH.RecordAttachment)e).IPqWiNoTKyQ((string)o, (string)w);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DeleteRow(object e)
