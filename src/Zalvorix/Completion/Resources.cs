@@ -1,5 +1,6 @@
-// Zalvorix.Resources: the DBNull messages that dsViewDoneME's Done_ME row (src/Zalvorix/dsViewDoneME.2.Designer.cs)
-// reads from its resource class, in the typed-DataSet generator's wording.
+// Zalvorix.Resources: the DBNull messages that dsViewDoneME's Done_ME row
+// (src/Zalvorix/dsViewDoneME.Done_MERow.Values.Designer.cs) reads from its resource class, in the typed-DataSet
+// generator's wording.
 namespace Zalvorix
 {
 	internal static partial class Resources

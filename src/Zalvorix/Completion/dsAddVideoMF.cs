@@ -836,7 +836,8 @@ namespace Zalvorix {
 		public delegate void T_MFRowChangeEventHandler(object sender, T_MFRowChangeEvent e);
 
 		partial class T_MFDataTable {
-			// Dataset/dsAddVideoMF.Designer.cs reads the columns under these backing-field names.
+			// Zalvorix/dsAddVideoMF.T_MFDataTable.Columns.Designer.cs reads the columns under these backing-field
+			// names.
 			private global::System.Data.DataColumn _columnAddress => this.columnAddress;
 			private global::System.Data.DataColumn _columnAnbari => this.columnAnbari;
 			private global::System.Data.DataColumn _columnAntenMarkazi => this.columnAntenMarkazi;

@@ -845,7 +845,8 @@ namespace Zalvorix {
 
 		public delegate void RefParkingRowChangeEventHandler(object sender, RefParkingRowChangeEvent e);
 
-		// The obfuscator's start-up hook, under the name the Row fragments (Core/_____/dsInsertMFRef.Designer.cs) call it.
+		// The obfuscator's start-up hook, under the name the Row fragments
+		// (Zalvorix/dsInsertMFRef.RefMTypeRow.Helpers.Designer.cs) call it.
 		private static class RuntimeSupport
 		{
 			internal static class Initializer
