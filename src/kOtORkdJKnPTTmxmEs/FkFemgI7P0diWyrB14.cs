@@ -3,7 +3,7 @@ using Microsoft.VisualBasic;
 namespace kOtORkdJKnPTTmxmEs
 {
 	// The error hooks the forms call in their catch blocks before the message: the readable copies of the
-	// same handlers (ViewMF.cs) call Interaction.Beep() there.
+	// same handlers (Zalvorix/ViewMF.Handlers.AddPickButtonClick.cs) call Interaction.Beep() there.
 	internal static class FkFemgI7P0diWyrB14
 	{
 		internal static void t4oWoYPCuWW() => Interaction.Beep();

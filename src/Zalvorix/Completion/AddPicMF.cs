@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// AddPicMF: designer method, fields, and the proxies its handlers call (most forward to the readable helpers
-	// of src/AddPicMF.cs, which have the same shapes).
+	// of src/Zalvorix/AddPicMF.Proxies.GetHighlightTextColor.cs, which have the same shapes).
 	public partial class AddPicMF
 	{
 		public ViewMF MyViewMF;

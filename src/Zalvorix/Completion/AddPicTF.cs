@@ -6,9 +6,9 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// AddPicTF: designer code, fields, and the helpers the fragment (source/Logic/Reports/ReportsOld/AddPicTF.cs) calls
-	// under other names: Picture is the program's picture manager RecordPictures, StaticServices its
-	// messages and checks. The Add button (no fragment holds it) is the manager's add step, as Delete is its delete step.
+	// AddPicTF: designer code, fields, and the helpers the fragment (Zalvorix/AddPicTF.Handlers.cs) calls under other
+	// names: Picture is the program's picture manager RecordPictures, StaticServices its messages and checks. The Add
+	// button (no fragment holds it) is the manager's add step, as Delete is its delete step.
 	public partial class AddPicTF : Form
 	{
 		private IContainer LRFiY0ZUxTb;

@@ -8,8 +8,8 @@ namespace Zalvorix
 {
 	// AddPicZ (Main's "Add pictures" for Other, or from ViewZ with the CodeID preset): the designer method (missing in
 	// the first commit) with the controls src/Zalvorix/AddPicZ.cs declares, T_Z's adapter, and the handlers whose
-	// genuine bodies are missing, written in the order of the proxies of src/Zalvorix/Addpicz.2.cs: delete and view
-	// the pictures, close, the CodeID filter, Excel. Adding is dgvAddPicZ_DoubleClick (also the Add button).
+	// genuine bodies are missing, written in the order of the proxies of src/Zalvorix/AddPicZ.Proxies.cs: delete and
+	// view the pictures, close, the CodeID filter, Excel. Adding is dgvAddPicZ_DoubleClick (also the Add button).
 	public partial class AddPicZ
 	{
 		private static string S(int id) => Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(id);

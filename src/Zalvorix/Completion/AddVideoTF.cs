@@ -40,7 +40,7 @@ namespace Zalvorix
 			internal static void ShowError(string message) => MessageBox.Show(message);
 		}
 
-		// The string table under the name Zalvorix/Source/Forms/AddVideoTF.cs reads it by.
+		// The string table under the name Zalvorix/AddVideoTF.Handlers.cs reads it by.
 		static class StringTable
 		{
 			internal static readonly Table Items = new Table();

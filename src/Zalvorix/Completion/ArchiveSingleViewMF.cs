@@ -9,8 +9,9 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// ArchiveSingleViewMF: constructor, designer method, the fields its fragments use and ShowRow / Next. The display
-	// fields are named three ways in its fragments (obfuscated; teValueNN in UniversalTimer/...; textBoxN in
-	// source/Zalvorix.cs), each list in the same column order: the three names are one control.
+	// fields are named three ways in its fragments (obfuscated; teValueNN in Zalvorix/ArchiveSingleViewMF.Helpers.cs;
+	// textBoxN in Zalvorix/ArchiveSingleViewMF.btnPrevious_Click.cs), each list in the same column order: the three
+	// names are one control.
 	public partial class ArchiveSingleViewMF
 	{
 		public ArchiveViewMF ParentArchiveVeiwMF;
@@ -217,9 +218,10 @@ namespace Zalvorix
 		}
 
 
-		// What the restore handler (UniversalTimer/Forms/ArchiveSingleViewMF.cs) calls, under its readable names:
-		// the values the restored listing is saved with (job year, user, day, date, time, date code, in the column order of the restore SQL) and the picture
-		// and video records (YIkCPFiEFLGlgTIQ5i.RecordPictures / xOyi78pCDv3Y6es7uH.RecordAttachment) re-keyed to it.
+		// What the restore handler (Zalvorix/ArchiveSingleViewMF.Helpers.cs) calls, under its readable names: the
+		// values the restored listing is saved with (job year, user, day, date, time, date code, in the column order of
+		// the restore SQL) and the picture and video records (YIkCPFiEFLGlgTIQ5i.RecordPictures /
+		// xOyi78pCDv3Y6es7uH.RecordAttachment) re-keyed to it.
 		private static class AppSettings
 		{
 			internal static class Default

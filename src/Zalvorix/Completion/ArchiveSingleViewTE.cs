@@ -1,6 +1,7 @@
-// Designer code of ArchiveSingleViewTE: the archived listing's fields (filled by Next/Previous in ArchiveSingleViewTE.cs and
-// Archive-Single-View-TE.cs, which name them differently, so each box is held under both names), the markers and displays
-// ArchiveSingleViewTE.2.cs updates, the Load that shows the selected row, and the proxies.
+// Designer code of ArchiveSingleViewTE: the archived listing's fields (filled by Next/Previous in
+// Zalvorix/ArchiveSingleViewTE.ShowNextRecord.cs and Zalvorix/ArchiveSingleViewTE.btnPrevious_Click.cs, which name them
+// differently, so each box is held under both names), the markers and displays Zalvorix/ArchiveSingleViewTE.Handlers.cs
+// updates, the Load that shows the selected row, and the proxies.
 namespace Zalvorix
 {
 	public partial class ArchiveSingleViewTE : global::System.Windows.Forms.Form

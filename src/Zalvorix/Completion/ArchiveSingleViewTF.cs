@@ -5,10 +5,11 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// ArchiveSingleViewTF: designer code, and the helpers the restore button (FormESource/Archive/...Designer.cs)
-	// names under another program's class names, joined here to this program's own: the shared connection, the job
-	// year, the user, the Persian date/day/time helpers, and the re-keying of the record's pictures and video.
-	// The Load (ValueLabelNN), Next (txtFieldN) and the restore (txtField0N) name the same boxes by position.
+	// ArchiveSingleViewTF: designer code, and the helpers the restore button
+	// (Zalvorix/ArchiveSingleViewTF.DeleteRecord_Click.cs) names under another program's class names, joined here to
+	// this program's own: the shared connection, the job year, the user, the Persian date/day/time helpers, and the
+	// re-keying of the record's pictures and video. The Load (ValueLabelNN), Next (txtFieldN) and the restore
+	// (txtField0N) name the same boxes by position.
 	public partial class ArchiveSingleViewTF : Form
 	{
 		private IContainer components;

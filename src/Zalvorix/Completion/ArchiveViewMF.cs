@@ -179,7 +179,8 @@ namespace Zalvorix
 			lblRows.Text = dgvMF.Rows.Count.ToString();
 		}
 
-		// Names S1/ArchiveViewMF.cs calls: the connection string and the number helpers of the utility module.
+		// Names Zalvorix/ArchiveViewMF.Handlers.ArchiveViewMF_Load.cs calls: the connection string and the number
+		// helpers of the utility module.
 		private static class Program
 		{
 			internal static class Config

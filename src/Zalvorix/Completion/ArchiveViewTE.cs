@@ -1,5 +1,6 @@
-// Designer code of ArchiveViewTE (the controls its fragments use: the filter fields of ucArchiveViewTE.cs and ArchiveView.bgen.cs,
-// the buttons of ArchiveViewTE.cs and Zalvorix/ArchiveViewTE.cs), its adapters, and the proxies those fragments call.
+// Designer code of ArchiveViewTE (the controls its fragments use: the filter fields of ucArchiveViewTE.cs and
+// Zalvorix/ArchiveViewTE.Handlers.cs, the buttons of Zalvorix/ArchiveViewTE.Proxies.btn_ACCEPT_Click.cs and
+// Zalvorix/ArchiveViewTE.Helpers.cs), its adapters, and the proxies those fragments call.
 namespace Zalvorix
 {
 	public partial class ArchiveViewTE : global::System.Windows.Forms.Form
@@ -260,7 +261,7 @@ namespace Zalvorix
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
-		// proxies of ArchiveView.bgen.cs and Zalvorix/ArchiveViewTE.cs
+		// proxies of Zalvorix/ArchiveViewTE.Handlers.cs and Zalvorix/ArchiveViewTE.Helpers.cs
 		private static object CasqpOx3IiTpRSfj080X(object value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(value);
 		private static object Pw9mXBx3dCjNvDS3u0he(object control) => ((global::System.Windows.Forms.Control)control).Text;
 		private static bool fBycMNx3jBKdcxB16qwN(object left, object right) => (string)left == (string)right;
@@ -276,7 +277,7 @@ namespace Zalvorix
 		private static global::System.Windows.Forms.DialogResult yIVjWqxaJGrniO41C8WT(object text) => global::System.Windows.Forms.MessageBox.Show((string)text);
 		private static object rne36xxa5754LVKlxwms(object exception) => ((global::System.Exception)exception).Message;
 
-		// helpers under the names the restore fragment (ArchiveViewTE.cs) gives them
+		// helpers under the names the restore fragment (Zalvorix/ArchiveViewTE.Proxies.btn_ACCEPT_Click.cs) gives them
 		private static object GetSelectedGridRows(object grid) => ((global::System.Windows.Forms.DataGridView)grid).SelectedRows;
 		private static object GetRowAt(object rows, int index) => ((global::System.Collections.IList)rows)[index];
 		private static object GetFieldValue(object row, object column) => ((global::System.Windows.Forms.DataGridViewRow)row).Cells[(string)column].Value;

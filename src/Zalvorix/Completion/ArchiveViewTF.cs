@@ -46,7 +46,7 @@ namespace Zalvorix
 			internal static OleDbConnection Connection { get { return Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT; } }
 		}
 
-		// The number check answering with the three words Zalvorix/ArchiveViewTF.cs compares against.
+		// The number check answering with the three words Zalvorix/ArchiveViewTF.Handlers.cs compares against.
 		private static object InputKind(string text)
 		{
 			string kind = B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.CheckDigits(text);

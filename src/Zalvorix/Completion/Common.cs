@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// Common: the helpers ViewDoneME (src/Zalvorix/ViewDoneME.cs, "using static Zalvorix.Common") calls and nobody
-	// declares: the shared connection, the number check (the utility module's, with the names that file switches on)
-	// and the error and message boxes.
+	// Common: the helpers ViewDoneME (src/Zalvorix/ViewDoneME.Handlers.cs, "using static Zalvorix.Common") calls and
+	// nobody declares: the shared connection, the number check (the utility module's, with the names that file switches
+	// on) and the error and message boxes.
 	internal static class Common
 	{
 		internal static string ConnectionString => ((IDbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;

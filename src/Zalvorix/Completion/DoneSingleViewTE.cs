@@ -1,6 +1,6 @@
-// Designer code of DoneSingleViewTE: the deal's listing fields that ShowSelectedRow (its Load) fills as txtField01..54, held also
-// under the names DoneSingleViewTE.cs gives the same boxes (joined by the order the archive form shares, where the ids prove it),
-// the markers and displays those handlers update, and the proxies.
+// Designer code of DoneSingleViewTE: the deal's listing fields that ShowSelectedRow (its Load) fills as txtField01..54,
+// held also under the names Zalvorix/DoneSingleViewTE.Handlers.cs gives the same boxes (joined by the order the archive
+// form shares, where the ids prove it), the markers and displays those handlers update, and the proxies.
 namespace Zalvorix
 {
 	public partial class DoneSingleViewTE : global::System.Windows.Forms.Form

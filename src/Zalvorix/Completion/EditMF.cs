@@ -8,9 +8,10 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// EditMF: constructor, designer method and the fields its fragments use. The Save handler (ZalvorixEditMF.cs)
-	// names the controls by their obfuscated names, the Load handler (VALNOLIN/EditMF.cs) by readable ones
-	// (TxtInfoNN, TxtAmountNN, Cmb...): both refer to the same controls, matched through the column each reads/writes.
+	// EditMF: constructor, designer method and the fields its fragments use. The Save handler
+	// (Zalvorix/EditMF.Handlers.SaveButton_Click.cs) names the controls by their obfuscated names, the Load handler
+	// (Zalvorix/EditMF.Load.cs) by readable ones (TxtInfoNN, TxtAmountNN, Cmb...): both refer to the same controls,
+	// matched through the column each reads/writes.
 	public partial class EditMF
 	{
 		public long CodeID;
@@ -34,7 +35,7 @@ namespace Zalvorix
 		public Label i1dzi5YTly, fAvSR1NP3T, vb5zWt4MMj, irazg70yFC, YDWztnY8Rd, TxtCodeErsal;
 		public Button btnSave, btnClose;
 
-		// The same controls under the names VALNOLIN/EditMF.cs uses.
+		// The same controls under the names Zalvorix/EditMF.Load.cs uses.
 		private Control TxtInfo01, TxtInfo02, TxtInfo03, TxtInfo04, TxtInfo05, TxtInfo06, TxtInfo07, TxtInfo08, TxtInfo09, TxtInfo10, TxtInfo11, TxtInfo12, TxtInfo13, TxtInfo14, TxtInfo15, TxtInfo16, TxtInfo17, TxtInfo18, TxtInfo19, TxtInfo20, TxtInfo21, TxtInfo22, TxtInfo23, TxtInfo24;
 		private CheckBox TxtAmount01, TxtAmount02, TxtAmount03, TxtAmount04, TxtAmount05, TxtAmount06, TxtAmount07, TxtAmount08, TxtAmount09, TxtAmount10, TxtAmount11, TxtAmount12, TxtAmount13, TxtAmount14, TxtAmount15, TxtAmount16, TxtAmount17, TxtAmount18;
 		private Control TxtGheymatMetri, TxtGheymatKol, TxtVam, TxtRahni, CmbVahedMetri, CmbGheymatKol, CmbVahed, CmbVahedRahni, CmbFinal, CmbMetrajBana, CmbVahedKhab, CmbSalSakht;
@@ -174,7 +175,7 @@ namespace Zalvorix
 			internal static void WriteTxtAsLine(string e) => MessageBox.Show(e);
 		}
 
-		// The utility module's values, under the names ZalvorixEditMF.cs calls them.
+		// The utility module's values, under the names Zalvorix/EditMF.Handlers.SaveButton_Click.cs calls them.
 		private static class Global
 		{
 			internal static string EditUser => aOd4l7xbhc9F68SuPU.AxH3Y4g7yn7UqL6Grr.UserName;

@@ -376,7 +376,7 @@ namespace Zalvorix
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
-		// proxies of the Save (EditTE.2.cs) and the field handlers (EditTE.cs)
+		// proxies of the Save (Zalvorix/EditTE.Proxies.cs) and the field handlers (Zalvorix/EditTE.Handlers.cs)
 		private static global::System.Windows.Forms.DialogResult uDmoE7YiXMjVZWTObp3l(object text, object caption, global::System.Windows.Forms.MessageBoxButtons buttons, global::System.Windows.Forms.MessageBoxIcon icon) => global::System.Windows.Forms.MessageBox.Show((string)text, (string)caption, buttons, icon);
 		private static void eYaNcGYioV7b0bsKmPBI(object row, object column, object value) => ((global::System.Data.DataRow)row)[(string)column] = value;
 		private static object QRdSlsYiHUGsbZc0Rop7(object control) => ((global::System.Windows.Forms.Control)control).Text;
@@ -413,7 +413,8 @@ namespace Zalvorix
 		private static void hCqks7YDnLya087MZCkX(object control, object text) => ((global::System.Windows.Forms.Control)control).Text = (string)text;
 		private static object U4vsYCYiylpTGnvQZnIN(long value) => B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.FormatWithCommas(value);
 
-		// helpers under the names the Load fragment (ForosheshReport.cs) gives them, same shapes as the proxies above
+		// helpers under the names the Load fragment (Zalvorix/EditTE.Load.cs) gives them, same shapes as the proxies
+		// above
 		private static void SetConnectionString(object connection, object text) => ((global::System.Data.Common.DbConnection)connection).ConnectionString = (string)text;
 		private static object AsDbConnection(object connection) => (global::System.Data.Common.DbConnection)connection;
 		private static object GetAdapterConnection(object adapter) => ((global::System.Data.OleDb.OleDbDataAdapter)adapter).SelectCommand.Connection;

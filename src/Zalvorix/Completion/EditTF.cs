@@ -8,8 +8,8 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// EditTF: designer code and proxies. The fragments name the same controls twice: the obfuscated names
-	// (Selrofen-96--Sytalix/EditTF.cs Save, public/Zalvorix/EditTF.cs field handlers) and readable ones
-	// (Zalvorix/EditTF.2.cs Load); they are matched by the column each writes or reads, and the designer
+	// (Zalvorix/EditTF.Handlers.btnSave_Click.cs Save, Zalvorix/EditTF.Handlers.cs field handlers) and readable ones
+	// (Zalvorix/EditTF.Load.cs Load); they are matched by the column each writes or reads, and the designer
 	// makes each control once and gives it both names.
 	public partial class EditTF : Form
 	{
@@ -35,7 +35,7 @@ namespace Zalvorix
 			hQbtOA8i8uS, lblVam, v78t0YvUX92, lblRahni;
 		private Button btnSave, btnCancel;
 
-		// The connection and the price format under the names Zalvorix/EditTF.2.cs uses.
+		// The connection and the price format under the names Zalvorix/EditTF.Load.cs uses.
 		static class mProg
 		{
 			internal static OleDbConnection Cnn { get { return Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT; } }

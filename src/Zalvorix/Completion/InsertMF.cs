@@ -7,10 +7,10 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// InsertMF: the first commit keeps only its proxies (Zalvorix/InsertMF.cs), the price/number field handlers
-	// (source/.../InsertMF.cs) and Dispose (Zalvorix/Form3.Designer.cs). Written here: constructor, designer method,
-	// the Ref look-ups on load, the area field's handler, Save (INSERT INTO T_MF), New and Close, and the helpers
-	// the field handlers call (under the proxies of Zalvorix/InsertMF.cs).
+	// InsertMF: the first commit keeps only its proxies (Zalvorix/InsertMF.Proxies.cs), the price/number field handlers
+	// (Zalvorix/InsertMF.Handlers.cs) and Dispose (Zalvorix/InsertMF.Dispose.cs). Written here: constructor, designer
+	// method, the Ref look-ups on load, the area field's handler, Save (INSERT INTO T_MF), New and Close, and the
+	// helpers the field handlers call (under the proxies of Zalvorix/InsertMF.Proxies.cs).
 	public partial class InsertMF
 	{
 		public long MetrajBana;
@@ -148,7 +148,7 @@ namespace Zalvorix
 			}
 		}
 
-		// The area field, as the other number fields (source/.../InsertMF.cs): the final price follows it.
+		// The area field, as the other number fields (Zalvorix/InsertMF.Handlers.cs): the final price follows it.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MetrajBanaInput_Changed(object sender, EventArgs e)
 		{
@@ -217,7 +217,7 @@ namespace Zalvorix
 			CloseForm(this);
 		}
 
-		// What the number-field handlers of source/.../InsertMF.cs call.
+		// What the number-field handlers of Zalvorix/InsertMF.Handlers.cs call.
 		private static string InputEmpty => Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15020);
 		private static string InputNumber => Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15032);
 		private static string InputInvalid => Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(15046);

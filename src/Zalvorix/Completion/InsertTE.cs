@@ -1,5 +1,5 @@
 // Designer code of InsertTE (written from the controls its code uses), the Load that fills the lookups, and the
-// MetrajBana/Arz/Ertefa checks written in the shape of the form's own field handlers (InsertTE.cs).
+// MetrajBana/Arz/Ertefa checks written in the shape of the form's own field handlers (Zalvorix/InsertTE.Handlers.cs).
 namespace Zalvorix
 {
 	public partial class InsertTE : global::System.Windows.Forms.Form

@@ -6,8 +6,9 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// InsertTF: designer code, the controls the obfuscated handlers name, their proxies, and the Save handler
-	// (no fragment holds it; it does what the form's helpers in InsertTF.cs show: confirm, INSERT, reopen blank).
+	// InsertTF: designer code, the controls the obfuscated handlers name, their proxies, and the Save handler (no
+	// fragment holds it; it does what the form's helpers in Zalvorix/InsertTF.Proxies.cs show: confirm, INSERT, reopen
+	// blank).
 	public partial class InsertTF : Form
 	{
 		private IContainer Wv9ZYiME6J;
@@ -15,7 +16,7 @@ namespace Zalvorix
 		private TextBox VIUHJjqaC6, aeAHg1ineF, D2qHYeQXY6, WgcVhVTW0c;
 		private Label AIVH61p2b7, dG3HkNj51w, asZHTJZYLL, DK9H2atiRC, IymVMPMOl0;
 
-		// The connection string the rewritten fragment (frmInsertTF.cs) reads: the program's shared connection.
+		// The connection string the rewritten fragment (Zalvorix/InsertTF.cs) reads: the program's shared connection.
 		static class Module1
 		{
 			internal static object ConnectionString { get { return TFParts.ConnectionString; } }

@@ -8,9 +8,10 @@ namespace Zalvorix
 {
 	// SettingPrinter's designer and the names its fragments give the same controls: the fields are those of
 	// Zalvorix/SettingPrinter.cs (numericUpDown1..45, radioButton1..20, button1..5, dataRow1..5, the adapter and
-	// dsPrinterSetting1); App_Code/Zalvorix.cs (Load) and SettingPrinter.cs (Save) name them as below.
-	// One tab per kind (ME, MF, TE, TF, Z = Printer rows 1..5), three groups of scale/left/top each: customer
-	// page (landscape), full page, done-deal page (portrait), as FormPrinter.LoadSettings reads them.
+	// dsPrinterSetting1); Zalvorix/SettingPrinter.Handlers.SettingPrinter_Load.cs (Load) and
+	// Zalvorix/SettingPrinter.Handlers.SavePrinter1Button_Click.cs (Save) name them as below. One tab per kind (ME, MF,
+	// TE, TF, Z = Printer rows 1..5), three groups of scale/left/top each: customer page (landscape), full page,
+	// done-deal page (portrait), as FormPrinter.LoadSettings reads them.
 	public partial class SettingPrinter
 	{
 		static class DatabaseModule

@@ -1,5 +1,6 @@
-// Designer code of SingleViewTE: the fields its Load (source/SingleViewTE.cs, wired to Load) fills, each held also under the
-// names the other fragments use; the print, video and picture buttons; Next/Previous over the parent list; the proxies.
+// Designer code of SingleViewTE: the fields its Load (Zalvorix/SingleViewTE.btnYes_Click.cs, wired to Load) fills, each
+// held also under the names the other fragments use; the print, video and picture buttons; Next/Previous over the
+// parent list; the proxies.
 namespace Zalvorix
 {
 	public partial class SingleViewTE : global::System.Windows.Forms.Form

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// SingleViewTF: designer code and proxies. The Load (Zalvorix/Zalvorix/SingleViewTF.cs) and Next
-	// (ZalvorixGraph/SingleViewTF.cs) name the same boxes differently; both read the parent grid's cells by
+	// SingleViewTF: designer code and proxies. The Load (Zalvorix/SingleViewTF.Load.cs) and Next
+	// (Zalvorix/SingleViewTF.btnNext_Click.cs) name the same boxes differently; both read the parent grid's cells by
 	// column name, so each box is matched by that column and made once under both names.
 	public partial class SingleViewTF : Form
 	{

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// SingleViewZ: the controls its designer (src/Camera_NET_AMP/SingleViewZ.cs) creates, the designer under the
+	// SingleViewZ: the controls its designer (src/Zalvorix/SingleViewZ.Designer.cs) creates, the designer under the
 	// name the constructor calls, the handlers the designer wires under the names the fragments gave them, and proxies.
 	public partial class SingleViewZ
 	{

@@ -8,9 +8,10 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// ViewDoneMF: designer method and the fields its fragments use. Agricultural/Forms/ViewDoneMF.cs and
-	// src/ViewDoneMF.cs name the search fields by obfuscated names, H09C0B52.cs declares them as TextBoxN/ComboBoxN:
-	// one control each, matched by the search value each handler sets.
+	// ViewDoneMF: designer method and the fields its fragments use. Zalvorix/ViewDoneMF.cs and
+	// src/Zalvorix/ViewDoneMF.Handlers.DoneMFfind_Click.cs name the search fields by obfuscated names,
+	// Zalvorix/ViewDoneMF.Controls.cs declares them as TextBoxN/ComboBoxN: one control each, matched by the search
+	// value each handler sets.
 	public partial class ViewDoneMF
 	{
 		private TextBox PoANOyilOI, igvN0jePdv, F9QNTRpux5, FK4NwnpK7q, nkVN2S47dJ, wdINYTywvn, x3LNgj7xym;
@@ -97,7 +98,7 @@ namespace Zalvorix
 			this.PerformLayout();
 		}
 
-		// The connection string Agricultural/Forms/ViewDoneMF.cs reads.
+		// The connection string Zalvorix/ViewDoneMF.cs reads.
 		private static class PublicVariables
 		{
 			internal static string ConnectionString => ((DbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;

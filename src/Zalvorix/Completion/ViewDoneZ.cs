@@ -8,8 +8,8 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// ViewDoneZ (Main's "View Done" for Other): the designer method (missing in the first commit) with the controls its
-	// fragments use (src/source/Zalvorix/ViewDoneZ.cs's names; the obfuscated names of the other two fragments are
-	// joined to them below), the Done_Z and RefZType adapters, the fields, and the proxies of src/ViewDoneZ.cs.
+	// fragments use (src/Zalvorix/ViewDoneZ.cs's names; the obfuscated names of the other two fragments are joined to
+	// them below), the Done_Z and RefZType adapters, the fields, and the proxies of src/Zalvorix/ViewDoneZ.Proxies.cs.
 	public partial class ViewDoneZ
 	{
 		public string MobayeNO, CodeRahgiri, Type, MalekName, MalekCodeMelli, TarafName, TarafCodeMelli, Moshaver;

@@ -33,8 +33,9 @@ namespace Zalvorix
 		public bool Parking;
 		public string Address = "", MalekName = "";
 
-		// The shared connection and the number check, under the names the rewritten fragment (Zalvorix/ViewTF.cs) uses;
-		// CheckNumber answers with the three words that fragment compares against (empty / a number / not a number).
+		// The shared connection and the number check, under the names the rewritten fragment
+		// (Zalvorix/ViewTF.Handlers.ViewTF_Load.cs) uses; CheckNumber answers with the three words that fragment
+		// compares against (empty / a number / not a number).
 		static class Module1
 		{
 			internal static OleDbConnection Connection { get { return Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT; } }
@@ -48,7 +49,7 @@ namespace Zalvorix
 			}
 		}
 
-		// Captions the rewritten handlers of CgQZqIx.cs name.
+		// Captions the rewritten handlers of Zalvorix/ViewTF.Handlers.BtnStaff_Click.cs name.
 		static class ZenlaDor
 		{
 			internal static class ViewTFStr
@@ -214,7 +215,7 @@ namespace Zalvorix
 
 		private void RefreshTFState() => MyRefresh();
 
-		// What AddVideoTF.cs calls on its parent list after a change.
+		// What Zalvorix/AddVideoTF.cs calls on its parent list after a change.
 		public void AllFilteringAndRefresh() => MyRefresh();
 
 		private void OnDeleteError() => kOtORkdJKnPTTmxmEs.FkFemgI7P0diWyrB14.t4oWoYPCuWW();

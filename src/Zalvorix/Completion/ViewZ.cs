@@ -8,9 +8,10 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// ViewZ (Main's "View Other"): the designer method the constructor calls (missing in the first commit), with the
-	// controls src/ViewZ.cs declares, the OleDbDataAdapters of T_Z and RefZType, and the handlers of its filter fields
-	// and buttons: the list is the hub of the Z jobs (single view, edit, pictures, video, done, archive, print, Excel).
-	// The handlers follow the order of the proxies in src/Zalvorix/bin/Debug/Zalvorix.cs (the genuine bodies are missing).
+	// controls src/Zalvorix/ViewZ.cs declares, the OleDbDataAdapters of T_Z and RefZType, and the handlers of its
+	// filter fields and buttons: the list is the hub of the Z jobs (single view, edit, pictures, video, done, archive,
+	// print, Excel). The handlers follow the order of the proxies in src/Zalvorix/ViewZ.Proxies.cs (the genuine bodies
+	// are missing).
 	public partial class ViewZ
 	{
 		private static string S(int id) => Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(id);

@@ -6,7 +6,8 @@ namespace NLv8ScRyJPAWbMEc9k
 	}
 }
 
-// The readable name of eH9SOilXKDvBTHahni's namespace, still imported (unused) by src/VelroBex/DoneSingleViewME.cs.
+// The readable name of eH9SOilXKDvBTHahni's namespace, still imported (unused) by
+// src/Zalvorix/DoneSingleViewME.Proxies.cs.
 namespace Zalvorix.Shared
 {
 }
