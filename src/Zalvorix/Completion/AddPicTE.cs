@@ -1,7 +1,7 @@
 // Designer code of AddPicTE (the controls and handlers of Zalvorix/AddPicTE.Proxies.picId.cs), its adapter on T_TE, and
 // the list methods (Load, MyRefresh, Filtering, RowsCounter, UpdateParent, the add-pictures double-click) in the shape
-// of the other TE lists: the fragment that held them (src/Zalvorix/AddPicTE.cs) is another program's rewrite
-// (DBMethods, PictureSelector, Field1..3).
+// of the other TE lists: the fragment that held them (src/Zalvorix/AddPicTE.DisableMethod.cs) is another program's
+// rewrite (DBMethods, PictureSelector, Field1..3).
 namespace Zalvorix
 {
 	public partial class AddPicTE : global::System.Windows.Forms.Form

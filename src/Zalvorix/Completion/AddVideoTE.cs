@@ -1,7 +1,8 @@
 // Designer code of AddVideoTE (the controls and handlers of Zalvorix/AddVideoTE.Proxies.cs), its adapter on T_TE, the
 // list methods in the shape of the other TE lists, the attach step (Attach button), and the proxies
-// Zalvorix/AddVideoTE.Proxies.cs calls (App.cs and AddVideoTE.2.cs, the readable helper files, are not built: they call
-// classes of another program, see the README).
+// Zalvorix/AddVideoTE.Proxies.cs calls (Zalvorix/AddVideoTE.Proxies.SetRowHeadersWidth.cs and
+// Zalvorix/AddVideoTE.Proxies.UpdateAdapter.cs, the readable helper files, are not built: they call classes of another
+// program, see the README).
 namespace Zalvorix
 {
 	public partial class AddVideoTE : global::System.Windows.Forms.Form

@@ -6,9 +6,10 @@ using System.Windows.Forms;
 namespace Zalvorix
 {
 	// DoneSingleViewZ (DoneSingleView's details of a Z deal): the designer method its constructor calls (missing in the
-	// first commit), the controls src/Zalvorix/DoneSingleViewZ.cs fills from the selected deal, and
-	// the handlers that show a field's value formatted beside it, written as SingleViewZ's twins do (the fragment
-	// src/DoneSingleView.Designer.cs that held them compares with invented texts and a foreign course caption).
+	// first commit), the controls src/Zalvorix/DoneSingleViewZ.cs fills from the selected deal, and the handlers that
+	// show a field's value formatted beside it, written as SingleViewZ's twins do (the fragment
+	// src/Zalvorix/DoneSingleViewZ.Handlers.cs that held them compares with invented texts and a foreign course
+	// caption).
 	public partial class DoneSingleViewZ
 	{
 		public ViewDoneZ ParentVeiwDoneZ;
