@@ -9,7 +9,7 @@ namespace Zalvorix
 {
 	// AddVideoZ (Main's "Add video" for Other, or from ViewZ with the CodeID preset): the designer method (missing in
 	// the first commit) with the controls its fragments use under their obfuscated names, T_Z's adapter, the fields.
-	// Attach is AddSelected_Click (src/OhQ8Q99c/vse70CUspunJSo04bT.cs), delete EditVideo_Click, play OpenVideo_Click.
+	// Attach is AddSelected_Click (src/Zalvorix/AddVideoZ.cs), delete EditVideo_Click, play OpenVideo_Click.
 	public partial class AddVideoZ
 	{
 		public ViewZ MyViewZ;

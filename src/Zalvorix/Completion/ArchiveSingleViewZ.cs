@@ -4,10 +4,10 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// ArchiveSingleViewZ: its fragments name the same controls four ways: src/ArchiveSingleViewZ.cs declares them
-	// (ComboBox27 ...), its designer src/Zalvorix/ArchiveSingleViewZ.Designer.cs creates them as comboBox1 ... (the
-	// original was VB, where case does not matter; which is which follows from the designer's twin, SingleViewZ's, and
-	// the columns each is filled from), the obfuscated fragments call them OthwXjO0e3 ..., and
+	// ArchiveSingleViewZ: its fragments name the same controls four ways: src/Zalvorix/ArchiveSingleViewZ.cs declares
+	// them (ComboBox27 ...), its designer src/Zalvorix/ArchiveSingleViewZ.Designer.cs creates them as comboBox1 ...
+	// (the original was VB, where case does not matter; which is which follows from the designer's twin, SingleViewZ's,
+	// and the columns each is filled from), the obfuscated fragments call them OthwXjO0e3 ..., and
 	// src/Zalvorix/ArchiveSingleViewZ.Handlers.SelectedCellText.cs txtField01 .... The lower-case and other names are
 	// joined here to the declared fields; the designer's events go to the handlers that exist for them.
 	public partial class ArchiveSingleViewZ

@@ -1,4 +1,4 @@
-// Designer code of ArchiveViewTE (the controls its fragments use: the filter fields of ucArchiveViewTE.cs and
+// Designer code of ArchiveViewTE (the controls its fragments use: the filter fields of Zalvorix/ArchiveViewTE.cs and
 // Zalvorix/ArchiveViewTE.Handlers.cs, the buttons of Zalvorix/ArchiveViewTE.Proxies.btn_ACCEPT_Click.cs and
 // Zalvorix/ArchiveViewTE.Helpers.cs), its adapters, and the proxies those fragments call.
 namespace Zalvorix

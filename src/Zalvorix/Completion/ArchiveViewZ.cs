@@ -117,7 +117,7 @@ namespace Zalvorix
 		private static long longN(object value) => Convert.ToInt64(value);
 		private static bool boolB(object value) => Convert.ToBoolean(value);
 
-		// the number check under the names Dialogs/ArchiveViewZ.cs switches on
+		// the number check under the names Zalvorix/ArchiveViewZ.cs switches on
 		private static class PublicModule
 		{
 			internal static string CheckNumber(string text)

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Zalvorix
 {
-	// EditZ: the designer method (missing in the first commit) with the controls src/Zalvorix/Design/EditZ.cs uses
+	// EditZ: the designer method (missing in the first commit) with the controls src/Zalvorix/EditZ.cs uses
 	// under their obfuscated names, the readable names src/Zalvorix/EditZ.Handlers.cs gives the same controls, the
 	// fields, the adapters (T_Z and its RefZType lookup) and the few helpers the readable fragment calls under invented
 	// names.

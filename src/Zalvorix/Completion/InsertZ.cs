@@ -2,7 +2,7 @@ namespace Zalvorix
 {
     // InsertZ's designer method: the layout of src/Zalvorix/InsertZ.InitializeComponent.cs (left out of the build: it
     // names the controls and handlers differently from every other InsertZ fragment) under the names
-    // src/Zalvorix/Forms/InsertZ.cs declares and src/Zalvorix/InsertZ.Helpers.cs uses (each field is the one its place
+    // src/Zalvorix/InsertZ.cs declares and src/Zalvorix/InsertZ.Helpers.cs uses (each field is the one its place
     // in the form and Save's column order give it), each event wired to the handler that exists for it; the adapter's
     // SQL (empty there) written from the schema; captions (empty there) in plain words; missing images left out.
     public partial class InsertZ
