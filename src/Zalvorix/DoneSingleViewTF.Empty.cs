@@ -1,6 +1,0 @@
-namespace Zalvorix;
-using System.Windows.Forms;
-
-public partial class DoneSingleViewTF : Form
-{
-}
