@@ -82,15 +82,11 @@ namespace Zalvorix
         {
             aYMNaesjqk.Text = dgvViewDoneMF.Rows.Count.ToString();
         }
-        private static string EscapeLike(object value)
-        {
-            return Regex.Replace(Convert.ToString(value).Replace("'", "''"), @"[*%\[\]]", "[$0]");
-        }
         public void Filtering()
         {
             try
             {
-               SearchResult = dsViewDoneMF1.Done_MF.Select(string.Format("MobayeNameNo LIKE '%{0}%' AND CodeRahgiri LIKE '%{1}%' AND ({2} = 0 OR MFID = {2}) AND Type LIKE '%{3}%' AND MalekName LIKE '%{4}%' AND MalekCodeMelli LIKE '%{5}%' AND TarafName LIKE '%{6}%' AND TarafCodeMelli LIKE '%{7}%' AND Moshaver LIKE '%{8}%' AND ({9} = 0 OR DoneDateCode >= {9}) AND ({10} = 0 OR DoneDateCode <= {10})", EscapeLike(MobayeNO), EscapeLike(CodeRahgiri), CodeID, EscapeLike(Type), EscapeLike(MalekName), EscapeLike(MalekCodeMelli), EscapeLike(TarafName), EscapeLike(TarafCodeMelli), EscapeLike(Moshaver), SearchStartDate,SearchEndDate));
+               SearchResult = dsViewDoneMF1.Done_MF.Select(string.Format("MobayeNameNo LIKE '%{0}%' AND CodeRahgiri LIKE '%{1}%' AND ({2} = 0 OR MFID = {2}) AND Type LIKE '%{3}%' AND MalekName LIKE '%{4}%' AND MalekCodeMelli LIKE '%{5}%' AND TarafName LIKE '%{6}%' AND TarafCodeMelli LIKE '%{7}%' AND Moshaver LIKE '%{8}%' AND ({9} = 0 OR DoneDateCode >= {9}) AND ({10} = 0 OR DoneDateCode <= {10})", ViewDoneZ.EscapeFilterValue(MobayeNO), ViewDoneZ.EscapeFilterValue(CodeRahgiri), CodeID, ViewDoneZ.EscapeFilterValue(Type), ViewDoneZ.EscapeFilterValue(MalekName), ViewDoneZ.EscapeFilterValue(MalekCodeMelli), ViewDoneZ.EscapeFilterValue(TarafName), ViewDoneZ.EscapeFilterValue(TarafCodeMelli), ViewDoneZ.EscapeFilterValue(Moshaver), SearchStartDate,SearchEndDate));
                SourceTBL = SearchResult.Length != 0 ? SearchResult.CopyToDataTable() : SourceTBL.Clone();
                dgvViewDoneMF.DataSource=SourceTBL;
             }

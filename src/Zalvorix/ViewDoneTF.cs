@@ -108,7 +108,7 @@ namespace Zalvorix
         {            
             try
             {
-                SearchResult = this.dsViewDoneTF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77394)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186), MobayeNO, CodeRahgiri, CodeID, Type, EscapeFilterValue(MalekName), MalekCodeMelli, EscapeFilterValue(TarafName), TarafCodeMelli, Moshaver.Replace("'", "''"), SearchStartDate, SearchEndDate));
+                SearchResult = this.dsViewDoneTF1.Tables[Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77394)].Select(B0M2bIjc5HrDXsD1py.O6wfy71enZgNt3p5lD.TxqWoKeRkWo(Wjy23BXx9n8R28db9c.VFoBVufOjXrjuMyB2Y.lO4W7K53Qvi(77186), MobayeNO, CodeRahgiri, CodeID, Type, ViewDoneZ.EscapeFilterValue(MalekName), MalekCodeMelli, ViewDoneZ.EscapeFilterValue(TarafName), TarafCodeMelli, EscapeFilterValue(Moshaver), SearchStartDate, SearchEndDate));
                 this.SourceTBL = SearchResult.Length > 0 ? SearchResult.CopyToDataTable() : this.SourceTBL.Clone();
                 this.dgvViewDoneTF.DataSource = this.SourceTBL;
             }
@@ -119,7 +119,7 @@ namespace Zalvorix
             }
         }
         private static string EscapeFilterValue(string value)
-            => value == null ? null : System.Text.RegularExpressions.Regex.Replace(value.Replace("'", "''"), @"[*%\[\]]", "[$0]");
+            => value == null ? null : value.Replace("'", "''");
 
 		public void KomisiunSummery()
         {

@@ -124,7 +124,7 @@ namespace Zalvorix
             lblRowsCounter.Text = dgvViewDoneZ.Rows.Count.ToString();
         }
 
-        private static string EscapeFilterValue(string value)
+        internal static string EscapeFilterValue(string value)
         {
             if (string.IsNullOrEmpty(value))
             {
