@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 
 namespace Zalvorix
@@ -9,7 +8,7 @@ namespace Zalvorix
 	// on) and the error and message boxes.
 	internal static class Common
 	{
-		internal static string ConnectionString => ((IDbConnection)Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT).ConnectionString;
+		internal static string ConnectionString => Fnq9nBEF2Sr5RMNpB8.r5LjxO9jSrr0pMtOc0.mhhi3fHVMxT.ConnectionString;
 
 		internal static string CheckNumber(string text)
 		{
