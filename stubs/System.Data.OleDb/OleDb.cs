@@ -47,10 +47,7 @@ namespace System.Data.OleDb
 		// The file named by "Data Source=" ("" when none).
 		internal static string DataSourceOf(string connectionString)
 		{
-			var b = new DbConnectionStringBuilder();
-			b.ConnectionString = connectionString ?? "";
-			object v;
-			return b.TryGetValue("Data Source", out v) ? Convert.ToString(v).Trim() : "";
+			return new OleDbConnectionStringBuilder(connectionString ?? "").DataSource;
 		}
 
 		public override void Open()
@@ -107,7 +104,11 @@ namespace System.Data.OleDb
 
 		public string DataSource
 		{
-			get { return OleDbConnection.DataSourceOf(ConnectionString); }
+			get
+			{
+				object v;
+				return TryGetValue("Data Source", out v) ? Convert.ToString(v).Trim() : "";
+			}
 			set { this["Data Source"] = value; }
 		}
 	}
