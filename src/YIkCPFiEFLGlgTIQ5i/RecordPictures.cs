@@ -63,6 +63,9 @@ namespace YIkCPFiEFLGlgTIQ5i
                 conn.Open();
                 OleDbCommand command = new OleDbCommand("", conn);
                 command.CommandTimeout = 0;
+                command.Parameters.AddWithValue("", this.RecordType);
+                command.Parameters.AddWithValue("", this.RecordCode);
+                command.Parameters.AddWithValue("", this.RecordPart);
                 OleDbParameter parameter = new OleDbParameter("", OleDbType.Binary);
                 command.Parameters.Add(parameter);
                 for (int i = 0; i < fileNames.Length; i++)
@@ -70,7 +73,7 @@ namespace YIkCPFiEFLGlgTIQ5i
                     FileStream input = File.OpenRead(fileNames[i]);
                     byte[] buffer = new byte[input.Length];
                     input.Read(buffer, 0, buffer.Length);
-                    command.CommandText = "INSERT INTO Picture (PicType, CodeID, JobYear, PicNo, Image) VALUES ('" + this.RecordType + "', " + this.RecordCode + ", " + this.RecordPart + ", " + i + ", ?)";
+                    command.CommandText = "INSERT INTO Picture (PicType, CodeID, JobYear, PicNo, Image) VALUES (?, ?, ?, " + i + ", ?)";
                     parameter.Value = buffer;
                     command.ExecuteNonQuery();
                     input.Close();
@@ -114,7 +117,10 @@ namespace YIkCPFiEFLGlgTIQ5i
                 conn.Open();
                 OleDbCommand command = new OleDbCommand("", conn);
                 command.CommandTimeout = 0;
-                command.CommandText = "DELETE FROM Picture WHERE PicType = '" + this.RecordType + "' AND CodeID = " + this.RecordCode + " AND JobYear = " + this.RecordPart;
+                command.CommandText = "DELETE FROM Picture WHERE PicType = ? AND CodeID = ? AND JobYear = ?";
+                command.Parameters.AddWithValue("", this.RecordType);
+                command.Parameters.AddWithValue("", this.RecordCode);
+                command.Parameters.AddWithValue("", this.RecordPart);
                 command.ExecuteNonQuery();
                 this.ImageCount = 0L;
             }
@@ -137,7 +143,12 @@ namespace YIkCPFiEFLGlgTIQ5i
             {
                 conn.Open();
                 OleDbCommand command = new OleDbCommand("", conn);
-                command.CommandText = "UPDATE Picture SET CodeID = " + ValueField + ", JobYear = " + DescField + " WHERE PicType = '" + this.RecordType + "' AND CodeID = " + this.RecordCode + " AND JobYear = " + this.RecordPart;
+                command.CommandText = "UPDATE Picture SET CodeID = ?, JobYear = ? WHERE PicType = ? AND CodeID = ? AND JobYear = ?";
+                command.Parameters.AddWithValue("", ValueField);
+                command.Parameters.AddWithValue("", DescField);
+                command.Parameters.AddWithValue("", this.RecordType);
+                command.Parameters.AddWithValue("", this.RecordCode);
+                command.Parameters.AddWithValue("", this.RecordPart);
                 command.ExecuteNonQuery();
             }
             catch (Exception exception)
