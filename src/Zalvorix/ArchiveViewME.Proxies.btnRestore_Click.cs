@@ -98,8 +98,8 @@ namespace Zalvorix
 						JI5VcBhXmX8ne9NKvuTT(statusEntry, newId.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
 						archiveRow.Delete();
 						SourceTBL.Rows.Remove(sourceRow);
+						olda_ArchiveViewME.Update(dsArchiveViewME1);
 					}
-					olda_ArchiveViewME.Update(dsArchiveViewME1);
 					waitFlash.Close();
 					waitFlash.Dispose();
 					waitFlash = null;

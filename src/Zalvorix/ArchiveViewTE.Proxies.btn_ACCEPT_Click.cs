@@ -109,8 +109,8 @@ namespace Zalvorix
                         PostDetail(detail, NumberRecordTBL.ToString(), PavVRYoXjbTN6hP4Ax.mh9lBbOPEhukBDkjJm.JobYear.ToString());
                         DeleteRow(targetRow);
                         RemoveRow(GetTableRows(SourceTBL), sourceRow);
+                        UpdateDataSet(olda_ArchiveViewTE, dsArchiveViewTE1);
                     }
-                    UpdateDataSet(olda_ArchiveViewTE, dsArchiveViewTE1);
                     CloseWait(wait);
                     DisposeWait(wait);
                     wait = null;
