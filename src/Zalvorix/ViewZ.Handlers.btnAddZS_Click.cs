@@ -24,9 +24,9 @@ namespace Zalvorix
             bool fl = (id == 0);
             if (fl)
             {
+                Main m = (Main)this.Owner; m.Alarm("Výběr řádku je nutný");
                 return;
             }
-            Main m = (Main)this.Owner; m.Alarm("Výběr řádku je nutný");
             AddVideoZ fZ = new AddVideoZ();
             fZ.Owner = this.Owner;
             fZ.MyViewZ = this;
