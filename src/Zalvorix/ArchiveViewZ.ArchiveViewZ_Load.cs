@@ -42,8 +42,8 @@ namespace Zalvorix
 
             Form Mainz = this.MdiParent;
             this.MdiParent = null;
-            this.Close();
             PrintViewZ pForm = new PrintViewZ(dataGridView1.CurrentRow.Cells[0].Value.ToString());
+            this.Close();
             pForm.MdiParent = Mainz;
             pForm.Show();
         }
