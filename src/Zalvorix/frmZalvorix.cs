@@ -309,7 +309,7 @@ namespace Zalvorix
                         int u = 1;
                         for (int j = 0; j < tb.Columns.Count; j++)
                         {
-                            if (tb.Columns[j].ColumnName != "Column1")
+                            if (!tb.Columns[j].ColumnName.Contains("Column"))
                             {
                                 int temporary_location = u + 2;
 
@@ -326,6 +326,10 @@ namespace Zalvorix
                                 WipeColor(ws.Range[Size_of_collumn + size.ToString()]);
                                 draw_border(ws, o, u, size, i + 1);
                                 ++u;
+                                if (tb.Columns[j].ColumnName == "MENE" || tb.Columns[j].ColumnName == "POZICE")
+                                {
+                                    --u;
+                                }
 
                             }
                         }
