@@ -157,6 +157,7 @@ namespace Zalvorix
                         Console.Beep();
                         Console.WriteLine(e1.Message);
                         dsViewTE1.RejectChanges();
+                        Filtering();
                         MessageBox.Show(e1.Message, txt4, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
