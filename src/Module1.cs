@@ -42,9 +42,18 @@ static partial class Module1
 			if (data == null)
 				return;
 			FileStream buf = File.OpenWrite(path);
-			buf.Write(data, 0, data.Length);
-			File.SetAttributes(path, FileAttributes.Normal);
-			buf.Flush();
+			try
+			{
+				buf.Write(data, 0, data.Length);
+				File.SetAttributes(path, FileAttributes.Normal);
+				buf.Flush();
+			}
+			catch
+			{
+				buf.Close();
+				File.Delete(path);
+				throw;
+			}
 			buf.Close();
 		}
 		catch (Exception ex)
