@@ -39,7 +39,7 @@ namespace Zalvorix
 			return p;
 		}
 
-		// Select, and (write) Insert/Update/Delete of the table keyed by keys; an AutoNumber id column is left out of the Insert.
+		// Select, and (write) Insert/Update/Delete of the table keyed by keys; an AutoNumber id column is left out of the Insert and the Update.
 		internal static OleDbDataAdapter Adapter(string table, string[] specs, string[] keys, bool write, string autoNumber = null)
 		{
 			OleDbConnection connection = new OleDbConnection();
