@@ -325,10 +325,9 @@ namespace Zalvorix
                                 ws.Range[Size_of_collumn + size.ToString()].Value = tb.Rows[i].ItemArray[j];
                                 WipeColor(ws.Range[Size_of_collumn + size.ToString()]);
                                 draw_border(ws, o, u, size, i + 1);
-                                ++u;
-                                if (tb.Columns[j].ColumnName == "MENE" || tb.Columns[j].ColumnName == "POZICE")
+                                if (u == 1 || (tb.Columns[j].ColumnName != "MENE" && tb.Columns[j].ColumnName != "POZICE"))
                                 {
-                                    --u;
+                                    ++u;
                                 }
 
                             }
